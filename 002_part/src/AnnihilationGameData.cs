@@ -1,0 +1,5 @@
+/// <summary>
+/// Annihilation mode config; uses the PVP game settings as they are.
+/// </summary>
+public class AnnihilationGameData : PVPGameData {
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Individual arms race config; adds nothing to ArmsRaceGameData.
+/// </summary>
+public class ArmsRaceIndividualGameData : ArmsRaceGameData { }

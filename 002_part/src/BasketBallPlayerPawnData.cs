@@ -1,0 +1,6 @@
+/// <summary>
+/// Basketball player config using plain PVP player settings.
+/// </summary>
+public class BasketBallPlayerPawnData : PVPPlayerPawnData
+{
+}

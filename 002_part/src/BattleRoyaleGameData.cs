@@ -1,0 +1,7 @@
+/// <summary>
+/// 吃鸡模式的游戏数据
+/// </summary>
+public class BattleRoyaleGameData : BuffBioGameData
+{
+
+}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Bazooka mode player config; no fields beyond the PVP player settings.
+/// </summary>
+public class BazookaPlayerPawnData : PVPPlayerPawnData {
+}

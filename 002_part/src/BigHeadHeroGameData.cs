@@ -1,0 +1,7 @@
+/// <summary>
+/// Big head hero mode config, built on the team game settings.
+/// </summary>
+public class BigHeadHeroGameData : TeamGameData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Big spider boss config; it adds nothing to BossPawnData.
+/// </summary>
+public class BigSpiderBossPawnData : BossPawnData
+{
+
+}

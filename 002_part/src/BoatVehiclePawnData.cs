@@ -1,0 +1,7 @@
+/// <summary>
+/// 船具体参数
+/// </summary>
+public class BoatVehiclePawnData : ExposedDrivableVehicleData
+{
+
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Crocodile boss config; it adds nothing to BossPawnData.
+/// </summary>
+public class BossCrocodilePawnData : BossPawnData { }

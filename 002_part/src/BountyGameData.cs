@@ -1,0 +1,7 @@
+/// <summary>
+/// Bounty mode config, using plain PVP game settings.
+/// </summary>
+public class BountyGameData : PVPGameData
+{
+
+}

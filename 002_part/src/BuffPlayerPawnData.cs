@@ -1,0 +1,7 @@
+/// <summary>
+/// buff玩家类
+/// </summary>
+public class BuffPlayerPawnData : PVPPlayerPawnData
+{
+    
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Clown side config in clown team mode.
+/// </summary>
+public class ClownTeamClownPlayerPawnData : ClownTeamPlayerPawnData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Shared player base for the clown and police sides.
+/// </summary>
+public class ClownTeamPlayerPawnData : SkillGamePlayerPawnData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Desolator config; it adds nothing to PVEAIPawnData.
+/// </summary>
+public class DesolatorPawnData : PVEAIPawnData
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Dilo fly config; it adds nothing to PVEAIPawnData.
+/// </summary>
+public class DiloFlyPawnData : PVEAIPawnData
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Fort玩法的配置
+/// </summary>
+public class FortGameData : MultiPlayerGameData
+{
+
+}

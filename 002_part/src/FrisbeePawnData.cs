@@ -1,0 +1,6 @@
+/// <summary>
+/// Frisbee config; it extends WNPawnData.
+/// </summary>
+public class FrisbeePawnData : WNPawnData
+{
+}

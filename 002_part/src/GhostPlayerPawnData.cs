@@ -1,0 +1,6 @@
+/// <summary>
+/// Ghost player config built on the bomb mode player data.
+/// </summary>
+public class GhostPlayerPawnData : BombGamePlayerPawnData
+{
+}

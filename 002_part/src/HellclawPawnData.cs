@@ -1,0 +1,4 @@
+/// <summary>
+/// Hellclaw config, handled as a boss.
+/// </summary>
+public class HellclawPawnData : BossPawnData { }

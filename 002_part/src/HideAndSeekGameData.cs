@@ -1,0 +1,7 @@
+/// <summary>
+/// Hide and seek mode config, using plain PVP game settings.
+/// </summary>
+public class HideAndSeekGameData : PVPGameData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Shared player base for the hide and seek roles.
+/// </summary>
+public class HideAndSeekPawnData : PVPPlayerPawnData
+{
+
+}

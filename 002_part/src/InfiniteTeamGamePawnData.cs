@@ -1,0 +1,7 @@
+/// <summary>
+/// Player config for the infinite team modes.
+/// </summary>
+public class InfiniteTeamGamePawnData : PVPPlayerPawnData
+{
+
+}

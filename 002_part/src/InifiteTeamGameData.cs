@@ -1,0 +1,7 @@
+/// <summary>
+/// Infinite team mode config; the name is spelled as declared.
+/// </summary>
+public class InifiteTeamGameData : TeamGameData
+{
+
+}

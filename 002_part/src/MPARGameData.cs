@@ -1,0 +1,7 @@
+/// <summary>
+/// MPAR Game Data
+/// </summary>
+public class MPARGameData : MPWorldBossGameData
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// MPAR mode's player data
+/// </summary>
+public class MPARKFCPlayerPawnData : MPHGPlayerPawnData
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Weapon config for the cable gun tower.
+/// </summary>
+public class MPCableGunTowerWeaponData : VehicleWeaponData
+{
+}

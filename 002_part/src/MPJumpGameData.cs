@@ -1,0 +1,6 @@
+/// <summary>
+/// Jump mode config; the racing variant derives from it.
+/// </summary>
+public class MPJumpGameData : MultiPlayerGameData
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// MP类通用的Pawn数据
+/// </summary>
+public class MPPawnData : PVEPlayerPawnData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// MPZC玩法玩家配置
+/// </summary>
+public class MPZCPlayerPawnData : MPPawnData
+{
+
+}

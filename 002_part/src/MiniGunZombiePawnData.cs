@@ -1,0 +1,6 @@
+/// <summary>
+/// Minigun zombie config; it adds nothing to PVEAIPawnData.
+/// </summary>
+public class MiniGunZombiePawnData : PVEAIPawnData
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 武直的机枪武器配置
+/// </summary>
+public class MiniTankWeaponData : VehicleWeaponData
+{
+}

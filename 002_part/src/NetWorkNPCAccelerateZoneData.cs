@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+
+/// <summary>
+/// Accelerate zone config, a networked NPC object.
+/// </summary>
+public class NetWorkNPCAccelerateZoneData : NetWorkNPCBasePawnData { }

@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+
+/// <summary>
+/// 地下城鸡的配置
+/// </summary>
+public class NetworkChickenBossData : NetWorkBossAIPawnData { }

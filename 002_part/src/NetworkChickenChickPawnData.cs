@@ -1,0 +1,4 @@
+/// <summary>
+/// 小鸡的配置
+/// </summary>
+public class NetworkChickenChickPawnData : NetWorkAIPawnData { }

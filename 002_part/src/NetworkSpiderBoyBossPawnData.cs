@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+
+/// <summary>
+/// 蜘蛛侠的配置
+/// </summary>
+public class NetworkSpiderBoyBossPawnData : NetWorkBossAIPawnData { }

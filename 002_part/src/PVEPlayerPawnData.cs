@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds no fields and takes every value from WNPawnData.
+/// </summary>
+public class PVEPlayerPawnData : WNPawnData
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Base for the PVP game tables and adds no fields of its own.
+/// </summary>
+public class PVPGameData : WNGameData
+{
+}

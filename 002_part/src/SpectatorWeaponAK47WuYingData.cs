@@ -1,0 +1,6 @@
+/// <summary>
+/// 战局武器表格
+/// </summary>
+public class SpectatorWeaponAK47WuYingData : SpectatorWeaponData
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// 武器表格
+/// </summary>
+public class SpectatorWeaponWangZheZhiXinData : SpectatorWeaponData
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 两驱载具抽象基类
+/// </summary>
+public class TwoWheelVehicleData : DrivableVehicleData
+{
+}

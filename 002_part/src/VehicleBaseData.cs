@@ -1,0 +1,6 @@
+/// <summary>
+/// 载具基类表格
+/// </summary>
+public class VehicleBaseData : PawnData
+{
+}

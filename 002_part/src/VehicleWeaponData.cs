@@ -1,0 +1,7 @@
+/// <summary>
+/// 载具武器抽象基类
+/// </summary>
+public class VehicleWeaponData : WeaponData
+{
+
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Adds no fields beyond the shared weapon data.
+/// </summary>
+[XLua.LuaCallCSharp]
+public class WNWeaponHQL_DesertEagleData : WNWeaponData
+{ 
+}

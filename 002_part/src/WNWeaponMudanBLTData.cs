@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds no fields, so it carries the sniper defaults unchanged.
+/// </summary>
+public class WNWeaponMudanBLTData : WNWeaponSniperData
+{
+}

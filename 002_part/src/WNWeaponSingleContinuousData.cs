@@ -1,0 +1,9 @@
+using Neox;
+
+/// <summary>
+/// Adds no fields beyond the shared weapon data.
+/// </summary>
+[XLua.LuaCallCSharp]
+public class WNWeaponSingleContinuousData : WNWeaponData
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// 可暴露载具抽象基类
+/// </summary>
+public class WarShipData : ExposedDrivableVehicleData
+{
+
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds no fields and keeps every instant fire default.
+/// </summary>
+public class WeaponFireComponent_Instant_MultipleTargetData : WeaponFireComponent_InstantData
+{
+}

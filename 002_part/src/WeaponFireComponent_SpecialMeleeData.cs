@@ -1,0 +1,3 @@
+public class WeaponFireComponent_SpecialMeleeData : WeaponFireComponent_MeleeData
+{
+}

@@ -1,0 +1,4 @@
+public class WeaponFireComponent_SubInstantData : WeaponFireComponent_InstantData
+{
+    
+}

@@ -1,0 +1,3 @@
+public class WeaponFireComponent_SubMeleeData : WeaponFireComponent_MeleeData
+{
+}

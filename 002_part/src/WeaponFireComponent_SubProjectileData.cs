@@ -1,0 +1,3 @@
+public class WeaponFireComponent_SubProjectileData : WeaponFireComponent_ProjectileData
+{
+}

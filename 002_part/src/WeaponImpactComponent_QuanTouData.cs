@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds no fields and keeps every melee impact default.
+/// </summary>
+public class WeaponImpactComponent_QuanTouData : WeaponImpactComponent_MeleeData
+{
+}

@@ -1,0 +1,836 @@
+namespace msg
+{
+  /// <summary>
+  /// Request to rename a room. Names travel as raw bytes, so both ends must agree on the text
+  /// encoding, since protobuf-net does not convert them. A null name is left off the wire, while an
+  /// empty array is sent as a zero-length field.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSModifyRoomNameReq")]
+  public class CSModifyRoomNameReq : global::ProtoBuf.IExtensible
+  {
+    public CSModifyRoomNameReq() {}
+    
+    private byte[] _new_room_name;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_room_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] new_room_name
+    {
+      get { return _new_room_name; }
+      set { _new_room_name = value; }
+    }
+    private byte[] _regular_name;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"regular_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] regular_name
+    {
+      get { return _regular_name; }
+      set { _regular_name = value; }
+    }
+    private byte[] _rebel_name;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rebel_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] rebel_name
+    {
+      get { return _rebel_name; }
+      set { _rebel_name = value; }
+    }
+    /// <summary>
+    /// Under TwosComplement a negative int is sent as a 10-byte varint. 0 is not sent at all, so 0
+    /// cannot be told apart from an absent server id.
+    /// </summary>
+    private int _roomsvr_id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"roomsvr_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int roomsvr_id
+    {
+      get { return _roomsvr_id; }
+      set { _roomsvr_id = value; }
+    }
+    /// <summary>
+    /// Keeps fields with unknown tags found while parsing, so a message from a newer peer passes
+    /// through here with those fields intact. The same holds for every extensionObject in this
+    /// file.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Response to CSModifyRoomNameReq. The name fields mirror the request but use tags one higher,
+  /// because tag 1 is result. Tags, not field order, decide what goes where, so the two types
+  /// cannot be parsed as each other.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSModifyRoomNameRes")]
+  public class CSModifyRoomNameRes : global::ProtoBuf.IExtensible
+  {
+    public CSModifyRoomNameRes() {}
+    
+    /// <summary>
+    /// Required on every response type that has it, so it is always written, even for 0. The
+    /// receiver can always read the outcome, even when no other field is set.
+    /// </summary>
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    private byte[] _new_room_name;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"new_room_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] new_room_name
+    {
+      get { return _new_room_name; }
+      set { _new_room_name = value; }
+    }
+    private byte[] _regular_name;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"regular_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] regular_name
+    {
+      get { return _regular_name; }
+      set { _regular_name = value; }
+    }
+    private byte[] _rebel_name;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"rebel_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] rebel_name
+    {
+      get { return _rebel_name; }
+      set { _rebel_name = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Renames one room setting, picked by modified_key. The new name is raw bytes with no encoding
+  /// given here.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSModifyRoomSettingNameReq")]
+  public class CSModifyRoomSettingNameReq : global::ProtoBuf.IExtensible
+  {
+    public CSModifyRoomSettingNameReq() {}
+    
+    /// <summary>
+    /// uint with TwosComplement is written as a plain varint. A key of 0 is not written, so 0
+    /// cannot be used as a real key.
+    /// </summary>
+    private uint _modified_key;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"modified_key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint modified_key
+    {
+      get { return _modified_key; }
+      set { _modified_key = value; }
+    }
+    private byte[] _new_setting_name;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"new_setting_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] new_setting_name
+    {
+      get { return _new_setting_name; }
+      set { _new_setting_name = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Replies with a list of RoomSettingData, not just the renamed entry. The list may be empty,
+  /// which is the same as nothing sent.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSModifyRoomSettingNameRes")]
+  public class CSModifyRoomSettingNameRes : global::ProtoBuf.IExtensible
+  {
+    public CSModifyRoomSettingNameRes() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    /// <summary>
+    /// Read-only and filled in place. protobuf-net adds parsed items to this existing list, so
+    /// parsing into an object that is being reused appends to any items already there. An empty
+    /// list writes nothing, and it comes back empty, never null.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<RoomSettingData> _setting_data_list = new global::System.Collections.Generic.List<RoomSettingData>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"setting_data_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<RoomSettingData> setting_data_list
+    {
+      get { return _setting_data_list; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Notice carrying one PVPCardInfo. When pvp_card_info is null the message has no fields and
+  /// serializes to zero bytes.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSNtfOpenPVPCardAble")]
+  public class CSNtfOpenPVPCardAble : global::ProtoBuf.IExtensible
+  {
+    public CSNtfOpenPVPCardAble() {}
+    
+    private PVPCardInfo _pvp_card_info;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"pvp_card_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public PVPCardInfo pvp_card_info
+    {
+      get { return _pvp_card_info; }
+      set { _pvp_card_info = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Notice of a team or room change. Only fields that differ from their default of 0 or null are
+  /// sent, so a receiver cannot tell "unchanged" from "set to 0". Tags 1 to 19 are fixed on the
+  /// wire, and reusing or renumbering one breaks older peers.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSNtfTeamChange")]
+  public class CSNtfTeamChange : global::ProtoBuf.IExtensible
+  {
+    public CSNtfTeamChange() {}
+    
+    private uint _team_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint team_id
+    {
+      get { return _team_id; }
+      set { _team_id = value; }
+    }
+    private int _change_type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"change_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int change_type
+    {
+      get { return _change_type; }
+      set { _change_type = value; }
+    }
+    private PlayerSimpleInfo _change_player;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"change_player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public PlayerSimpleInfo change_player
+    {
+      get { return _change_player; }
+      set { _change_player = value; }
+    }
+    private int _change_seat_index;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"change_seat_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int change_seat_index
+    {
+      get { return _change_seat_index; }
+      set { _change_seat_index = value; }
+    }
+    private int _new_map_id;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"new_map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int new_map_id
+    {
+      get { return _new_map_id; }
+      set { _new_map_id = value; }
+    }
+    /// <summary>
+    /// Sent as an int flag, not a bool. Any nonzero value arrives unchanged, and 0 is not sent at
+    /// all.
+    /// </summary>
+    private int _allow_stranger;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"allow_stranger", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int allow_stranger
+    {
+      get { return _allow_stranger; }
+      set { _allow_stranger = value; }
+    }
+    /// <summary>
+    /// ulong varint. An owner id of 0 is not sent, so 0 reads the same as "no owner given".
+    /// </summary>
+    private ulong _owner_player_id;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"owner_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong owner_player_id
+    {
+      get { return _owner_player_id; }
+      set { _owner_player_id = value; }
+    }
+    /// <summary>
+    /// Full member list as sent. Because it is filled in place, reading into a reused instance
+    /// appends to the members that were already there.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<PlayerSimpleInfo> _team_members = new global::System.Collections.Generic.List<PlayerSimpleInfo>();
+    [global::ProtoBuf.ProtoMember(8, Name=@"team_members", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PlayerSimpleInfo> team_members
+    {
+      get { return _team_members; }
+    }
+  
+    private int _source;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int source
+    {
+      set { _source = value; }
+    }
+    private int _is_allow_3p_observed;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_allow_3p_observed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int is_allow_3p_observed
+    {
+      get { return _is_allow_3p_observed; }
+      set { _is_allow_3p_observed = value; }
+    }
+    private int _goal;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"goal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int goal
+    {
+      get { return _goal; }
+      set { _goal = value; }
+    }
+    /// <summary>
+    /// Same meaning as the name field in the rename messages, but here under tag 12.
+    /// </summary>
+    private byte[] _new_room_name;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"new_room_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] new_room_name
+    {
+      get { return _new_room_name; }
+      set { _new_room_name = value; }
+    }
+    private int _is_for_clan;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"is_for_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int is_for_clan
+    {
+      set { _is_for_clan = value; }
+    }
+    private int _room_zone_id;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"room_zone_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int room_zone_id
+    {
+      get { return _room_zone_id; }
+      set { _room_zone_id = value; }
+    }
+    private int _room_type;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"room_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int room_type
+    {
+      get { return _room_type; }
+      set { _room_type = value; }
+    }
+    /// <summary>
+    /// Nested message. Null leaves it off the wire. If it is set, it is written even when all its
+    /// fields are defaults, as a zero-length entry.
+    /// </summary>
+    private RoomSettingData _setting_data;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"setting_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public RoomSettingData setting_data
+    {
+      get { return _setting_data; }
+      set { _setting_data = value; }
+    }
+    private int _room_praise_count;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"room_praise_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int room_praise_count
+    {
+      get { return _room_praise_count; }
+      set { _room_praise_count = value; }
+    }
+    private int _is_diy_published;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"is_diy_published", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int is_diy_published
+    {
+      get { return _is_diy_published; }
+      set { _is_diy_published = value; }
+    }
+    /// <summary>
+    /// Raw bytes with no encoding given. Null is not sent, while an empty array is sent as a
+    /// zero-length field, so the receiver can tell the two apart.
+    /// </summary>
+    private byte[] _password;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] password
+    {
+      get { return _password; }
+      set { _password = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// An observer asks to move to another seat. Both fields are optional, so a seat index of 0 is
+  /// not sent and is the same as "not set".
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSObserverChangeSeatReq")]
+  public class CSObserverChangeSeatReq : global::ProtoBuf.IExtensible
+  {
+    public CSObserverChangeSeatReq() {}
+    
+    private int _new_seat_index;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_seat_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int new_seat_index
+    {
+      get { return _new_seat_index; }
+    }
+  
+    private int _roomsvr_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"roomsvr_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int roomsvr_id
+    {
+      get { return _roomsvr_id; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Response to the seat change. result is always sent, and new_seat_index only when it is
+  /// nonzero.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSObserverChangeSeatRes")]
+  public class CSObserverChangeSeatRes : global::ProtoBuf.IExtensible
+  {
+    public CSObserverChangeSeatRes() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    private int _new_seat_index;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"new_seat_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int new_seat_index
+    {
+      get { return _new_seat_index; }
+      set { _new_seat_index = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Required action_type, so parsing fails if field 1 is missing, and 0 is still written when
+  /// sending.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSOnlineAwardReq")]
+  public class CSOnlineAwardReq : global::ProtoBuf.IExtensible
+  {
+    public CSOnlineAwardReq() {}
+    
+    private int _action_type;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"action_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int action_type
+    {
+      get { return _action_type; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// num is required, so it is always written, even as 0.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSOnlineAwardRes")]
+  public class CSOnlineAwardRes : global::ProtoBuf.IExtensible
+  {
+    public CSOnlineAwardRes() {}
+    
+    private int _num;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int num
+    {
+      get { return _num; }
+      set { _num = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Opens a red envelope, named by id plus a server bus and a type. Any of these left at 0 is not
+  /// sent.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSOpenRedbagReq")]
+  public class CSOpenRedbagReq : global::ProtoBuf.IExtensible
+  {
+    public CSOpenRedbagReq() {}
+    
+    /// <summary>
+    /// ulong varint. Ids above 2^63 take 10 bytes, and 0 is not sent.
+    /// </summary>
+    private ulong _redbag_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"redbag_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong redbag_id
+    {
+      get { return _redbag_id; }
+      set { _redbag_id = value; }
+    }
+    private int _redbag_svrbus;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"redbag_svrbus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int redbag_svrbus
+    {
+      get { return _redbag_svrbus; }
+      set { _redbag_svrbus = value; }
+    }
+    private int _redbag_type;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"redbag_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int redbag_type
+    {
+      get { return _redbag_type; }
+      set { _redbag_type = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Result of opening a red envelope. The deltas are signed ints, so negative values take 10 bytes
+  /// each on the wire.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSOpenRedbagRes")]
+  public class CSOpenRedbagRes : global::ProtoBuf.IExtensible
+  {
+    public CSOpenRedbagRes() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    /// <summary>
+    /// Nested message. When it is null it is not sent and reads back as null, so callers must check
+    /// for null before using it.
+    /// </summary>
+    private PlayerDataChange _data_change;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"data_change", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public PlayerDataChange data_change
+    {
+      get { return _data_change; }
+      set { _data_change = value; }
+    }
+    /// <summary>
+    /// A delta of 0 is not sent, and it reads back as 0, so "no change" and "absent" look the same
+    /// to the receiver.
+    /// </summary>
+    private int _delta_diamond;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"delta_diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int delta_diamond
+    {
+      get { return _delta_diamond; }
+      set { _delta_diamond = value; }
+    }
+    private int _delta_gold;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"delta_gold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int delta_gold
+    {
+      get { return _delta_gold; }
+      set { _delta_gold = value; }
+    }
+    private ulong _redbag_id;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"redbag_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong redbag_id
+    {
+      get { return _redbag_id; }
+      set { _redbag_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// Outer envelope for every message. The head says what the message is and the body carries the
+  /// inner message already serialized to bytes, so the envelope can be parsed without knowing the
+  /// body's type.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPkg")]
+  public class CSPkg : global::ProtoBuf.IExtensible
+  {
+    public CSPkg() {}
+    
+    private CSPkgHead _head;
+    /// <summary>
+    /// Required. protobuf-net writes it even when its fields are at their defaults, and parsing
+    /// fails if field 1 is absent.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"head", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public CSPkgHead head
+    {
+      get { return _head; }
+      set { _head = value; }
+    }
+    /// <summary>
+    /// Holds the serialized inner message whose type is chosen by head.cmd. A null body is left off
+    /// the wire, and a receiver gets null, not an empty array. An inner message whose fields are
+    /// all at their defaults serializes to zero bytes, so an empty body can still be a valid
+    /// message.
+    /// </summary>
+    private byte[] _body;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"body", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public byte[] body
+    {
+      get { return _body; }
+      set { _body = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Routing and context header for CSPkg. Every optional field here is left off the wire when it
+  /// equals 0, so 0 must be the "none" value for each of them.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPkgHead")]
+  public class CSPkgHead : global::ProtoBuf.IExtensible
+  {
+    public CSPkgHead() {}
+    
+    /// <summary>
+    /// Required, so it is always written, even when zero. The receiver reads it to pick the type
+    /// for parsing body, so changing a cmd value breaks every peer that still uses the old one.
+    /// </summary>
+    private uint _cmd;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint cmd
+    {
+      get { return _cmd; }
+      set { _cmd = value; }
+    }
+    private int _plat_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"plat_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int plat_id
+    {
+      get { return _plat_id; }
+      set { _plat_id = value; }
+    }
+    /// <summary>
+    /// When this equals 0 it is not sent, so a receiver cannot tell 0 from "not set". Any sequence
+    /// that must be seen on the wire should start at 1 or above.
+    /// </summary>
+    private int _client_sequence_id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"client_sequence_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int client_sequence_id
+    {
+      get { return _client_sequence_id; }
+      set { _client_sequence_id = value; }
+    }
+    /// <summary>
+    /// TwosComplement on a ulong is a plain varint. Values above 2^63 still round-trip but take the
+    /// full 10 bytes.
+    /// </summary>
+    private ulong _mod_route_id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mod_route_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(ulong))]
+    public ulong mod_route_id
+    {
+      get { return _mod_route_id; }
+      set { _mod_route_id = value; }
+    }
+    private uint _dst_zone_id;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"dst_zone_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint dst_zone_id
+    {
+      get { return _dst_zone_id; }
+      set { _dst_zone_id = value; }
+    }
+    private int _language;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int language
+    {
+      get { return _language; }
+      set { _language = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Change to the player's credit data. Each value is sent only when it is nonzero.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPlayerAQChangeNtf")]
+  public class CSPlayerAQChangeNtf : global::ProtoBuf.IExtensible
+  {
+    public CSPlayerAQChangeNtf() {}
+    
+    private int _change_type;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"change_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int change_type
+    {
+      get { return _change_type; }
+      set { _change_type = value; }
+    }
+    /// <summary>
+    /// Signed, so it can be negative. Negative values take 10 bytes as a TwosComplement varint.
+    /// </summary>
+    private int _credit_score;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"credit_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int credit_score
+    {
+      get { return _credit_score; }
+      set { _credit_score = value; }
+    }
+    private int _be_complained_num;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"be_complained_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int be_complained_num
+    {
+      get { return _be_complained_num; }
+      set { _be_complained_num = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Asks to equip a title by id. An id of 0 is not sent, so the receiver sees the same thing as an
+  /// empty request.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPlayerEquipTitleReq")]
+  public class CSPlayerEquipTitleReq : global::ProtoBuf.IExtensible
+  {
+    public CSPlayerEquipTitleReq() {}
+    
+    private int _equip_title_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"equip_title_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int equip_title_id
+    {
+      get { return _equip_title_id; }
+      set { _equip_title_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Unlike the other responses, result here is optional. A result of 0 is not sent at all.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPlayerEquipTitleRes")]
+  public class CSPlayerEquipTitleRes : global::ProtoBuf.IExtensible
+  {
+    public CSPlayerEquipTitleRes() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result
+    {
+      set { _result = value; }
+    }
+    private int _equiped_title;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"equiped_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int equiped_title
+    {
+      set { _equiped_title = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Has no fields, so it always serializes to zero bytes. Its meaning comes only from head.cmd in
+  /// the envelope.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPlayerGetTitleInfoReq")]
+  public class CSPlayerGetTitleInfoReq : global::ProtoBuf.IExtensible
+  {
+    public CSPlayerGetTitleInfoReq() {}
+    
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
+  /// Title list plus the equipped title. result is optional here, so 0 is not written.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSPlayerGetTitleInfoRes")]
+  public class CSPlayerGetTitleInfoRes : global::ProtoBuf.IExtensible
+  {
+    public CSPlayerGetTitleInfoRes() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result
+    {
+      set { _result = value; }
+    }
+    /// <summary>
+    /// Filled in place when parsing. An empty list is not sent, and it reads back empty, never
+    /// null.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<PlayerTitleInfo> _title_info = new global::System.Collections.Generic.List<PlayerTitleInfo>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"title_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PlayerTitleInfo> title_info
+    {
+      get { return _title_info; }
+    }
+  
+    private int _equiped_title;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"equiped_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int equiped_title
+    {
+      set { _equiped_title = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
