@@ -1,0 +1,2 @@
+// Does the host's or caller's part for each part once and prints what came back.
+NetExample.Run();
