@@ -1,2 +1,3 @@
 // Does the host's or caller's part for each part once and prints what came back.
+ConfigExample.Run();
 NetExample.Run();

@@ -1,8 +1,4 @@
-using BS03;
-using PROTO;
-using BomberServer;
 using System.Net.Sockets;
-using Google.ProtocolBuffers;
 using System.Transactions;
 
 /// <summary>
