@@ -1,3 +1,4 @@
 // Does the host's or caller's part for each part once and prints what came back.
 ConfigExample.Run();
 NetExample.Run();
+ListExample.Run();
