@@ -547,7 +547,7 @@ namespace msg{
 				if(val != default(ulong))
 				{
 					// The key is (1 << 3) | 0 = 8, a single byte before the varint value.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt64(val, writer);
 				}
 			} while(false);
@@ -837,7 +837,7 @@ namespace msg{
 				// because int64 is written as a plain varint without zigzag encoding.
 				if(val != default(long))
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val, writer);
 				}
 			} while(false);
@@ -859,7 +859,7 @@ namespace msg{
 				// the wire.
 				if(val != default(int))
 				{
-					ProtoWriter.WriteFieldHeader(2001, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2001, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val, writer);
 				}
 			} while(false);

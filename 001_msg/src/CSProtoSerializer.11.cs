@@ -19,7 +19,7 @@ namespace msg {
             // therefore always on the wire. For example, cmd = 150 encodes as header 0x08 followed
             // by varint bytes 0x96 0x01.
             int cmd = message.cmd;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cmd, writer);
             byte[] keys = message.keys;
             // A null array writes nothing, but a zero-length array is still written, as header
@@ -193,7 +193,7 @@ namespace msg {
             List<uint> newbie_guide_list = message.newbie_guide_list;
             if(newbie_guide_list != null) {
                 foreach(uint guide in newbie_guide_list) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteUInt32(guide, writer);
                 }
             }
@@ -201,12 +201,12 @@ namespace msg {
             // Zero is the protobuf default, so zero-valued scalars are omitted. The reader leaves
             // the member at 0 when the field is absent, giving the same result with fewer bytes.
             if(complete_task_id != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(complete_task_id, writer);
             }
             int login_source = message.login_source;
             if(login_source != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(login_source, writer);
             }
             List<ExtendData> extend_datas = message.extend_datas;
@@ -223,7 +223,7 @@ namespace msg {
                 // Negative task ids are written as plain int32 varints. Such values sign-extend to
                 // 64 bits and take 10 bytes each, whereas small positive ids take 1 or 2.
                 foreach(int taskId in complete_task_id_list) {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(taskId, writer);
                 }
             }
@@ -264,7 +264,7 @@ namespace msg {
             }
             int start_task_id = message.start_task_id;
             if(start_task_id != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(start_task_id, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -304,27 +304,27 @@ namespace msg {
             }
             int upload_log = message.upload_log;
             if(upload_log != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(upload_log, writer);
             }
             int survival_training_time = message.survival_training_time;
             if(survival_training_time != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(survival_training_time, writer);
             }
             int enable_show_helmet = message.enable_show_helmet;
             if(enable_show_helmet != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(enable_show_helmet, writer);
             }
             int big_pic_allow = message.big_pic_allow;
             if(big_pic_allow != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(big_pic_allow, writer);
             }
             int national_flag_id = message.national_flag_id;
             if(national_flag_id != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(national_flag_id, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -378,7 +378,7 @@ namespace msg {
             }
             int player_new_avatar_id = message.player_new_avatar_id;
             if(player_new_avatar_id != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(player_new_avatar_id, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -479,7 +479,7 @@ namespace msg {
             // Zero is the unsigned default here too, so a tower id of 0 is never sent. The reader
             // sees it as absent and leaves activate_tower_id at 0.
             if(activate_tower_id != 0uL) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(activate_tower_id, writer);
             }
             Prop activate_card = message.activate_card;

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using CSProto;
+using msg;
 
 namespace msg
 {
@@ -15,7 +15,7 @@ namespace msg
     /// Reads an activity description from the reader, filling the given instance or a new one.
     /// Fields 1 to 32 and 100 are known, and everything else is kept as extension data.
     /// </summary>
-    private static CSProto.CSActivityDesc Read(CSProto.CSActivityDesc instance, global::ProtoBuf.ProtoReader source)
+    private static msg.CSActivityDesc Read(msg.CSActivityDesc instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the stream or at the end of the current
@@ -28,43 +28,43 @@ namespace msg
                     // The instance is created only when the first field arrives, and NoteObject
                     // registers it with the reader for reference tracking. Every case repeats this
                     // check because any field may come first.
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.GroupId = source.ReadInt32();
                     break;
                 case 2:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ActvId = source.ReadInt32();
                     break;
                 case 3:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ActvType = source.ReadInt32();
                     break;
                 case 4:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ConditonType = source.ReadInt32();
                     break;
                 case 5:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ConditonValue = source.ReadInt32();
                     break;
                 case 6:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.StartDate = source.ReadInt32();
                     break;
                 case 7:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.EndDate = source.ReadInt32();
                     break;
                 case 8:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.StartTime = source.ReadInt32();
                     break;
                 case 9:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.EndTime = source.ReadInt32();
                     break;
                 case 10:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValTitlePicId = instance.TitlePicId;
                         // AppendBytes concatenates onto the array already held. If field 10 occurs
@@ -78,7 +78,7 @@ namespace msg
                     }
                     break;
                 case 11:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValTitleName = instance.TitleName;
                         System.Byte[] newValTitleName = global::ProtoBuf.ProtoReader.AppendBytes(oldValTitleName, source);
@@ -86,7 +86,7 @@ namespace msg
                     }
                     break;
                 case 12:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValContentTitle = instance.ContentTitle;
                         System.Byte[] newValContentTitle = global::ProtoBuf.ProtoReader.AppendBytes(oldValContentTitle, source);
@@ -94,7 +94,7 @@ namespace msg
                     }
                     break;
                 case 13:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValContentPicId = instance.ContentPicId;
                         System.Byte[] newValContentPicId = global::ProtoBuf.ProtoReader.AppendBytes(oldValContentPicId, source);
@@ -102,7 +102,7 @@ namespace msg
                     }
                     break;
                 case 14:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValContentText = instance.ContentText;
                         System.Byte[] newValContentText = global::ProtoBuf.ProtoReader.AppendBytes(oldValContentText, source);
@@ -110,15 +110,15 @@ namespace msg
                     }
                     break;
                 case 15:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                    { List<CSProto.CSActivityAwardDesc> list = instance.Award; if (list == null) { list = new List<CSProto.CSActivityAwardDesc>(); } int num = source.FieldNumber; do { List<CSProto.CSActivityAwardDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); CSProto.CSActivityAwardDesc sub = Read((CSProto.CSActivityAwardDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    { List<msg.CSActivityAwardDesc> list = instance.Award; if (list == null) { list = new List<msg.CSActivityAwardDesc>(); } int num = source.FieldNumber; do { List<msg.CSActivityAwardDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); msg.CSActivityAwardDesc sub = Read((msg.CSActivityAwardDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
                     break;
                 case 16:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.CircleType = source.ReadInt32();
                     break;
                 case 17:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValSpecialNote = instance.SpecialNote;
                         System.Byte[] newValSpecialNote = global::ProtoBuf.ProtoReader.AppendBytes(oldValSpecialNote, source);
@@ -126,31 +126,31 @@ namespace msg
                     }
                     break;
                 case 18:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.SpecialNoteStartDateTime = source.ReadInt32();
                     break;
                 case 19:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.SpecialNoteEndDateTime = source.ReadInt32();
                     break;
                 case 20:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                    { List<CSProto.CSActivityPreConditionDesc> list = instance.PreCondition; if (list == null) { list = new List<CSProto.CSActivityPreConditionDesc>(); } int num = source.FieldNumber; do { List<CSProto.CSActivityPreConditionDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); CSProto.CSActivityPreConditionDesc sub = Read((CSProto.CSActivityPreConditionDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    { List<msg.CSActivityPreConditionDesc> list = instance.PreCondition; if (list == null) { list = new List<msg.CSActivityPreConditionDesc>(); } int num = source.FieldNumber; do { List<msg.CSActivityPreConditionDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); msg.CSActivityPreConditionDesc sub = Read((msg.CSActivityPreConditionDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
                     break;
                 case 21:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.SendMailType = source.ReadInt32();
                     break;
                 case 22:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.IsHighLight = source.ReadInt32();
                     break;
                 case 23:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.OfflineOnFinish = source.ReadInt32();
                     break;
                 case 24:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValAwardContext = instance.AwardContext;
                         System.Byte[] newValAwardContext = global::ProtoBuf.ProtoReader.AppendBytes(oldValAwardContext, source);
@@ -158,29 +158,29 @@ namespace msg
                     }
                     break;
                 case 25:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ProgressShow = source.ReadInt32();
                     break;
                 case 26:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     // GotoPos and SharePropID are unsigned 64-bit varints. A value written as a
                     // signed or 32-bit type by the peer would be read with a different meaning.
                     instance.GotoPos = source.ReadUInt64();
                     break;
                 case 27:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ShowStartDate = source.ReadInt32();
                     break;
                 case 28:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.ShowEndDate = source.ReadInt32();
                     break;
                 case 29:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.SharePropID = source.ReadUInt64();
                     break;
                 case 30:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     {
                         System.Byte[] oldValSharePicUrl = instance.SharePicUrl;
                         System.Byte[] newValSharePicUrl = global::ProtoBuf.ProtoReader.AppendBytes(oldValSharePicUrl, source);
@@ -188,19 +188,19 @@ namespace msg
                     }
                     break;
                 case 31:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.IsSharePropPermanent = source.ReadInt32();
                     break;
                 case 32:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     instance.QDPackageType = source.ReadInt32();
                     break;
                 case 100:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                    { List<CSProto.CSActivityPreConditionDesc> list = instance.OrPreCondition; if (list == null) { list = new List<CSProto.CSActivityPreConditionDesc>(); } int num = source.FieldNumber; do { List<CSProto.CSActivityPreConditionDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); CSProto.CSActivityPreConditionDesc sub = Read((CSProto.CSActivityPreConditionDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    { List<msg.CSActivityPreConditionDesc> list = instance.OrPreCondition; if (list == null) { list = new List<msg.CSActivityPreConditionDesc>(); } int num = source.FieldNumber; do { List<msg.CSActivityPreConditionDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); msg.CSActivityPreConditionDesc sub = Read((msg.CSActivityPreConditionDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
                     break;
                 default:
-                    if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                    if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                     // Unknown field numbers are copied into the instance's extension data rather
                     // than dropped. A message from a newer peer therefore survives a read and
                     // write with those fields intact. This needs the message type to implement
@@ -210,7 +210,7 @@ namespace msg
             }
         // An empty payload, or one with no fields, still yields a default object here rather than
         // null, so callers never receive null from this method.
-        if ((object)instance == null) { CSProto.CSActivityDesc newObj = new CSProto.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+        if ((object)instance == null) { msg.CSActivityDesc newObj = new msg.CSActivityDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
         return instance;
     }
 
@@ -218,18 +218,18 @@ namespace msg
 		/// Reads one precondition: a type as int32 in field 1 and a raw byte value in field 2. The
 		/// bytes are stored as received, with no decoding.
 		/// </summary>
-		private static CSProto.CSActivityPreConditionDesc Read(CSProto.CSActivityPreConditionDesc instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActivityPreConditionDesc Read(msg.CSActivityPreConditionDesc instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActivityPreConditionDesc newObj = new CSProto.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActivityPreConditionDesc newObj = new msg.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.Type = source.ReadInt32();
                   break;
               case 2:
-                  if ((object)instance == null) { CSProto.CSActivityPreConditionDesc newObj = new CSProto.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActivityPreConditionDesc newObj = new msg.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   {
                       System.Byte[] oldValValue = instance.Value;
                       System.Byte[] newValValue = global::ProtoBuf.ProtoReader.AppendBytes(oldValValue, source);
@@ -237,11 +237,11 @@ namespace msg
                   }
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActivityPreConditionDesc newObj = new CSProto.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActivityPreConditionDesc newObj = new msg.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActivityPreConditionDesc newObj = new CSProto.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActivityPreConditionDesc newObj = new msg.CSActivityPreConditionDesc(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 
@@ -249,11 +249,11 @@ namespace msg
 		/// Writes an award claim as field 1 (group) and field 2 (id), each as an int32 varint when
 		/// non-zero.
 		/// </summary>
-		private static void Write(CSProto.CSActvAwardReq instance, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(msg.CSActvAwardReq instance, global::ProtoBuf.ProtoWriter dest)
   {
       // Only the exact type is accepted. A derived instance would carry members this writer
       // doesn't emit, so it throws instead of silently losing them.
-      if ((object)instance.GetType() != typeof(CSProto.CSActvAwardReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSProto.CSActvAwardReq), instance.GetType()); }
+      if ((object)instance.GetType() != typeof(msg.CSActvAwardReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSActvAwardReq), instance.GetType()); }
       // Zero values are omitted, as protobuf treats an absent int as 0. For example, actv_group 0
       // and actv_id 5 write only field 2, and the reader's default supplies 0 for the group.
       if (instance.actv_group != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(instance.actv_group, dest); }
@@ -267,34 +267,34 @@ namespace msg
 		/// Reads an award response. Only fields 1, 6, 7 and 9 are known, and the numbers in between
 		/// go to extension data.
 		/// </summary>
-		private static CSProto.CSActvAwardRes Read(CSProto.CSActvAwardRes instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActvAwardRes Read(msg.CSActvAwardRes instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.result = source.ReadInt32();
                   break;
               case 6:
-                  if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.actv_group = source.ReadInt32();
                   break;
               case 7:
-                  if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.actv_id = source.ReadInt32();
                   break;
               case 9:
-                  if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                  { CSProto.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
+                  if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  { msg.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActvAwardRes newObj = new CSProto.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActvAwardRes newObj = new msg.CSActvAwardRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 
@@ -302,46 +302,46 @@ namespace msg
 		/// Writes a client notice request: repeated ids in field 2 and the notice type in field 3.
 		/// Field 1 is never written here.
 		/// </summary>
-		private static void Write(CSProto.CSActvClientNoticeReq instance, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(msg.CSActvClientNoticeReq instance, global::ProtoBuf.ProtoWriter dest)
   {
-      if ((object)instance.GetType() != typeof(CSProto.CSActvClientNoticeReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSProto.CSActvClientNoticeReq), instance.GetType()); }
+      if ((object)instance.GetType() != typeof(msg.CSActvClientNoticeReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSActvClientNoticeReq), instance.GetType()); }
       { System.Collections.Generic.List<int> list = instance.actv_id; if (list == null) { } else { foreach (System.Int32 item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(item, dest); } } }
-      // The notice type is skipped entirely when it equals ACTV_CLIENT_NOTICE_TYPE_MIN, so a
-      // reader sees that field as absent. Because of that test, only READY through MAX reach the
+      // The notice type is skipped entirely when it equals EClientNoticeType_RegisterMonth, so a
+      // reader sees that field as absent. Because of that test, only RegisterCumu through ClientActvFinish reach the
       // switch, where they become wire values 2 to 7. The wire value comes from this switch, not
       // from the enum's numeric value, so reordering or renumbering the enum leaves the wire form
       // unchanged. Any other value, such as an int cast to the enum, makes ThrowEnumException fail
       // the whole write.
-      if (instance.notice_type != CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_MIN) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); switch (instance.notice_type) { case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_MIN: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_READY: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_STARTED: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_FINISHED: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_ENDED: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_DESC_CHANGED: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break; case CSProto.ActvClientNoticeTypeEnums.ACTV_CLIENT_NOTICE_TYPE_MAX: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.notice_type); break; } }
+      if (instance.notice_type != msg.ActvClientNoticeTypeEnums.EClientNoticeType_RegisterMonth) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); switch (instance.notice_type) { case msg.ActvClientNoticeTypeEnums.EClientNoticeType_RegisterMonth: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_RegisterCumu: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_RegisterExtra: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_OnlineCheck: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_OnlineTimeCheck: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_SvipAwardCheck: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break; case msg.ActvClientNoticeTypeEnums.EClientNoticeType_ClientActvFinish: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.notice_type); break; } }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
   }
 
-		private static CSProto.CSActvClientNoticeRes Read(CSProto.CSActvClientNoticeRes instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActvClientNoticeRes Read(msg.CSActvClientNoticeRes instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActvClientNoticeRes newObj = new CSProto.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvClientNoticeRes newObj = new msg.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.result = source.ReadInt32();
                   break;
               case 2:
-                  if ((object)instance == null) { CSProto.CSActvClientNoticeRes newObj = new CSProto.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvClientNoticeRes newObj = new msg.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   // Here the notice type is read as a plain int32 with no enum mapping. Values
                   // outside 1 to 7 are stored as they arrive and raise no error.
                   instance.notice_type = source.ReadInt32();
                   break;
               case 4:
-                  if ((object)instance == null) { CSProto.CSActvClientNoticeRes newObj = new CSProto.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                  { CSProto.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
+                  if ((object)instance == null) { msg.CSActvClientNoticeRes newObj = new msg.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  { msg.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActvClientNoticeRes newObj = new CSProto.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvClientNoticeRes newObj = new msg.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActvClientNoticeRes newObj = new CSProto.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActvClientNoticeRes newObj = new msg.CSActvClientNoticeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 
@@ -349,9 +349,9 @@ namespace msg
 		/// Writes a description request. It is empty on the wire when QDPackageType is 0, apart
 		/// from any kept extension data.
 		/// </summary>
-		private static void Write(CSProto.CSActvDescReq instance, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(msg.CSActvDescReq instance, global::ProtoBuf.ProtoWriter dest)
   {
-      if ((object)instance.GetType() != typeof(CSProto.CSActvDescReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSProto.CSActvDescReq), instance.GetType()); }
+      if ((object)instance.GetType() != typeof(msg.CSActvDescReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSActvDescReq), instance.GetType()); }
       if (instance.QDPackageType != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(instance.QDPackageType, dest); }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
   }
@@ -360,26 +360,26 @@ namespace msg
 		/// Reads a description response. Field 2 repeats and holds one activity description per
 		/// entry, in wire order.
 		/// </summary>
-		private static CSProto.CSActvDescRes Read(CSProto.CSActvDescRes instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActvDescRes Read(msg.CSActvDescRes instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActvDescRes newObj = new CSProto.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDescRes newObj = new msg.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.result = source.ReadInt32();
                   break;
               case 2:
-                  if ((object)instance == null) { CSProto.CSActvDescRes newObj = new CSProto.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                  { List<CSProto.CSActivityDesc> list = instance.desc; if (list == null) { list = new List<CSProto.CSActivityDesc>(); } int num = source.FieldNumber; do { List<CSProto.CSActivityDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); CSProto.CSActivityDesc sub = Read((CSProto.CSActivityDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
+                  if ((object)instance == null) { msg.CSActvDescRes newObj = new msg.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  { List<msg.CSActivityDesc> list = instance.desc; if (list == null) { list = new List<msg.CSActivityDesc>(); } int num = source.FieldNumber; do { List<msg.CSActivityDesc> geneticTmpList = list; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); msg.CSActivityDesc sub = Read((msg.CSActivityDesc)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); geneticTmpList.Add(sub); } while (source.TryReadFieldHeader(num)); }
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActvDescRes newObj = new CSProto.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDescRes newObj = new msg.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActvDescRes newObj = new CSProto.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActvDescRes newObj = new msg.CSActvDescRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 
@@ -387,9 +387,9 @@ namespace msg
 		/// Writes an exchange request as GroupID in field 1 and RuleID in field 2, omitting either
 		/// when zero.
 		/// </summary>
-		private static void Write(CSProto.CSActvDoExchangeReq instance, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(msg.CSActvDoExchangeReq instance, global::ProtoBuf.ProtoWriter dest)
   {
-      if ((object)instance.GetType() != typeof(CSProto.CSActvDoExchangeReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSProto.CSActvDoExchangeReq), instance.GetType()); }
+      if ((object)instance.GetType() != typeof(msg.CSActvDoExchangeReq)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSActvDoExchangeReq), instance.GetType()); }
       if (instance.GroupID != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(instance.GroupID, dest); }
       if (instance.RuleID != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(instance.RuleID, dest); }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -399,38 +399,38 @@ namespace msg
 		/// Reads an exchange result. Field 4 is not known here and is kept as extension data if
 		/// present.
 		/// </summary>
-		private static CSProto.CSActvDoExchangeRes Read(CSProto.CSActvDoExchangeRes instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActvDoExchangeRes Read(msg.CSActvDoExchangeRes instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.result = source.ReadInt32();
                   break;
               case 2:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.GroupID = source.ReadInt32();
                   break;
               case 3:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.RuleID = source.ReadInt32();
                   break;
               case 5:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.RemainExchangeCnt = source.ReadInt32();
                   break;
               case 6:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
-                  { CSProto.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  { msg.PlayerDataChange tmp = instance.DataChange; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); tmp = Read(tmp, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); if ((object)tmp != null) { instance.DataChange = tmp; } }
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActvDoExchangeRes newObj = new CSProto.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActvDoExchangeRes newObj = new msg.CSActvDoExchangeRes(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 
@@ -438,38 +438,38 @@ namespace msg
 		/// Reads one exchange item. GoodsID is an unsigned 64-bit varint, and the other four fields
 		/// are int32.
 		/// </summary>
-		private static CSProto.CSActvExchangeGoods Read(CSProto.CSActvExchangeGoods instance, global::ProtoBuf.ProtoReader source)
+		private static msg.CSActvExchangeGoods Read(msg.CSActvExchangeGoods instance, global::ProtoBuf.ProtoReader source)
   {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
           switch (fieldNumber)
           {
               case 1:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.GoodsType = source.ReadInt32();
                   break;
               case 2:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.GoodsID = source.ReadUInt64();
                   break;
               case 3:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.GoodsNum = source.ReadInt32();
                   break;
               case 4:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.AgingType = source.ReadInt32();
                   break;
               case 5:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   instance.AgingTime = source.ReadInt32();
                   break;
               default:
-                  if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+                  if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
                   source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                   break;
           }
-      if ((object)instance == null) { CSProto.CSActvExchangeGoods newObj = new CSProto.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
+      if ((object)instance == null) { msg.CSActvExchangeGoods newObj = new msg.CSActvExchangeGoods(); global::ProtoBuf.ProtoReader.NoteObject(newObj, source); instance = newObj; }
       return instance;
   }
 

@@ -20,7 +20,7 @@ namespace msg
             {
                 // Field 1 is sent as a varint. For example, chapter_id 5 goes out as header byte
                 // 0x08 followed by 0x05. A negative value is sign-extended and takes 10 bytes.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             global::msg.Prop prop = instance.prop;
@@ -124,19 +124,19 @@ namespace msg
             int num1 = instance.chapter_id;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             int num2 = instance.section_id;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             int num3 = instance.round_score;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             // win is sent only when it is true; false travels as an absent field. When true, the
@@ -144,7 +144,7 @@ namespace msg
             bool flag4 = instance.win;
             if (flag4)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag4, dest);
             }
             // Each Prop gets its own field-7 header and is written in list order, not packed. A
@@ -172,13 +172,13 @@ namespace msg
             uint num4 = instance.kill;
             if (num4 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(num4, dest);
             }
             uint num5 = instance.headshot;
             if (num5 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(num5, dest);
             }
             // The tlog payload uses the same length-prefixed framing as the Prop entries above and
@@ -203,7 +203,7 @@ namespace msg
             int num6 = instance.end_type;
             if (num6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             // random_value is an unsigned varint. Values above int.MaxValue stay positive and take
@@ -211,7 +211,7 @@ namespace msg
             uint num7 = instance.random_value;
             if (num7 != 0u)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(num7, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -332,7 +332,7 @@ namespace msg
             int num1 = instance.chapter_id;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -578,7 +578,7 @@ namespace msg
             int num1 = instance.chapter_id;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -635,25 +635,25 @@ namespace msg
             int num1 = instance.chapter_id;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             int num2 = instance.section_id;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             int num3 = instance.score;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = instance.gold;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             // Each Prop here goes out under field 5, one header per element. A null list and an
@@ -802,13 +802,13 @@ namespace msg
             int num1 = instance.chapter_id;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             int num2 = instance.type;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             global::msg.Prop prop = instance.prop;

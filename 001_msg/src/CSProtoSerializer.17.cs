@@ -5,7 +5,7 @@ namespace msg
 	/// that fills or creates an instance field by field. Each Write emits only non-default fields
 	/// in ascending field number, then any unknown fields kept from an earlier read.
 	/// </summary>
-	public sealed class CSProtoSerializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Reads a CSChapterEndGameRes. When instOrNull is given, fields found in the stream

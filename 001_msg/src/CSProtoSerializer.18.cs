@@ -1,5 +1,5 @@
 namespace msg {
-    using st;
+    using msg;
 
     public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel {
 
@@ -25,12 +25,12 @@ namespace msg {
                     // The current message_info is passed into the nested Read. A second field 1 in
                     // the same payload then merges into the existing instance instead of replacing
                     // it, as protobuf sub-messages do.
-                    global::st.ChatMessageInfo chatMessageInfo = obj.message_info;
+                    global::msg.ChatMessageInfo chatMessageInfo = obj.message_info;
                     // StartSubItem limits the reader to the nested message's length. EndSubItem
                     // must run with this same token before the outer loop reads again, or the next
                     // header would be taken from inside or past the nested bytes.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::st.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
+                    global::msg.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // Assigned only when non-null, so an existing message_info is never cleared
                     // here.
@@ -96,9 +96,9 @@ namespace msg {
                     }
                     // Merges into any message_info already present, the same as in
                     // CSChat_NewMessage_Ntf.
-                    global::st.ChatMessageInfo chatMessageInfo = obj.message_info;
+                    global::msg.ChatMessageInfo chatMessageInfo = obj.message_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::st.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
+                    global::msg.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if (message_info != null) {
                         obj.message_info = message_info;
@@ -357,9 +357,9 @@ namespace msg {
                         obj = csteamNewMessage_Ntf2;
                     }
                     // Merges into the existing message_info, as in the other notifications.
-                    global::st.ChatMessageInfo chatMessageInfo = obj.message_info;
+                    global::msg.ChatMessageInfo chatMessageInfo = obj.message_info;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::st.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
+                    global::msg.ChatMessageInfo message_info = msg.CSProtoSerializer.Read(chatMessageInfo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if (message_info != null) {
                         obj.message_info = message_info;
@@ -739,9 +739,9 @@ namespace msg {
                     }
                     // The existing player_data_change is merged into rather than replaced, and the
                     // reader limit is held between StartSubItem and EndSubItem.
-                    global::st.PlayerDataChange playerDataChange = obj.player_data_change;
+                    global::msg.PlayerDataChange playerDataChange = obj.player_data_change;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::st.PlayerDataChange player_data_change = msg.CSProtoSerializer.Read(playerDataChange, reader);
+                    global::msg.PlayerDataChange player_data_change = msg.CSProtoSerializer.Read(playerDataChange, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     if (player_data_change != null) {
                         obj.player_data_change = player_data_change;

@@ -205,7 +205,7 @@ private static void Write(CSDepositEquipWeaponReq a, ProtoBuf.ProtoWriter b) {
   // always on the wire. A 0 costs two bytes: header 0x08, which is (1 << 3) | 0, followed by value
   // 0x00.
   int csDepositEquipWeaponReqActionType = csDepositEquipWeaponReq.action_type;
-  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
   // A negative int32 is sign-extended to 64 bits as a varint, so -1 takes ten bytes plus the
   // header.
   ProtoBuf.ProtoWriter.WriteInt32(csDepositEquipWeaponReqActionType, b);
@@ -740,14 +740,14 @@ private static void Write(CSDepositSellPropsReq a, ProtoBuf.ProtoWriter b) {
   // default. For example, cost_gold 150 takes three bytes: header 0x10, which is (2 << 3) | 0,
   // then 0x96 0x01.
   if (csDepositSellPropsReqCostGold != 0) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
     ProtoBuf.ProtoWriter.WriteInt32(csDepositSellPropsReqCostGold, b);
   }
   int csDepositSellPropsReqCostDiamond = csDepositSellPropsReq.cost_diamond;
   // Same rule as cost_gold. A zero cost_diamond is omitted, and anything else goes out as field 3,
   // header 0x18.
   if (csDepositSellPropsReqCostDiamond != 0) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
     ProtoBuf.ProtoWriter.WriteInt32(csDepositSellPropsReqCostDiamond, b);
   }
   ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) csDepositSellPropsReq, b);

@@ -174,7 +174,7 @@ namespace msg {
       // A gift_days of zero is not sent. A negative value is written as a ten-byte varint, because
       // WriteInt32 sign-extends to 64 bits.
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       // Unknown fields kept from an earlier Read of this object are appended after the known ones,
@@ -548,7 +548,7 @@ namespace msg {
       // Unlike the other writers here, recharge_count is written even when it is zero, so the
       // receiver always sees field 1. Zero encodes as the header byte 0x08 followed by 0x00.
       int num = instance.recharge_count;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -700,7 +700,7 @@ namespace msg {
       int num = instance.roomsvr_id;
       // A roomsvr_id of zero is omitted, so a reader gets the default of zero either way.
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -89,7 +89,7 @@ namespace msg
             // player_id is written even when it is zero, so field 1 is always on the wire (a tag
             // and one zero byte). A reader gets 0 whether the field is present or absent.
             if(obj.GetType()!=typeof(msg.CSGetPlayerBagEquipReq)) TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSGetPlayerBagEquipReq), obj.GetType());
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(obj.player_id, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }        static msg.CSGetPlayerBagEquipRes Read(msg.CSGetPlayerBagEquipRes obj, ProtoReader reader)
@@ -183,7 +183,7 @@ namespace msg
                             var tmp_token_forbid_weapon_list = ProtoReader.StartSubItem(reader);
                         // HasSubValue turns false at the end of the packed block, so an empty
                         // block adds no elements.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) { tmp_obj_forbid_weapon_list.Add(reader.ReadInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { tmp_obj_forbid_weapon_list.Add(reader.ReadInt32()); }
                             ProtoReader.EndSubItem(tmp_token_forbid_weapon_list, reader);
                         }
                         break;
@@ -206,7 +206,7 @@ namespace msg
             // value is the same as if it had been sent.
             if(obj.player_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(obj.player_id, writer);
             }
             // Extension data follows the known field, so preserved unknown fields come after
@@ -262,7 +262,7 @@ namespace msg
         {
             if(obj.GetType()!=typeof(msg.CSGetPlayerGameStatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(msg.CSGetPlayerGameStatReq), obj.GetType());
             // As in CSGetPlayerBagEquipReq, player_id is written even when zero.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(obj.player_id, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }        static msg.CSGetPlayerGameStatRes Read(msg.CSGetPlayerGameStatRes obj, ProtoReader reader)
@@ -355,7 +355,7 @@ namespace msg
             // Zero is left out here too; decoding gives 0 either way.
             if(obj.player_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(obj.player_id, writer);
             }
             // Extension data is written after the optional player_id.
@@ -445,12 +445,12 @@ namespace msg
             // false, so omitting them changes no decoded value.
             if(obj.rank_key != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.rank_key, writer);
             }
             if(obj.is_get_all != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // A true bool is written as the varint 1.
                 ProtoWriter.WriteBoolean(obj.is_get_all, writer);
             }

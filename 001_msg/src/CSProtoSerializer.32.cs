@@ -764,7 +764,7 @@ namespace msg
 							SubItemToken token2 = ProtoReader.StartSubItem(reader);
 							// Each element is read into a new instance because null is passed.
 							// Entries already in the list are never merged into.
-							PlayerSimpleInfo playerSimpleInfo = CSProtoSerializer.Read(null, reader);
+							PlayerSimpleInfo playerSimpleInfo = CSProtoSerializer.Read((PlayerSimpleInfo)null, reader);
 							ProtoReader.EndSubItem(token2, reader);
 							list3.Add(playerSimpleInfo);
 						}

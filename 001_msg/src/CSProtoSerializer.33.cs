@@ -123,7 +123,7 @@ namespace msg
             // so a vote id of 0 cannot be told apart from no vote.
             if (instance.vote_id != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Written as an unsigned varint: for example 300 takes two bytes, while large ids
                 // can take up to ten.
                 global::ProtoBuf.ProtoWriter.WriteUInt64(instance.vote_id, dest);
@@ -172,7 +172,7 @@ namespace msg
                                 // back-to-back varints; the sub-item bounds the loop so reading
                                 // stops exactly at the block's end.
                                 var subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                     tmpList.Add(source.ReadUInt64());
                                 }
                                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
@@ -302,7 +302,7 @@ namespace msg
                                 while (source.TryReadFieldHeader(fieldNumber));
                             } else {
                                 var subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                     tmpList.Add(source.ReadUInt64());
                                 }
                                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
@@ -453,7 +453,7 @@ namespace msg
             // request.
             if (instance.match_module != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 writes negative values as a sign-extended ten-byte varint; for
                 // example -1 takes ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.match_module, dest);

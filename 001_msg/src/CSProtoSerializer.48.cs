@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using CSProto;
+using msg;
 using pb = global::ProtoBuf;
 
 namespace msg {
@@ -126,7 +126,7 @@ namespace msg {
       // on the wire.
       if (__flag_is_single)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(__flag_is_single, dest);
       }
       int __flag_contest_type;
@@ -136,7 +136,7 @@ namespace msg {
       // varint bytes.
       if (__flag_contest_type != default(int))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_contest_type, dest);
       }
       List<msg.PlayerSimpleInfo> __flag_team_members;
@@ -200,14 +200,14 @@ namespace msg {
       // A leader_uin of 0 is omitted, so 0 cannot travel as a real id.
       if (__flag_leader_uin != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(__flag_leader_uin, dest);
       }
       int __flag_reason;
       __flag_reason = instance.reason;
       if (__flag_reason != default(int))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_reason, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -405,7 +405,7 @@ namespace msg {
       __flag_leader_uin = instance.leader_uin;
       if (__flag_leader_uin != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(__flag_leader_uin, dest);
       }
       List<ulong> __flag_invite_friend_list;
@@ -416,7 +416,7 @@ namespace msg {
         {
           // Items are written unpacked, with one header per item. For example, [5, 7] becomes 0x10
           // 0x05 0x10 0x07, and an empty list writes nothing.
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteUInt64(item, dest);
         }
       }
@@ -424,42 +424,42 @@ namespace msg {
       __flag_invite_friend_zone = instance.invite_friend_zone;
       if (__flag_invite_friend_zone != default(int))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_invite_friend_zone, dest);
       }
       int __flag_map_id;
       __flag_map_id = instance.map_id;
       if (__flag_map_id != default(int))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_map_id, dest);
       }
       int __flag_match_service_module;
       __flag_match_service_module = instance.match_service_module;
       if (__flag_match_service_module != default(int))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_match_service_module, dest);
       }
       int __flag_invitor_source;
       __flag_invitor_source = instance.invitor_source;
       if (__flag_invitor_source != default(int))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_invitor_source, dest);
       }
       int __flag_is_private;
       __flag_is_private = instance.is_private;
       if (__flag_is_private != default(int))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_is_private, dest);
       }
       int __flag_is_team_forbid_stranger;
       __flag_is_team_forbid_stranger = instance.is_team_forbid_stranger;
       if (__flag_is_team_forbid_stranger != default(int))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_is_team_forbid_stranger, dest);
       }
       msg.TeamPreferenceMap __flag_preference_map;
@@ -479,14 +479,14 @@ namespace msg {
       if (__flag_recommmend_ladder_level != default(int))
       {
         // Field numbers up to 15 fit in a one-byte header, so fields 10 and 11 use 0x50 and 0x58.
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_recommmend_ladder_level, dest);
       }
       int __flag_is_lite;
       __flag_is_lite = instance.is_lite;
       if (__flag_is_lite != default(int))
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__flag_is_lite, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -546,7 +546,7 @@ namespace msg {
               token = ProtoReader.StartSubItem(source);
               // Reads varints until the packed block's length is used up; an empty block adds
               // nothing.
-              while (ProtoReader.HasSubValue(WireType.Varint, source))
+              while (ProtoReader.HasSubValue(WireType.Variant, source))
               {
                 invitee_uin.Add(source.ReadUInt64());
               }
@@ -674,7 +674,7 @@ namespace msg {
       // Zero is treated as unset, so a kick with kick_uin 0 sends nothing but extension data.
       if (__flag_kick_uin != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(__flag_kick_uin, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);

@@ -86,7 +86,7 @@ namespace msg
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
                         // Reads varints until the packed block's length is used up. An empty block
                         // adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             joinSource.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token1, source);
                         continue;
@@ -106,7 +106,7 @@ namespace msg
                             continue;
                         }
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             memberZone.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token2, source);
                         continue;
@@ -275,13 +275,13 @@ namespace msg
             // followed by a zero length.
             if (leaderUin != 0UL)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(leaderUin, dest);
             }
             int modifyType = instance.modify_type;
             if (modifyType != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // A negative int32 is sign-extended to 64 bits on the wire and takes 10 bytes. A
                 // value of 300 takes two bytes, 0xAC 0x02.
                 ProtoWriter.WriteInt32(modifyType, dest);
@@ -297,13 +297,13 @@ namespace msg
             int isPrivate = instance.is_private;
             if (isPrivate != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(isPrivate, dest);
             }
             int isTeamForbidStranger = instance.is_team_forbid_stranger;
             if (isTeamForbidStranger != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(isTeamForbidStranger, dest);
             }
             TeamPreferenceMap preferenceMap = instance.preference_map;
@@ -320,7 +320,7 @@ namespace msg
             int recommmendLadderLevel = instance.recommmend_ladder_level;
             if (recommmendLadderLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(recommmendLadderLevel, dest);
             }
             // Any extension data held by the instance goes out after the known fields.
@@ -434,44 +434,44 @@ namespace msg
             ulong leaderUin = instance.leader_uin;
             if (leaderUin != 0UL)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(leaderUin, dest);
             }
             int isAgree = instance.is_agree;
             if (isAgree != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(isAgree, dest);
             }
             ulong invitorUin = instance.invitor_uin;
             if (invitorUin != 0UL)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(invitorUin, dest);
             }
             int invitorSource = instance.invitor_source;
             if (invitorSource != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(invitorSource, dest);
             }
             int refuseReason = instance.refuse_reason;
             if (refuseReason != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(refuseReason, dest);
             }
             int mapId = instance.map_id;
             if (mapId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(mapId, dest);
             }
             int isLite = instance.is_lite;
             if (isLite != 0)
             {
                 // is_lite is sent on field 11. Numbers 7 to 10 are not written by this method.
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(isLite, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -518,7 +518,7 @@ namespace msg
             int roomsvrId = instance.roomsvr_id;
             if (roomsvrId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(roomsvrId, dest);
             }
             byte[] password = instance.password;
@@ -601,14 +601,14 @@ namespace msg
             ulong leaderUin = instance.leader_uin;
             if (leaderUin != 0UL)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(leaderUin, dest);
             }
             bool isReady = instance.is_ready;
             // is_ready is written only when true. False is left for the receiver to default.
             if (isReady)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isReady, dest);
             }
             int matchBusId = instance.match_bus_id;
@@ -616,13 +616,13 @@ namespace msg
             {
                 // Fields 13 and 14 still fit a one-byte header: 13 << 3 = 104 and 14 << 3 = 112.
                 // Field numbers from 16 upward need two header bytes.
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(matchBusId, dest);
             }
             int matchZoneId = instance.match_zone_id;
             if (matchZoneId != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(matchZoneId, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);

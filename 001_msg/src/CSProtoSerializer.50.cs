@@ -132,7 +132,7 @@ namespace msg
       int num1 = instance.equip_card_type;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = instance.match_bus_id;
@@ -140,19 +140,19 @@ namespace msg
       {
         // Field numbers are the wire contract and must match the peer's definition. The header for
         // field 13 as a varint is (13 << 3) | 0 = 104, a single byte 0x68.
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = instance.match_zone_id;
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = instance.best_ds_country;
       if (num4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
       }
       byte[] numArray = instance.best_ds_country_code;
@@ -314,7 +314,7 @@ namespace msg
       // value.
       if (num != 0UL)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(num, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -491,7 +491,7 @@ namespace msg
       int num1 = instance.attribution;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       // Bytes are written exactly as held, with no encoding applied here. Whatever character
@@ -505,7 +505,7 @@ namespace msg
       int num2 = instance.campaign_id;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       byte[] numArray2 = instance.campaign_name;
@@ -529,7 +529,7 @@ namespace msg
       int num3 = instance.adgroup_id;
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       byte[] numArray5 = instance.adgroup_name;
@@ -555,7 +555,7 @@ namespace msg
       int num = instance.report_id;
       if (num != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       byte[] numArray = instance.report_content;
@@ -576,13 +576,13 @@ namespace msg
       int num1 = instance.lottery_id;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = instance.ex_vip_flag;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -162,7 +162,7 @@ namespace msg
             // for field 1 as a varint is the single byte 8 (1 << 3 | 0).
             if (__unlock_chest_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_chest_id, dest);
             }
             uint __cost_diamond = (uint)instance.cost_diamond;
@@ -170,7 +170,7 @@ namespace msg
             {
                 // Example: cost_diamond = 150 encodes as header 0x10 (2 << 3 | 0) followed by the
                 // varint bytes 0x96 0x01, three bytes in all. A value of 0 encodes as nothing.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(__cost_diamond, dest);
             }
             // Writes back the unknown fields captured when this object was read. A message passed
@@ -398,7 +398,7 @@ namespace msg
             ulong __unlock_chest_id = (ulong)instance.unlock_chest_id;
             if (__unlock_chest_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_chest_id, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -519,13 +519,13 @@ namespace msg
             ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_tower_id, dest);
             }
             uint __cost_diamond = (uint)instance.cost_diamond;
             if (__cost_diamond != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(__cost_diamond, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -626,7 +626,7 @@ namespace msg
             ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_tower_id, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -836,7 +836,7 @@ namespace msg
             ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_tower_id, dest);
             }
             // A null cost_material leaves out field 2. A non-null one is always written as a
@@ -856,13 +856,13 @@ namespace msg
             int __cost_tech_point = (int)instance.cost_tech_point;
             if (__cost_tech_point != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__cost_tech_point, dest);
             }
             int __cost_gold = (int)instance.cost_gold;
             if (__cost_gold != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__cost_gold, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -1141,7 +1141,7 @@ namespace msg
             int __version = (int)instance.version;
             if (__version != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__version, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

@@ -117,7 +117,7 @@ value=created;
 // A zero rank_key is left off the wire, and a reader sees an absent field as 0, so both cases read
 // back the same. For example, rank_key 5 is written as header byte 0x08 ((1 << 3) | varint 0)
 // followed by 0x05.
-if(rankKey!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+if(rankKey!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(rankKey,writer);
 }ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
 }private static CSWeaponRankGetTopRes Read(CSWeaponRankGetTopRes value, ProtoBuf.ProtoReader reader){int field;
@@ -164,11 +164,11 @@ value=created;
 }private static void Write(CSWeaponRankGetTrendReq value, ProtoBuf.ProtoWriter writer){if(((object)value).GetType()!=typeof(CSWeaponRankGetTrendReq))
 {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSWeaponRankGetTrendReq),((object)value).GetType());
 }int rankKey=value.rank_key;
-if(rankKey!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+if(rankKey!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(rankKey,writer);
 }ulong weaponId=value.weapon_id;
 // A weapon_id of 0 is never sent, so 0 cannot be told apart from "not set" on the receiving side.
-if(weaponId!=0UL){ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+if(weaponId!=0UL){ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteUInt64(weaponId,writer);
 }ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
 }private static CSWeaponRankGetTrendRes Read(CSWeaponRankGetTrendRes value, ProtoBuf.ProtoReader reader){int field;
@@ -360,7 +360,7 @@ value=created;
 }private static void Write(CSWorldChat_ClearMessage_Req value, ProtoBuf.ProtoWriter writer){if(((object)value).GetType()!=typeof(CSWorldChat_ClearMessage_Req))
 {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSWorldChat_ClearMessage_Req),((object)value).GetType());
 }ulong clearPlayerId=value.clear_player_id;
-if(clearPlayerId!=0UL){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+if(clearPlayerId!=0UL){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteUInt64(clearPlayerId,writer);
 }ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
 }private static CSWorldChat_ClearMessage_Res Read(CSWorldChat_ClearMessage_Res value, ProtoBuf.ProtoReader reader){int field;
@@ -385,11 +385,11 @@ value=created;
 {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSWorldChat_FetchMessage_Req),((object)value).GetType());
 }uint nextSeq=value.next_message_seq;
 // Sequence 0 is omitted like any other default, so a request starting from 0 carries no field 1.
-if(nextSeq!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+if(nextSeq!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteUInt32(nextSeq,writer);
 }uint maxCount=value.max_message_count;
 // A max_message_count of 0 is not written and arrives as absent.
-if(maxCount!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+if(maxCount!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteUInt32(maxCount,writer);
 }ProtoBuf.ProtoWriter.AppendExtensionData(value,writer);
 }private static CSWorldChat_FetchMessage_Res Read(CSWorldChat_FetchMessage_Res value, ProtoBuf.ProtoReader reader){int field;
@@ -436,7 +436,7 @@ do{players.Add(reader.ReadUInt64());
 }else{ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
 // Keeps reading packed ids until the block's declared length is used up. For example, three ids
 // packed under field 4 share one header byte, 0x22 ((4 << 3) | 2 = 34), and one length prefix.
-while(true){if(!ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint,reader))
+while(true){if(!ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,reader))
 break;
 players.Add(reader.ReadUInt64());
 }ProtoBuf.ProtoReader.EndSubItem(token,reader);
@@ -454,37 +454,37 @@ value=created;
 }int messageType=value.message_type;
 // A negative int32 is written as a sign-extended varint and takes 10 bytes. For example, -1 costs
 // 10 bytes, while 1 costs one.
-if(messageType!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+if(messageType!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(messageType,writer);
 }byte[]messageData=value.message_data;
 // Only null is skipped. An empty, non-null array is still written as field 2 with length 0.
 if(messageData!=null){ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
 ProtoBuf.ProtoWriter.WriteBytes(messageData,writer);
 }uint nextSeq=value.next_message_seq;
-if(nextSeq!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+if(nextSeq!=0u){ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteUInt32(nextSeq,writer);
 }int linkType=value.link_type;
-if(linkType!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Varint,writer);
+if(linkType!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(linkType,writer);
 }int roomId=value.room_id;
-if(roomId!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Varint,writer);
+if(roomId!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(roomId,writer);
 }bool isSystem=value.is_system;
 // A false flag is not written. Field 6 appears only for true, which encodes as the single varint
 // byte 1.
-if(isSystem){ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Varint,writer);
+if(isSystem){ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteBoolean(isSystem,writer);
 }bool ownColorFont=value.own_color_font;
-if(ownColorFont){ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Varint,writer);
+if(ownColorFont){ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteBoolean(ownColorFont,writer);
 }int fontColor=value.font_color;
-if(fontColor!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Varint,writer);
+if(fontColor!=0){ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteInt32(fontColor,writer);
 }bool stripBbcode=value.strip_bbcode;
 // strip_bbcode is the reverse of every other flag here: it goes on the wire only when false, and a
 // true value is left out. For true to survive, the receiver has to treat a missing field 9 as
 // true.
-if(!stripBbcode){ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Varint,writer);
+if(!stripBbcode){ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,writer);
 ProtoBuf.ProtoWriter.WriteBoolean(stripBbcode,writer);
 }RedbagInfo redbag=value.redbag_info;
 if((object)redbag!=null){ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.String,writer);

@@ -260,7 +260,7 @@ namespace msg
       // set key.
       if (key != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(key, dest);
       }
       byte[] buffer = instance.value;
@@ -950,12 +950,12 @@ namespace msg
       // Both fields of this request are written even when zero, unlike the skipped defaults in the
       // other writers, so the receiver always sees fields 1 and 2.
       ulong playerId = instance.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt64(playerId, dest);
       // accept_flag is written as an int32 varint. A negative value is sign-extended to 64 bits
       // and takes ten bytes: -1 encodes as ten bytes, while 1 takes one.
       int acceptFlag = instance.accept_flag;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(acceptFlag, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -1063,20 +1063,20 @@ namespace msg
         TypeModel.ThrowUnexpectedSubtype(typeof (GameFriendAddReq), instance.GetType());
       // friend_player_id is always written, even when it is 0.
       ulong friendPlayerId = instance.friend_player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteUInt64(friendPlayerId, dest);
       int source = instance.source;
       // A source of 0 is treated as absent and leaves no field 2 on the wire.
       if (source != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(source, dest);
       }
       bool isFromComrade = instance.is_from_comrade;
       // false is treated as absent; true is written as the varint 1.
       if (isFromComrade)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isFromComrade, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

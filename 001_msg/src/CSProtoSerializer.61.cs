@@ -231,7 +231,7 @@ namespace msg
                 // A recv_time of 0 is not written, so a reader cannot tell 0 from an absent field.
                 if (__pbn__recv_time != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(__pbn__recv_time, dest);
                 }
             }
@@ -286,7 +286,7 @@ namespace msg
                 var __pbn__read_flag = value.read_flag;
                 if (__pbn__read_flag != default(bool))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     // read_flag is written only when true, so false and absent read back the same.
                     global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__read_flag, dest);
                 }
@@ -300,7 +300,7 @@ namespace msg
                 // 10 bytes, e.g. -2.
                 if (__pbn__index != -1)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__index, dest);
                 }
             }
@@ -308,7 +308,7 @@ namespace msg
                 var __pbn__action_type = value.action_type;
                 if (__pbn__action_type != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__action_type, dest);
                 }
             }
@@ -316,7 +316,7 @@ namespace msg
                 var __pbn__retry_times = value.retry_times;
                 if (__pbn__retry_times != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__retry_times, dest);
                 }
             }
@@ -326,7 +326,7 @@ namespace msg
                 // and above take the full 10 bytes.
                 if (__pbn__source != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(__pbn__source, dest);
                 }
             }
@@ -645,7 +645,7 @@ namespace msg
                             // HasSubValue stays true until the length-prefixed block is used up,
                             // so an empty packed block adds nothing and the reader still lands
                             // exactly at the block's end.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 __pbn__Obstacle.Add(source.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(__pbn__Obstacle_subItem, source);
                         }

@@ -339,12 +339,12 @@ namespace msg {
       // Zero means absent on the wire. A plan_update_time of 0 is not written and reads back as 0.
       uint num = object_.plan_update_time;
       if (num != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
       }
       uint num2 = object_.plan_type;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
       }
       // Only null is skipped. An empty array is still written as field 4 with length 0.
@@ -431,53 +431,53 @@ namespace msg {
       }
       int num = object_.xpos;
       if (num != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
       }
       int num2 = object_.ypos;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
       }
       int num3 = object_.scale;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
       }
       int num4 = object_.alpha;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
       }
       int num5 = object_.MaxScale;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num5, writer);
       }
       int num6 = object_.MinScale;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num6, writer);
       }
       // Booleans are written only when true. False is the reader's default, so it is left out.
       bool flag = object_.LeftSide;
       if (flag) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
       }
       bool flag2 = object_.UpSide;
       if (flag2) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag2, writer);
       }
       bool flag3 = object_.HorizontalLimit;
       if (flag3) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag3, writer);
       }
       bool flag4 = object_.VerticalLimit;
       if (flag4) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag4, writer);
       }
       ProtoWriter.AppendExtensionData(object_, writer);
@@ -635,28 +635,28 @@ namespace msg {
       }
       uint num = object_.setting_update_time;
       if (num != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
       }
       uint num2 = object_.plan1_update_time;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
       }
       uint num3 = object_.plan2_update_time;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num3, writer);
       }
       uint num4 = object_.plan3_update_time;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num4, writer);
       }
       // A 64-bit unsigned value. A version of 0 is not written at all.
       ulong num5 = object_.version;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(num5, writer);
       }
       ClientClickData clientClickData = object_.client_click_delta;
@@ -682,12 +682,12 @@ namespace msg {
       // is left out like the other numbers.
       uint num6 = object_.hatvisible;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num6, writer);
       }
       uint num7 = object_.hat_update_time;
       if (num7 != 0) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num7, writer);
       }
       // Extension data on PlayerClientData is written after field 13. Extension data on the nested

@@ -362,7 +362,7 @@ namespace msg {
       // still round-trips as 0 while costing no bytes.
       if (num != 0UL)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt64(num, b);
       }
       // skill_switch_bit is treated as one 64-bit unsigned value. For example, a value of 5 is
@@ -370,7 +370,7 @@ namespace msg {
       ulong skillSwitchBit = a.skill_switch_bit;
       if (skillSwitchBit != 0UL)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt64(skillSwitchBit, b);
       }
       // Extension data captured by Read is written after the known fields. Unknown fields

@@ -1117,14 +1117,14 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
                     switch (num2)
                     {
                     case 1:
-                        click_type = EClientClickType.ECLICK_TYPE_DEFAULT;
+                        click_type = EClientClickType.kClientClickType_GoldChicken;
                         break;
                     default:
                         // Any wire value other than 1, zero included, goes to ThrowEnumException,
                         // which raises an error and stops the whole read. Unlike an unknown field
                         // number, an unrecognised enum value is not kept as extension data.
-                        // Example: a click_type of 1 gives ECLICK_TYPE_DEFAULT, while a click_type
-                        // of 2 fails the entire message.
+                        // Example: a click_type of 1 gives kClientClickType_GoldChicken, while a
+                        // click_type of 2 fails the entire message.
                         source.ThrowEnumException(typeof(EClientClickType), num2);
                         break;
                     }

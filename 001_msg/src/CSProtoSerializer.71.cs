@@ -1,6 +1,6 @@
 namespace msg {
 
-	public sealed class CSProtoSerializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Writes SPveFightInfo as fields 1 to 27 in ascending order. Field numbers must stay the

@@ -169,7 +169,7 @@ namespace msg
                             SubItemToken val = ProtoReader.StartSubItem(source);
                             // Passing null makes the nested reader create a fresh SurvivalPropStat
                             // for every element, so entries never share one object.
-                            SurvivalPropStat item = Read(null, source);
+                            SurvivalPropStat item = Read((SurvivalPropStat)null, source);
                             ProtoReader.EndSubItem(val, source);
                             list2.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber2));
@@ -315,7 +315,7 @@ namespace msg
                             List<SurvivalUsedVehicleInfo> list4 = list3;
                             SubItemToken val2 = ProtoReader.StartSubItem(source);
                             // A fresh SurvivalUsedVehicleInfo is created for each element.
-                            SurvivalUsedVehicleInfo item2 = Read(null, source);
+                            SurvivalUsedVehicleInfo item2 = Read((SurvivalUsedVehicleInfo)null, source);
                             ProtoReader.EndSubItem(val2, source);
                             list4.Add(item2);
                         } while (source.TryReadFieldHeader(fieldNumber3));

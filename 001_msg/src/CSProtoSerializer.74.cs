@@ -221,19 +221,19 @@ namespace msg {
             {
                 // The header byte is (field << 3) | wire type. For example, field 1 as a varint is
                 // 0x08, and field 4 as a length-delimited value is 0x22.
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(partner_id, dest);
             }
             var partner_gid = (ulong)instance.partner_gid;
             if(partner_gid != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(partner_gid, dest);
             }
             var aging_type = (uint)instance.aging_type;
             if(aging_type != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(aging_type, dest);
             }
             List<global::msg.WeaponInfo> weapon_list = instance.weapon_list;
@@ -398,7 +398,7 @@ namespace msg {
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken team_membersToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 team_members.Add(source.ReadUInt64());
                             ProtoReader.EndSubItem(team_membersToken, source);
                         }
@@ -516,7 +516,7 @@ namespace msg {
                 List<uint>.Enumerator en = map_id.GetEnumerator();
                 while(en.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(en.Current, dest);
                 }
             }
@@ -545,7 +545,7 @@ namespace msg {
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken map_idToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 map_id.Add(source.ReadUInt32());
                             ProtoReader.EndSubItem(map_idToken, source);
                         }
@@ -587,13 +587,13 @@ namespace msg {
             var button_id = instance.button_id;
             if(button_id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(button_id, dest);
             }
             var map_id = instance.map_id;
             if(map_id != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // map_id is int64 here, unlike the uint32 map_id in TeamInfo. The reader uses
                 // ReadInt64 for the same field, so both sides must keep that width.
                 ProtoWriter.WriteInt64(map_id, dest);
@@ -601,7 +601,7 @@ namespace msg {
             var times = instance.times;
             if(times != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // A negative times value is written as a 10-byte varint, not a zigzag encoding.
                 ProtoWriter.WriteInt32(times, dest);
             }
@@ -674,7 +674,7 @@ namespace msg {
             var int_data = (long)instance.int_data;
             if(int_data != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(int_data, dest);
             }
             byte[] str_data = instance.str_data;
@@ -746,26 +746,26 @@ namespace msg {
             var tower_id = (ulong)instance.tower_id;
             if(tower_id != default(ulong))
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(tower_id, dest);
             }
             var obtain_time = (uint)instance.obtain_time;
             if(obtain_time != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(obtain_time, dest);
             }
             var unlock_time = (uint)instance.unlock_time;
             if(unlock_time != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(unlock_time, dest);
             }
             var unlock_left_time = instance.unlock_left_time;
             // Only exactly 0 is skipped. A negative remaining time is written as a 10-byte varint.
             if(unlock_left_time != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(unlock_left_time, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -884,32 +884,32 @@ namespace msg {
             var train_type = instance.train_type;
             if(train_type != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(train_type, dest);
             }
             var train_level = instance.train_level;
             if(train_level != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(train_level, dest);
             }
             var score = instance.score;
             if(score != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(score, dest);
             }
             // play_time is unsigned, while the other numeric fields here are signed int32.
             var play_time = (uint)instance.play_time;
             if(play_time != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(play_time, dest);
             }
             var zone_max_score = instance.zone_max_score;
             if(zone_max_score != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(zone_max_score, dest);
             }
             global::msg.PlayerSimpleInfo zone_max_player = instance.zone_max_player;

@@ -10,7 +10,7 @@ namespace msg
         /// <summary>
         /// Maps a type to its key in knownTypes; -1 marks a type this model has no entry for.
         /// </summary>
-        protected int GetKeyImpl(Type type)
+        protected override int GetKeyImpl(Type type)
         {
             int result;
             if (CSProtoSerializer.knownTypes.TryGetValue(type, out result))
@@ -183,7 +183,7 @@ namespace msg
             {
                 source.ThrowEnumException(typeof(EClientClickType), num);
             }
-            return EClientClickType.E_CLIENT_LINK_FREE_DRESS;
+            return EClientClickType.kClientClickType_GoldChicken;
         }
 
         /// <summary>
@@ -192,43 +192,43 @@ namespace msg
         /// </summary>
         private static void Write(ActvClientNoticeTypeEnums value, ProtoWriter dest)
         {
-            // The header for field 1 is written before the value is checked. For LUCK_LOTHO this
-            // gives header byte 0x08 (field 1 shifted left by 3, ORed with wire type 0), then
-            // varint 4.
+            // The header for field 1 is written before the value is checked. For
+            // EClientNoticeType_OnlineCheck this gives header byte 0x08 (field 1 shifted left by 3,
+            // ORed with wire type 0), then varint 4.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (value == ActvClientNoticeTypeEnums.Invate_Frend_Upgrade)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_RegisterMonth)
             {
                 ProtoWriter.WriteInt32(1, dest);
                 return;
             }
-            if (value == ActvClientNoticeTypeEnums.Bid_Win)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_RegisterCumu)
             {
                 ProtoWriter.WriteInt32(2, dest);
                 return;
             }
-            if (value == ActvClientNoticeTypeEnums.QING_CHUN_ACTV)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_RegisterExtra)
             {
                 ProtoWriter.WriteInt32(3, dest);
                 return;
             }
-            if (value == ActvClientNoticeTypeEnums.LUCK_LOTHO)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_OnlineCheck)
             {
                 ProtoWriter.WriteInt32(4, dest);
                 return;
             }
-            if (value == ActvClientNoticeTypeEnums.NEW_TITAN_COME_OUT)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_OnlineTimeCheck)
             {
                 ProtoWriter.WriteInt32(5, dest);
                 return;
             }
-            if (value == ActvClientNoticeTypeEnums.KPL_WATCH_ACTV_NOTICE)
+            if (value == ActvClientNoticeTypeEnums.EClientNoticeType_SvipAwardCheck)
             {
                 ProtoWriter.WriteInt32(6, dest);
                 return;
             }
             // Any value outside the seven mapped members throws here, after the header has already
             // gone to dest.
-            if (value != ActvClientNoticeTypeEnums.WEEK_SHARE_ACTV_NOTICE)
+            if (value != ActvClientNoticeTypeEnums.EClientNoticeType_ClientActvFinish)
             {
                 ProtoWriter.ThrowEnumException(dest, value);
                 // This return is reached only if ThrowEnumException returns, which protobuf-net
@@ -266,37 +266,37 @@ namespace msg
                                     }
                                     else
                                     {
-                                        result = ActvClientNoticeTypeEnums.WEEK_SHARE_ACTV_NOTICE;
+                                        result = ActvClientNoticeTypeEnums.EClientNoticeType_ClientActvFinish;
                                     }
                                 }
                                 else
                                 {
-                                    result = ActvClientNoticeTypeEnums.KPL_WATCH_ACTV_NOTICE;
+                                    result = ActvClientNoticeTypeEnums.EClientNoticeType_SvipAwardCheck;
                                 }
                             }
                             else
                             {
-                                result = ActvClientNoticeTypeEnums.NEW_TITAN_COME_OUT;
+                                result = ActvClientNoticeTypeEnums.EClientNoticeType_OnlineTimeCheck;
                             }
                         }
                         else
                         {
-                            result = ActvClientNoticeTypeEnums.LUCK_LOTHO;
+                            result = ActvClientNoticeTypeEnums.EClientNoticeType_OnlineCheck;
                         }
                     }
                     else
                     {
-                        result = ActvClientNoticeTypeEnums.QING_CHUN_ACTV;
+                        result = ActvClientNoticeTypeEnums.EClientNoticeType_RegisterExtra;
                     }
                 }
                 else
                 {
-                    result = ActvClientNoticeTypeEnums.Bid_Win;
+                    result = ActvClientNoticeTypeEnums.EClientNoticeType_RegisterCumu;
                 }
             }
             else
             {
-                result = ActvClientNoticeTypeEnums.Invate_Frend_Upgrade;
+                result = ActvClientNoticeTypeEnums.EClientNoticeType_RegisterMonth;
             }
             return result;
         }

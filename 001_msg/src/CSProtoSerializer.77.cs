@@ -15,7 +15,7 @@ namespace msg
 		/// InvalidCastException. The cast runs before any Write call, so this method puts nothing
 		/// into the writer when it fails.
 		/// </summary>
-		protected internal override void Serialize(int key, object value, ProtoWriter writer)
+		protected override void Serialize(int key, object value, ProtoWriter writer)
 		{
 			// Every key from 0 to 905 has its own case, and each one ends in return. A case that
 			// holds only return behaves exactly like default: no bytes and no exception. To give
@@ -2024,6 +2024,7 @@ namespace msg
 				Write((PlayerMapData)value, writer);
 				return;
 			case 824:
+				Write((PlayerPunishInfo)value, writer);
 				return;
 			case 825:
 				return;
@@ -2066,6 +2067,7 @@ namespace msg
 				Write((PropSkillSwitch)value, writer);
 				return;
 			case 843:
+				Write((PunishItem)value, writer);
 				return;
 			case 844:
 				return;

@@ -11,7 +11,7 @@ namespace msg
 		/// InvalidCastException before any bytes are read. A null return gives the caller no
 		/// object, and no bytes are consumed for that key.
 		/// </summary>
-		protected internal override object Deserialize(int key, object value, ProtoReader source) {
+		protected override object Deserialize(int key, object value, ProtoReader source) {
 			// Each key is fixed to one message type, so inserting, removing or reordering a case
 			// shifts what every later key decodes into. A key whose type changes then reads the
 			// stream with the wrong field layout.
@@ -1839,9 +1839,9 @@ namespace msg
 					// The last two keys are not handled by a cast and a typed Read. They hand the
 					// untyped value straight to their own members, so any type check happens
 					// there, not in this switch.
-					return this._904(value, source);
+					return _904(value, source);
 				case 905:
-					return this._905(value, source);
+					return _905(value, source);
 			}
 			// Negative keys, keys above the highest case, and the null cases all end with null. A
 			// caller cannot tell an unknown key apart from one deliberately left unreadable.

@@ -105,12 +105,12 @@ namespace msg {
       if (tmp_need_member_info) {
         // The header byte is (field << 3) | wire type. For field 1 as a varint that is 1 * 8 + 0 =
         // 0x08, followed by 0x01 for true.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp_need_member_info, dest);
       }
       int tmp_roomsvr_id = instance.roomsvr_id;
       if (tmp_roomsvr_id != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // A negative int32 is sign-extended to 64 bits in varint form, so a value such as -1 costs
         // ten bytes. A small positive value such as 5 costs one.
         ProtoWriter.WriteInt32(tmp_roomsvr_id, dest);
@@ -261,17 +261,17 @@ namespace msg {
       // Zero is skipped, so map_id 0 sends nothing for field 1. A map_id of 300 goes out as header
       // 0x08 followed by the two varint bytes 0xAC 0x02.
       if (tmp_map_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmp_map_id, dest);
       }
       uint tmp_clan_id = instance.clan_id;
       if (tmp_clan_id != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(tmp_clan_id, dest);
       }
       int tmp_match_service_module = instance.match_service_module;
       if (tmp_match_service_module != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp_match_service_module, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -383,7 +383,7 @@ namespace msg {
       if(instance.GetType() != typeof(CSGetUpdateContentReq)) ThrowUnexpectedSubtype(typeof(CSGetUpdateContentReq), instance.GetType());
       int tmp_id = instance.id;
       if (tmp_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp_id, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -437,7 +437,7 @@ namespace msg {
       if(instance.GetType() != typeof(CSGetUpdateMD5Req)) ThrowUnexpectedSubtype(typeof(CSGetUpdateMD5Req), instance.GetType());
       int tmp_id = instance.id;
       if (tmp_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp_id, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -481,19 +481,19 @@ namespace msg {
       if(instance.GetType() != typeof(CSGsp_GetDailyInfoReq)) ThrowUnexpectedSubtype(typeof(CSGsp_GetDailyInfoReq), instance.GetType());
       int tmp_game_type = instance.game_type;
       if (tmp_game_type != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp_game_type, dest);
       }
       int tmp_game_mode = instance.game_mode;
       if (tmp_game_mode != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp_game_mode, dest);
       }
       ulong tmp_map_id = instance.map_id;
       // map_id here is 64-bit unsigned. Values above the 32-bit range are allowed and can take up
       // to ten varint bytes.
       if (tmp_map_id != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(tmp_map_id, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);

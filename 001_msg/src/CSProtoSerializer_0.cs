@@ -1087,13 +1087,13 @@ namespace msg
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
       {
+        // This one local carries every field's value in turn, whatever its name. The property
+        // it is assigned to decides the meaning.
+        int origin_backup_ammo_amount;
         if (num != 1)
         {
           if (num != 2)
           {
-            // This one local carries every field's value in turn, whatever its name. The property
-            // it is assigned to decides the meaning.
-            int origin_backup_ammo_amount;
             if (num != 3)
             {
               if (num != 4)

@@ -50,8 +50,7 @@ namespace msg
         [ProtoMember(4, IsRequired = false, Name=@"upg_time", DataFormat = DataFormat.TwosComplement)]
         public uint upg_time
         {
-            // This property has a setter but no getter. Without a getter protobuf-net cannot read
-            // the value back out when serializing.
+            get { return _upg_time; }
             set { _upg_time = value; }
         }
         private uint _is_light = default(uint);

@@ -62,8 +62,7 @@ namespace msg
         [ProtoMember(6, IsRequired = false, Name=@"clear_time", DataFormat = DataFormat.TwosComplement)]
         public long clear_time
         {
-            // This property is set-only. A received value is stored but cannot be read, and it is
-            // never written back when serializing.
+            get { return _clear_time; }
             set { _clear_time = value; }
         }
         private IExtension extensionObject;

@@ -18,8 +18,7 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
         public ulong id
         {
-            // id, aid_time and curr_times are all set-only. Their values can be deserialized but
-            // never read or re-serialized through this class.
+            get { return _id; }
             set { _id = value; }
         }
         private uint _aid_time = default(uint);
@@ -27,6 +26,7 @@ namespace msg
         [ProtoMember(3, IsRequired = false, Name=@"aid_time", DataFormat = DataFormat.TwosComplement)]
         public uint aid_time
         {
+            get { return _aid_time; }
             set { _aid_time = value; }
         }
         private int _curr_times = default(int);
@@ -34,6 +34,7 @@ namespace msg
         [ProtoMember(4, IsRequired = false, Name=@"curr_times", DataFormat = DataFormat.TwosComplement)]
         public int curr_times
         {
+            get { return _curr_times; }
             set { _curr_times = value; }
         }
         private IExtension extensionObject;

@@ -126,8 +126,7 @@ namespace msg
         [ProtoMember(13, IsRequired = false, Name=@"title_pic_id", DataFormat = DataFormat.Default)]
         public string title_pic_id
         {
-            // title_pic_id, content_title and QDPackageType are set-only, so they are dropped when
-            // this object is serialized again.
+            get { return _title_pic_id; }
             set { _title_pic_id = value; }
         }
         private string _content_title = "";
@@ -135,6 +134,7 @@ namespace msg
         [ProtoMember(14, IsRequired = false, Name=@"content_title", DataFormat = DataFormat.Default)]
         public string content_title
         {
+            get { return _content_title; }
             set { _content_title = value; }
         }
         private string _content_pic_id = "";
@@ -201,6 +201,7 @@ namespace msg
         [ProtoMember(22, IsRequired = false, Name=@"QDPackageType", DataFormat = DataFormat.TwosComplement)]
         public int QDPackageType
         {
+            get { return _QDPackageType; }
             set { _QDPackageType = value; }
         }
         private IExtension extensionObject;

@@ -30,10 +30,8 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"related_key", DataFormat = DataFormat.TwosComplement)]
         public uint related_key
         {
-            // This property is get-only with no setter. protobuf-net has no setter to call, so a
-            // value on the wire cannot be stored here, and a new instance always sends 0, which is
-            // then omitted as the default.
             get { return _related_key; }
+            set { _related_key = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -41,8 +39,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Request to destroy a room. room_id and destroy_reason are get-only, so a fresh instance
-    /// always holds 0 for both and serializes to an empty message.
+    /// Request to destroy a room.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Apollo_VOIP_DestroyRoom_Req")]
     public class Any2Apollo_VOIP_DestroyRoom_Req : IExtensible
@@ -54,6 +51,7 @@ namespace msg
         public ulong room_id
         {
             get { return _room_id; }
+            set { _room_id = value; }
         }
         private uint _destroy_reason = default(uint);
         [DefaultValue(default(uint))]
@@ -61,6 +59,7 @@ namespace msg
         public uint destroy_reason
         {
             get { return _destroy_reason; }
+            set { _destroy_reason = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -68,8 +67,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Request to leave a room. Every field is get-only, so open_id stays null and is never
-    /// written.
+    /// Request to leave a room.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Apollo_VOIP_ExitRoom_Req")]
     public class Any2Apollo_VOIP_ExitRoom_Req : IExtensible
@@ -82,6 +80,7 @@ namespace msg
         public ulong room_id
         {
             get { return _room_id; }
+            set { _room_id = value; }
         }
         private uint _member_id = default(uint);
         [DefaultValue(default(uint))]
@@ -89,6 +88,7 @@ namespace msg
         public uint member_id
         {
             get { return _member_id; }
+            set { _member_id = value; }
         }
         private byte[] _open_id = null;
         [DefaultValue(null)]
@@ -96,6 +96,7 @@ namespace msg
         public byte[] open_id
         {
             get { return _open_id; }
+            set { _open_id = value; }
         }
         private uint _exit_reason = default(uint);
         [DefaultValue(default(uint))]
@@ -103,6 +104,7 @@ namespace msg
         public uint exit_reason
         {
             get { return _exit_reason; }
+            set { _exit_reason = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -110,7 +112,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Join request. Only user_list can be filled by a caller. room_id has no setter and stays 0.
+    /// Join request.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Apollo_VOIP_JoinRoom_Req")]
     public class Any2Apollo_VOIP_JoinRoom_Req : IExtensible
@@ -130,6 +132,7 @@ namespace msg
         public ulong room_id
         {
             get { return _room_id; }
+            set { _room_id = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -137,8 +140,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Reply to a create request. result, room_id and related_key are set-only, so received values
-    /// are stored but cannot be read. user_access_list is the only field that can be read back.
+    /// Reply to a create request.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Apollo2Any_VOIP_CreateRoom_Res")]
     public class Apollo2Any_VOIP_CreateRoom_Res : IExtensible
@@ -154,6 +156,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private ulong _room_id;
@@ -161,6 +164,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
+            get { return _room_id; }
             set { _room_id = value; }
         }
         private readonly List<ApolloVoipUserAccessInfo> _user_access_list = new List<ApolloVoipUserAccessInfo>();
@@ -175,6 +179,7 @@ namespace msg
         [ProtoMember(4, IsRequired = false, Name=@"related_key", DataFormat = DataFormat.TwosComplement)]
         public uint related_key
         {
+            get { return _related_key; }
             set { _related_key = value; }
         }
         private IExtension extensionObject;
@@ -191,6 +196,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private ulong _room_id;
@@ -198,6 +204,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
+            get { return _room_id; }
             set { _room_id = value; }
         }
         private IExtension extensionObject;
@@ -205,8 +212,7 @@ namespace msg
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// Reply to an exit request. Among the scalar fields only open_id has a getter. The others can
-    /// be deserialized but never read.
+    /// Reply to an exit request.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Apollo2Any_VOIP_ExitRoom_Res")]
     public class Apollo2Any_VOIP_ExitRoom_Res : IExtensible
@@ -218,6 +224,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private ulong _room_id;
@@ -225,6 +232,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
+            get { return _room_id; }
             set { _room_id = value; }
         }
         private uint _member_id;
@@ -232,6 +240,7 @@ namespace msg
         [ProtoMember(3, IsRequired = false, Name=@"member_id", DataFormat = DataFormat.TwosComplement)]
         public uint member_id
         {
+            get { return _member_id; }
             set { _member_id = value; }
         }
         private byte[] _open_id = null;
@@ -247,6 +256,7 @@ namespace msg
         [ProtoMember(5, IsRequired = false, Name=@"member_count", DataFormat = DataFormat.TwosComplement)]
         public uint member_count
         {
+            get { return _member_count; }
             set { _member_count = value; }
         }
         private IExtension extensionObject;
@@ -254,7 +264,7 @@ namespace msg
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// Reply to a join request. Only user_access_list can be read. result and room_id are set-only.
+    /// Reply to a join request.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Apollo2Any_VOIP_JoinRoom_Res")]
     public class Apollo2Any_VOIP_JoinRoom_Res : IExtensible
@@ -266,6 +276,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private ulong _room_id;
@@ -273,6 +284,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
+            get { return _room_id; }
             set { _room_id = value; }
         }
         private readonly List<ApolloVoipUserAccessInfo> _user_access_list = new List<ApolloVoipUserAccessInfo>();

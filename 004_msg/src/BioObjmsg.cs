@@ -23,8 +23,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int zombie_type
         {
-            // Setter-only property: protobuf-net can still fill it on read, but other code cannot
-            // read the value back through this member.
+            get { return _zombie_type; }
             set { _zombie_type = value; }
         }
         private int _level;
@@ -32,6 +31,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int level
         {
+            get { return _level; }
             set { _level = value; }
         }
         /// <summary>
@@ -43,6 +43,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int times_use
         {
+            get { return _times_use; }
             set { _times_use = value; }
         }
         private int _times_infection;
@@ -50,6 +51,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int times_infection
         {
+            get { return _times_infection; }
             set { _times_infection = value; }
         }
         private int _times_be_killed;
@@ -57,6 +59,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int times_be_killed
         {
+            get { return _times_be_killed; }
             set { _times_be_killed = value; }
         }
         private int _play_time;
@@ -64,6 +67,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int play_time
         {
+            get { return _play_time; }
             set { _play_time = value; }
         }
         /// <summary>
@@ -88,6 +92,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int hero_show_round_count
         {
+            get { return _hero_show_round_count; }
             set { _hero_show_round_count = value; }
         }
         /// <summary>
@@ -99,6 +104,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int zomiewin_total_roundtime
         {
+            get { return _zomiewin_total_roundtime; }
             set { _zomiewin_total_roundtime = value; }
         }
         private int _humanwin_total_roundtime;
@@ -106,6 +112,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int humanwin_total_roundtime
         {
+            get { return _humanwin_total_roundtime; }
             set { _humanwin_total_roundtime = value; }
         }
         private int _times_breakdoor;
@@ -113,6 +120,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int times_breakdoor
         {
+            get { return _times_breakdoor; }
             set { _times_breakdoor = value; }
         }
         private int _humanwin_resthuman;
@@ -120,6 +128,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int humanwin_resthuman
         {
+            get { return _humanwin_resthuman; }
             set { _humanwin_resthuman = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -76,6 +76,7 @@ namespace msg {
     /// </summary>
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"ExchangeCycleInDays", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int ExchangeCycleInDays {
+      get { return _ExchangeCycleInDays; }
       set { _ExchangeCycleInDays = value; }
     }
     /// <summary>
@@ -295,11 +296,13 @@ namespace msg {
     private uint _room_id = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint room_id {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     private uint _map_id = default(uint);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint map_id {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private uint _boss_id = default(uint);
@@ -360,6 +363,7 @@ namespace msg {
     private int _read_flag = default(int);
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"read_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int read_flag {
+      get { return _read_flag; }
       set { _read_flag = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -418,6 +422,7 @@ namespace msg {
     private int _room_type = default(int);
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"room_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int room_type {
+      get { return _room_type; }
       set { _room_type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -445,6 +450,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"md5_value", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public byte[] md5_value {
       get { return _md5_value; }
+      set { _md5_value = value; }
     }  
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -461,6 +467,7 @@ namespace msg {
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -495,6 +502,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"md5_value", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public byte[] md5_value {
       get { return _md5_value; }
+      set { _md5_value = value; }
     }  
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -511,6 +519,7 @@ namespace msg {
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result {
+      get { return _result; }
       set { _result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -529,6 +538,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buy_point_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int buy_point_value {
       get { return _buy_point_value; }
+      set { _buy_point_value = value; }
     }
     private int _cost_type = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cost_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]

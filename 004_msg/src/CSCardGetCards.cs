@@ -98,6 +98,7 @@ namespace msg
 		[ProtoMember(4, IsRequired = false, Name=@"map_id", DataFormat = DataFormat.TwosComplement)]
 		public uint map_id
 		{
+			get { return _map_id; }
 			set { _map_id = value; }
 		}
 

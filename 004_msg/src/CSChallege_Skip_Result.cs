@@ -20,6 +20,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int round_id
 		{
+			get { return _round_id; }
 			set { _round_id = value; }
 		}
 
@@ -28,6 +29,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int score_multiple
 		{
+			get { return _score_multiple; }
 			set { _score_multiple = value; }
 		}
 
@@ -36,6 +38,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int score_value
 		{
+			get { return _score_value; }
 			set { _score_value = value; }
 		}
 
@@ -47,6 +50,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int gold_multiple
 		{
+			get { return _gold_multiple; }
 			set { _gold_multiple = value; }
 		}
 
@@ -55,6 +59,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int gold_value
 		{
+			get { return _gold_value; }
 			set { _gold_value = value; }
 		}
 
@@ -63,6 +68,7 @@ namespace msg
 		[ProtoMember(6, IsRequired = false, Name=@"section_id", DataFormat = DataFormat.TwosComplement)]
 		public int section_id
 		{
+			get { return _section_id; }
 			set { _section_id = value; }
 		}
 

@@ -20,6 +20,7 @@ namespace msg
 		public int chapter_id
 		{
 			get { return _chapter_id; }
+			set { _chapter_id = value; }
 		}
 
 		private IExtension extensionObject;
@@ -40,6 +41,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 
@@ -48,6 +50,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int buy_times
 		{
+			get { return _buy_times; }
 			set { _buy_times = value; }
 		}
 
@@ -71,6 +74,7 @@ namespace msg
 		[ProtoMember(4, IsRequired = false, Name=@"next_diamand", DataFormat = DataFormat.TwosComplement)]
 		public int next_diamand
 		{
+			get { return _next_diamand; }
 			set { _next_diamand = value; }
 		}
 

@@ -17,6 +17,7 @@ namespace msg
 		public int chapter_id
 		{
 			get { return _chapter_id; }
+			set { _chapter_id = value; }
 		}
 
 		private Prop _prop = null;
@@ -28,6 +29,7 @@ namespace msg
 		public Prop prop
 		{
 			get { return _prop; }
+			set { _prop = value; }
 		}
 
 		private IExtension extensionObject;
@@ -47,6 +49,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 

@@ -20,6 +20,7 @@ namespace msg
 		public int chapter_id
 		{
 			get { return _chapter_id; }
+			set { _chapter_id = value; }
 		}
 
 		private int _section_id = default(int);
@@ -28,6 +29,7 @@ namespace msg
 		public int section_id
 		{
 			get { return _section_id; }
+			set { _section_id = value; }
 		}
 		/// <summary>
 		/// Backing list for tag 7, declared early but serialized by tag number.
@@ -43,6 +45,7 @@ namespace msg
 		public int round_score
 		{
 			get { return _round_score; }
+			set { _round_score = value; }
 		}
 
 		private bool _win = default(bool);
@@ -54,6 +57,7 @@ namespace msg
 		public bool win
 		{
 			get { return _win; }
+			set { _win = value; }
 		}
 		/// <summary>
 		/// Each prop is a separate entry; an empty list writes nothing.
@@ -73,6 +77,7 @@ namespace msg
 		public uint kill
 		{
 			get { return _kill; }
+			set { _kill = value; }
 		}
 
 		private uint _headshot = default(uint);
@@ -81,6 +86,7 @@ namespace msg
 		public uint headshot
 		{
 			get { return _headshot; }
+			set { _headshot = value; }
 		}
 
 		private CSLobby_Tlog_Multi_Array_Data_Ntf _tlog_ntf = null;
@@ -92,6 +98,7 @@ namespace msg
 		public CSLobby_Tlog_Multi_Array_Data_Ntf tlog_ntf
 		{
 			get { return _tlog_ntf; }
+			set { _tlog_ntf = value; }
 		}
 
 		private SPveFightInfo _fight_info = null;
@@ -103,6 +110,7 @@ namespace msg
 		public SPveFightInfo fight_info
 		{
 			get { return _fight_info; }
+			set { _fight_info = value; }
 		}
 
 		private int _end_type = default(int);
@@ -111,6 +119,7 @@ namespace msg
 		public int end_type
 		{
 			get { return _end_type; }
+			set { _end_type = value; }
 		}
 
 		/// <summary>
@@ -122,6 +131,7 @@ namespace msg
 		public uint random_value
 		{
 			get { return _random_value; }
+			set { _random_value = value; }
 		}
 
 		private IExtension extensionObject;
@@ -162,6 +172,7 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name=@"chapter_id", DataFormat = DataFormat.TwosComplement)]
 		public int chapter_id
 		{
+			get { return _chapter_id; }
 			set { _chapter_id = value; }
 		}
 
@@ -170,6 +181,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int section_id
 		{
+			get { return _section_id; }
 			set { _section_id = value; }
 		}
 
@@ -181,6 +193,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int final_score
 		{
+			get { return _final_score; }
 			set { _final_score = value; }
 		}
 
@@ -189,6 +202,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int login_source
 		{
+			get { return _login_source; }
 			set { _login_source = value; }
 		}
 

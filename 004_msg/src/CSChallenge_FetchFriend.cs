@@ -18,6 +18,7 @@ namespace msg
 		public int chapter_id
 		{
 			get { return _chapter_id; }
+			set { _chapter_id = value; }
 		}
 
 		private IExtension extensionObject;
@@ -41,6 +42,7 @@ namespace msg
 		[DefaultValue(default(int))]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 		/// <summary>

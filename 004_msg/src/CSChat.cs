@@ -81,17 +81,20 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool own_color_font {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
 
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int font_color {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"is_system", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_system {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     /// <summary>
     /// A false value is written explicitly because it differs from the declared default. A true
@@ -306,16 +309,19 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool own_color_font {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int font_color {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"is_system", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_system {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     /// <summary>
     /// A false value is sent explicitly, while true is left off the wire.
@@ -405,21 +411,25 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_system {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int source {
       get { return _source; }
+      set { _source = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool own_color_font {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int font_color {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     /// <summary>
     /// strip_bbcode is tag 10 here but tag 11 in the team, room and contest requests.
@@ -550,23 +560,25 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_system {
       get { return _is_system; }
-      // Unlike in the other send requests, is_system has a setter in this type.
       set { _is_system = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int source {
       get { return _source; }
+      set { _source = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool own_color_font {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int font_color {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"strip_bbcode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(true)]

@@ -21,6 +21,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(null)]
     public byte[] join_msg {
       get { return _join_msg; }
+      set { _join_msg = value; }
     }
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"immediately_join", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]

@@ -34,8 +34,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong req_msg_id
 		{
-			// This property has only a setter, so protobuf-net can fill it on deserialize but
-			// client code can never read the value back.
+			get { return _req_msg_id; }
 			set { _req_msg_id = value; }
 		}
 		private bool _is_agree;

@@ -35,6 +35,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int number_per_page
     {
+      get { return _number_per_page; }
       set { _number_per_page = value; }
     }
 
@@ -51,6 +52,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_member_count
     {
+      get { return _total_member_count; }
       set { _total_member_count = value; }
     }
     private ulong _clan_id;
@@ -58,6 +60,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clan_id
     {
+      get { return _clan_id; }
       set { _clan_id = value; }
     }
     /// <summary>

@@ -28,6 +28,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int number_per_page
     {
+      get { return _number_per_page; }
       set { _number_per_page = value; }
     }
     private int _clan_scale_type;
@@ -35,6 +36,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int clan_scale_type
     {
+      get { return _clan_scale_type; }
       set { _clan_scale_type = value; }
     }
     private int _clan_level_type;
@@ -65,6 +67,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_clan_rank_count
     {
+      get { return _total_clan_rank_count; }
       set { _total_clan_rank_count = value; }
     }
     /// <summary>
@@ -118,6 +121,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong self_clan_id
     {
+      get { return _self_clan_id; }
       set { _self_clan_id = value; }
     }
     /// <summary>

@@ -33,6 +33,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clan_id
     {
+      get { return _clan_id; }
       set { _clan_id = value; }
     }
     /// <summary>

@@ -45,6 +45,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue((bool)true)]
     public bool notify_client
     {
+      get { return _notify_client; }
       set { _notify_client = value; }
     }
     /// <summary>

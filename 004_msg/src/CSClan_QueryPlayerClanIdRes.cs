@@ -31,6 +31,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong old_clan_id
     {
+      get { return _old_clan_id; }
       set { _old_clan_id = value; }
     }
     private ulong _new_clan_id;
@@ -49,6 +50,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int new_clan_level
     {
+      get { return _new_clan_level; }
       set { _new_clan_level = value; }
     }
     /// <summary>

@@ -23,6 +23,7 @@ namespace msg
     public int server_type
     {
       get { return _server_type; }
+      set { _server_type = value; }
     }
   
     /// <summary>

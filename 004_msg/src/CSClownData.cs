@@ -21,12 +21,14 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name="times_kill_clown", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int times_kill_clown
 		{
+			get { return this._times_kill_clown;}
 			set { this._times_kill_clown = value;}
 		}
 		private int _times_occupy_briefcase;
 		[ProtoMember(2, IsRequired = false, Name="times_occupy_briefcase", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int times_occupy_briefcase
 		{
+			get { return this._times_occupy_briefcase;}
 			set { this._times_occupy_briefcase = value;}
 		}
 		/// <summary>
@@ -36,12 +38,14 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name="born_as_clown", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int born_as_clown
 		{
+			get { return this._born_as_clown;}
 			set { this._born_as_clown = value;}
 		}
 		private int _be_clown_alive_time;
 		[ProtoMember(4, IsRequired = false, Name="be_clown_alive_time", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int be_clown_alive_time
 		{
+			get { return this._be_clown_alive_time;}
 			set { this._be_clown_alive_time = value;}
 		}
 		/// <summary>
@@ -65,12 +69,14 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name="total_times_kill_clown", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_kill_clown
 		{
+			get { return this._total_times_kill_clown;}
 			set { this._total_times_kill_clown = value;}
 		}
 		private int _total_times_occupy_briefcase;
 		[ProtoMember(2, IsRequired = false, Name="total_times_occupy_briefcase", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_occupy_briefcase
 		{
+			get { return this._total_times_occupy_briefcase;}
 			set { this._total_times_occupy_briefcase = value;}
 		}
 		private int _score;
@@ -81,36 +87,42 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name="score", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int score
 		{
+			get { return this._score;}
 			set { this._score = value;}
 		}
 		private int _total_times_kill_police;
 		[ProtoMember(4, IsRequired = false, Name="total_times_kill_police", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_kill_police
 		{
+			get { return this._total_times_kill_police;}
 			set { this._total_times_kill_police = value;}
 		}
 		private int _total_times_get_card;
 		[ProtoMember(5, IsRequired = false, Name="total_times_get_card", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_get_card
 		{
+			get { return this._total_times_get_card;}
 			set { this._total_times_get_card = value;}
 		}
 		private int _total_times_use_card;
 		[ProtoMember(6, IsRequired = false, Name="total_times_use_card", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_use_card
 		{
+			get { return this._total_times_use_card;}
 			set { this._total_times_use_card = value;}
 		}
 		private int _total_times_born_as_clown;
 		[ProtoMember(7, IsRequired = false, Name="total_times_born_as_clown", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_times_born_as_clown
 		{
+			get { return this._total_times_born_as_clown;}
 			set { this._total_times_born_as_clown = value;}
 		}
 		private int _total_be_clown_alive_time;
 		[ProtoMember(8, IsRequired = false, Name="total_be_clown_alive_time", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int total_be_clown_alive_time
 		{
+			get { return this._total_be_clown_alive_time;}
 			set { this._total_be_clown_alive_time = value;}
 		}
 		/// <summary>

@@ -11,10 +11,6 @@ namespace msg
     [Serializable, ProtoContract(Name="CSDepositGetPropsRes")]
     public class CSDepositGetPropsRes : IExtensible
     {
-        /// <summary>
-        /// Most scalars below are write-only here; only fields with a getter can be read back from
-        /// this class.
-        /// </summary>
         private int _result;
         /// <summary>
         /// Repeated fields are readonly and created up front, so deserialization appends into them
@@ -50,6 +46,10 @@ namespace msg
         [ProtoMember(9, IsRequired=false, Name="has_hero_weapon", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int has_hero_weapon
         {
+            get
+            {
+                return this._has_hero_weapon;
+            }
             set
             {
                 this._has_hero_weapon = value;
@@ -59,6 +59,10 @@ namespace msg
         [ProtoMember(21, IsRequired=false, Name="recharge_point", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long recharge_point
         {
+            get
+            {
+                return this._recharge_point;
+            }
             set
             {
                 this._recharge_point = value;
@@ -72,6 +76,10 @@ namespace msg
         [ProtoMember(22, IsRequired=false, Name="head_frame", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
         public ulong head_frame
         {
+            get
+            {
+                return this._head_frame;
+            }
             set
             {
                 this._head_frame = value;
@@ -81,6 +89,10 @@ namespace msg
         [ProtoMember(5, IsRequired=false, Name="buy_gold_times_today", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int buy_gold_times_today
         {
+            get
+            {
+                return this._buy_gold_times_today;
+            }
             set
             {
                 this._buy_gold_times_today = value;
@@ -90,6 +102,10 @@ namespace msg
         [ProtoMember(13, IsRequired=false, Name="melee_prop_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
         public long melee_prop_id
         {
+            get
+            {
+                return this._melee_prop_id;
+            }
             set
             {
                 this._melee_prop_id = value;
@@ -138,6 +154,10 @@ namespace msg
         [ProtoMember(10, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
         public uint suit_id
         {
+            get
+            {
+                return this._suit_id;
+            }
             set
             {
                 this._suit_id = value;
@@ -177,6 +197,10 @@ namespace msg
         [ProtoMember(7, IsRequired=false, Name="buy_weaponpoint_times_today", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int buy_weaponpoint_times_today
         {
+            get
+            {
+                return this._buy_weaponpoint_times_today;
+            }
             set
             {
                 this._buy_weaponpoint_times_today = value;
@@ -186,6 +210,10 @@ namespace msg
         [ProtoMember(12, IsRequired=false, Name="lucky_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
         public long lucky_point
         {
+            get
+            {
+                return this._lucky_point;
+            }
             set
             {
                 this._lucky_point = value;
@@ -195,6 +223,10 @@ namespace msg
         [ProtoMember(17, IsRequired=false, Name="power_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
         public long power_point
         {
+            get
+            {
+                return this._power_point;
+            }
             set
             {
                 this._power_point = value;
@@ -204,6 +236,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(20, IsRequired=false, Name="has_forbid_h1z1_warm_prop", DataFormat=DataFormat.TwosComplement)]
         public int has_forbid_h1z1_warm_prop
         {
+            get
+            {
+                return this._has_forbid_h1z1_warm_prop;
+            }
             set
             {
                 this._has_forbid_h1z1_warm_prop = value;
@@ -213,6 +249,10 @@ namespace msg
         [ProtoMember(19, IsRequired=false, Name="has_forbid_pvp_warm_prop", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int has_forbid_pvp_warm_prop
         {
+            get
+            {
+                return this._has_forbid_pvp_warm_prop;
+            }
             set
             {
                 this._has_forbid_pvp_warm_prop = value;
@@ -226,6 +266,10 @@ namespace msg
         [ProtoMember(6, IsRequired=false, Name="role_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
         public ulong role_id
         {
+            get
+            {
+                return this._role_id;
+            }
             set
             {
                 this._role_id = value;
@@ -268,6 +312,10 @@ namespace msg
         [ProtoMember(3, IsRequired=false, Name="gold_balance", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
         public long gold_balance
         {
+            get
+            {
+                return this._gold_balance;
+            }
             set
             {
                 this._gold_balance = value;
@@ -277,6 +325,10 @@ namespace msg
         [DefaultValue(0L), ProtoMember(4, IsRequired=false, Name="weapon_point", DataFormat=DataFormat.TwosComplement)]
         public long weapon_point
         {
+            get
+            {
+                return this._weapon_point;
+            }
             set
             {
                 this._weapon_point = value;
@@ -286,6 +338,10 @@ namespace msg
         [ProtoMember(11, IsRequired=false, Name="ladder_medal", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
         public ulong ladder_medal
         {
+            get
+            {
+                return this._ladder_medal;
+            }
             set
             {
                 this._ladder_medal = value;

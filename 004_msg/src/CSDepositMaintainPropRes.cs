@@ -20,6 +20,10 @@ namespace msg
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;

@@ -13,11 +13,15 @@ namespace msg
         private IExtension extensionObject;
 
         /// <summary>
-        /// Required field; write-only on this class, so the value cannot be read back here.
+        /// Required field.
         /// </summary>
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;

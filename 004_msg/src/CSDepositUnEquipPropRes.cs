@@ -33,6 +33,10 @@ namespace msg
         [DefaultValue(0f), ProtoMember(9, IsRequired=false, Name="head_frame", DataFormat=DataFormat.TwosComplement)]
         public ulong head_frame
         {
+            get
+            {
+                return this._head_frame;
+            }
             set
             {
                 this._head_frame = value;
@@ -42,6 +46,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(3, IsRequired=false, Name="has_hero_weapon", DataFormat=DataFormat.TwosComplement)]
         public int has_hero_weapon
         {
+            get
+            {
+                return this._has_hero_weapon;
+            }
             set
             {
                 this._has_hero_weapon = value;
@@ -51,6 +59,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(7, IsRequired=false, Name="has_forbid_h1z1_warm_prop", DataFormat=DataFormat.TwosComplement)]
         public int has_forbid_h1z1_warm_prop
         {
+            get
+            {
+                return this._has_forbid_h1z1_warm_prop;
+            }
             set
             {
                 this._has_forbid_h1z1_warm_prop = value;
@@ -64,6 +76,10 @@ namespace msg
         [ProtoMember(4, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
         public uint suit_id
         {
+            get
+            {
+                return this._suit_id;
+            }
             set
             {
                 this._suit_id = value;
@@ -73,6 +89,10 @@ namespace msg
         [DefaultValue(0f), ProtoMember(5, IsRequired=false, Name="ladder_medal", DataFormat=DataFormat.TwosComplement)]
         public ulong ladder_medal
         {
+            get
+            {
+                return this._ladder_medal;
+            }
             set
             {
                 this._ladder_medal = value;
@@ -114,6 +134,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(6, IsRequired=false, Name="has_forbid_pvp_warm_prop", DataFormat=DataFormat.TwosComplement)]
         public int has_forbid_pvp_warm_prop
         {
+            get
+            {
+                return this._has_forbid_pvp_warm_prop;
+            }
             set
             {
                 this._has_forbid_pvp_warm_prop = value;

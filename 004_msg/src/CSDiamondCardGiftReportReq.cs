@@ -17,15 +17,16 @@ namespace msg
         private int _gift_days;
         private IExtension extensionObject;
 
-        /// <summary>
-        /// Getter only; a reader relies on deserialization to fill it in.
-        /// </summary>
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="gift_days", DataFormat=DataFormat.TwosComplement)]
         public int gift_days
         {
             get
             {
                 return this._gift_days;
+            }
+            set
+            {
+                this._gift_days = value;
             }
         }
 
@@ -38,6 +39,10 @@ namespace msg
             get
             {
                 return this._product_id;
+            }
+            set
+            {
+                this._product_id = value;
             }
         }
 

@@ -13,7 +13,7 @@ namespace msg
     {
         private int _result;
         /// <summary>
-        /// Starts empty; write-only here, so the value cannot be read back through this class.
+        /// Starts empty.
         /// </summary>
         private string _product_id = "";
         private int _remain_days;
@@ -42,6 +42,10 @@ namespace msg
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;
@@ -64,6 +68,10 @@ namespace msg
         [DefaultValue(""), ProtoMember(2, IsRequired=false, Name="product_id", DataFormat=DataFormat.Default)]
         public string product_id
         {
+            get
+            {
+                return this._product_id;
+            }
             set
             {
                 this._product_id = value;
@@ -102,6 +110,10 @@ namespace msg
         [ProtoMember(7, IsRequired=false, Name="new_vip_level", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int new_vip_level
         {
+            get
+            {
+                return this._new_vip_level;
+            }
             set
             {
                 this._new_vip_level = value;

@@ -20,6 +20,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(1, IsRequired=false, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;

@@ -13,9 +13,6 @@ namespace msg
     {
         private int _result;
         private long _balance;
-        /// <summary>
-        /// Write-only here, so internal_balance can be set but not read through this class.
-        /// </summary>
         private long _internal_balance;
         /// <summary>
         /// Repeated fields start empty and are filled by appending; they are never null.
@@ -47,6 +44,10 @@ namespace msg
         [DefaultValue(0L), ProtoMember(3, IsRequired=false, Name="internal_balance", DataFormat=DataFormat.TwosComplement)]
         public long internal_balance
         {
+            get
+            {
+                return this._internal_balance;
+            }
             set
             {
                 this._internal_balance = value;
@@ -101,6 +102,10 @@ namespace msg
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;
@@ -133,12 +138,13 @@ namespace msg
             }
         }
 
-        /// <summary>
-        /// Write-only here; it can be set but not read back through this class.
-        /// </summary>
         [ProtoMember(5, IsRequired=false, Name="last_recharge_count", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int last_recharge_count
         {
+            get
+            {
+                return this._last_recharge_count;
+            }
             set
             {
                 this._last_recharge_count = value;

@@ -22,6 +22,7 @@ namespace msg
       public int page_index
       {
         get { return _page_index; }
+        set { _page_index = value; }
       }
       /// <summary>
       /// Raw keyword bytes. A null keyword is omitted from the message entirely.
@@ -32,6 +33,7 @@ namespace msg
       public byte[] query_keyword
       {
         get { return _query_keyword; }
+        set { _query_keyword = value; }
       }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

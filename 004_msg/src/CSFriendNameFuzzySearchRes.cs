@@ -19,6 +19,7 @@ namespace msg
       [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int result
       {
+        get { return _result; }
         set { _result = value; }
       }
       /// <summary>

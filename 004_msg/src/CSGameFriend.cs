@@ -32,6 +32,7 @@ namespace msg
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int friend_type
       {
+        get { return _friend_type; }
         set { _friend_type = value; }
       }
       /// <summary>
@@ -43,6 +44,7 @@ namespace msg
       [global::System.ComponentModel.DefaultValue(default(uint))]
       public uint add_time
       {
+        get { return _add_time; }
         set { _add_time = value; }
       }
       /// <summary>
@@ -53,6 +55,7 @@ namespace msg
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int add_source
       {
+        get { return _add_source; }
         set { _add_source = value; }
       }
       private global::ProtoBuf.IExtension extensionObject;

@@ -267,12 +267,14 @@ namespace msg
 		[ProtoMember(13, IsRequired = false, Name="from_time", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
 		public long from_time
 		{
+			get { return this._from_time; }
 			set { this._from_time = value; }
 		}
 		private long _to_time;
 		[ProtoMember(14, IsRequired = false, Name="to_time", DataFormat = DataFormat.TwosComplement), DefaultValue(default(long))]
 		public long to_time
 		{
+			get { return this._to_time; }
 			set { this._to_time = value; }
 		}
 		private IExtension extensionObject;
@@ -305,6 +307,7 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name="display_order", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int display_order
 		{
+			get { return this._display_order; }
 			set { this._display_order = value; }
 		}
 		private IExtension extensionObject;
@@ -358,12 +361,14 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name="is_open", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int is_open
 		{
+			get { return this._is_open; }
 			set { this._is_open = value; }
 		}
 		private int _sort_id;
 		[ProtoMember(4, IsRequired = false, Name="sort_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int sort_id
 		{
+			get { return this._sort_id; }
 			set { this._sort_id = value; }
 		}
 		private IExtension extensionObject;

@@ -63,6 +63,7 @@ namespace msg
       public uint city_id
       {
         get { return _city_id; }
+        set { _city_id = value; }
       }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -22,6 +22,7 @@ namespace msg
       public int start_seq_id
       {
         get { return _start_seq_id; }
+        set { _start_seq_id = value; }
       }
       /// <summary>
       /// A count of 0 is omitted from the wire. A negative count would be encoded as a ten-byte
@@ -55,6 +56,7 @@ namespace msg
       public int QDPackageType
       {
         get { return _QDPackageType; }
+        set { _QDPackageType = value; }
       }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

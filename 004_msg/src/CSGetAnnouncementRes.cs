@@ -36,7 +36,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(true)]
 		public bool has_more
 		{
-			// There is no getter, so this value can be set but not read back through the property.
+			get { return _has_more; }
 			set { _has_more = value; }
 		}
 		private readonly global::System.Collections.Generic.List<ClientBubbleCfg> _bubble_cfg = new global::System.Collections.Generic.List<ClientBubbleCfg>();

@@ -16,8 +16,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
-			// result, start_time and end_time have setters only, so code holding this object
-			// cannot read them through these properties.
+			get { return _result; }
 			set { _result = value; }
 		}
 		private uint _start_time = default(uint);
@@ -25,6 +24,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint start_time
 		{
+			get { return _start_time; }
 			set { _start_time = value; }
 		}
 		private uint _end_time = default(uint);
@@ -32,6 +32,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint end_time
 		{
+			get { return _end_time; }
 			set { _end_time = value; }
 		}
 		/// <summary>

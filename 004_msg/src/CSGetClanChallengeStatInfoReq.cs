@@ -11,13 +11,13 @@ namespace msg
 		
 		private long _team_id;
 		/// <summary>
-		/// Required, yet there is no setter, so a sender cannot assign team_id through this
-		/// property.
+		/// Required.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public long team_id
 		{
 			get { return _team_id; }
+			set { _team_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -13,6 +13,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 		/// <summary>
@@ -23,6 +24,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_win
 		{
+			get { return _is_win; }
 			set { _is_win = value; }
 		}
 		/// <summary>

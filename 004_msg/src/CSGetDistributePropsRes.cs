@@ -13,7 +13,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
-			// Setter only, so result cannot be read back through this property.
+			get { return _result; }
 			set { _result = value; }
 		}
 		/// <summary>

@@ -16,15 +16,12 @@ namespace msg
 			get { return _result; }
 			set { _result = value; }
 		}
-		/// <summary>
-		/// Setter only, so the points cannot be read through this property. CSGetEggInfoRes has a
-		/// readable recharge_point field.
-		/// </summary>
 		private int _recharge_point = default(int);
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"recharge_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int recharge_point
 		{
+			get { return _recharge_point; }
 			set { _recharge_point = value; }
 		}
 		/// <summary>

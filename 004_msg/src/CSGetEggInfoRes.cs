@@ -25,13 +25,14 @@ namespace msg
 			set { _recharge_point = value; }
 		}
 		/// <summary>
-		/// Setter only, so smash_times cannot be read back through this property. 0 is not written.
+		/// 0 is not written.
 		/// </summary>
 		private int _smash_times = default(int);
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"smash_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int smash_times
 		{
+			get { return _smash_times; }
 			set { _smash_times = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -46,6 +46,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue((int)1200)]
         public int req_interval
         {
+            get { return _req_interval; }
             set { _req_interval = value; }
         }
 

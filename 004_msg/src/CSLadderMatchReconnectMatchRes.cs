@@ -119,6 +119,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue("")]
         public string ds_domain_name
         {
+            get { return _ds_domain_name; }
             set { _ds_domain_name = value; }
         }
         private readonly global::System.Collections.Generic.List<DsHostInfo> _ds_host_free_list = new global::System.Collections.Generic.List<DsHostInfo>();
@@ -136,6 +137,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue("")]
         public string ds_domain_free_name
         {
+            get { return _ds_domain_free_name; }
             set { _ds_domain_free_name = value; }
         }
         /// <summary>
@@ -146,6 +148,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_half_join
         {
+            get { return _is_half_join; }
             set { _is_half_join = value; }
         }
         /// <summary>
@@ -166,6 +169,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int match_module
         {
+            get { return _match_module; }
             set { _match_module = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

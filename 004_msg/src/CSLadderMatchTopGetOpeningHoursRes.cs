@@ -45,6 +45,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue((int)1200)]
         public int req_interval
         {
+            get { return _req_interval; }
             set { _req_interval = value; }
         }
 
@@ -111,6 +112,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong recommend_prop_id
         {
+            get { return _recommend_prop_id; }
             set { _recommend_prop_id = value; }
         }
   

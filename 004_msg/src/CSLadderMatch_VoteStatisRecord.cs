@@ -34,6 +34,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int statis_num
         {
+            get { return _statis_num; }
             set { _statis_num = value; }
         }
         

@@ -14,8 +14,7 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
         public int result
         {
-            // Setter only, so the result can be assigned but cannot be read back through this
-            // property.
+            get { return _result; }
             set { _result = value; }
         }
         IExtension extensionObject;

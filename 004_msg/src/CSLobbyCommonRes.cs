@@ -14,8 +14,8 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
         public uint result
         {
-            // Unsigned and varint-encoded; like the payment result, this property offers no
-            // getter.
+            // Unsigned and varint-encoded.
+            get { return _result; }
             set { _result = value; }
         }
         IExtension extensionObject;

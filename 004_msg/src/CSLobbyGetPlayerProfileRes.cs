@@ -85,6 +85,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong tick_count
     {
+      get { return _tick_count; }
       set { _tick_count = value; }
     }
 
@@ -111,6 +112,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int stamina_point
     {
+      get { return _stamina_point; }
       set { _stamina_point = value; }
     }
 
@@ -119,6 +121,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int fight_point
     {
+      get { return _fight_point; }
       set { _fight_point = value; }
     }
 
@@ -141,6 +144,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int kd_ratio
     {
+      get { return _kd_ratio; }
       set { _kd_ratio = value; }
     }
 
@@ -180,6 +184,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong head_frame
     {
+      get { return _head_frame; }
       set { _head_frame = value; }
     }
 
@@ -188,6 +193,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int gender
     {
+      get { return _gender; }
       set { _gender = value; }
     }
 
@@ -273,6 +279,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hidden_score
     {
+      get { return _hidden_score; }
       set { _hidden_score = value; }
     }
 
@@ -281,6 +288,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal
     {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
 
@@ -310,6 +318,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_ladder_match_warm
     {
+      get { return _is_ladder_match_warm; }
       set { _is_ladder_match_warm = value; }
     }
 
@@ -318,6 +327,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_ladder_promotion_warm
     {
+      get { return _is_ladder_promotion_warm; }
       set { _is_ladder_promotion_warm = value; }
     }
   
@@ -343,6 +353,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_warm
     {
+      get { return _is_warm; }
       set { _is_warm = value; }
     }
 
@@ -364,6 +375,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint drop_timestamp
     {
+      get { return _drop_timestamp; }
       set { _drop_timestamp = value; }
     }
 
@@ -372,6 +384,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int today_drop_times
     {
+      get { return _today_drop_times; }
       set { _today_drop_times = value; }
     }
 
@@ -412,6 +425,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint ladder_last_write_time_top
     {
+      get { return _ladder_last_write_time_top; }
       set { _ladder_last_write_time_top = value; }
     }
 
@@ -438,6 +452,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int history_highest_ladder_score_top
     {
+      get { return _history_highest_ladder_score_top; }
       set { _history_highest_ladder_score_top = value; }
     }
 
@@ -455,6 +470,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hidden_score_top
     {
+      get { return _hidden_score_top; }
       set { _hidden_score_top = value; }
     }
 
@@ -463,6 +479,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal_top
     {
+      get { return _ladder_medal_top; }
       set { _ladder_medal_top = value; }
     }
 
@@ -489,6 +506,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_ladder_match_warm_top
     {
+      get { return _is_ladder_match_warm_top; }
       set { _is_ladder_match_warm_top = value; }
     }
 
@@ -497,6 +515,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_ladder_promotion_warm_top
     {
+      get { return _is_ladder_promotion_warm_top; }
       set { _is_ladder_promotion_warm_top = value; }
     }
   
@@ -516,6 +535,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_warm_top
     {
+      get { return _is_warm_top; }
       set { _is_warm_top = value; }
     }
 
@@ -524,6 +544,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_point_top
     {
+      get { return _ladder_point_top; }
       set { _ladder_point_top = value; }
     }
 
@@ -532,6 +553,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint drop_timestamp_top
     {
+      get { return _drop_timestamp_top; }
       set { _drop_timestamp_top = value; }
     }
 
@@ -540,6 +562,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int today_drop_times_top
     {
+      get { return _today_drop_times_top; }
       set { _today_drop_times_top = value; }
     }
   
@@ -568,6 +591,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int max_stamina_point
     {
+      get { return _max_stamina_point; }
       set { _max_stamina_point = value; }
     }
 
@@ -576,6 +600,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cur_svr_version
     {
+      get { return _cur_svr_version; }
       set { _cur_svr_version = value; }
     }
 
@@ -695,6 +720,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
 
@@ -737,6 +763,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_hero_weapon
     {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
 
@@ -745,6 +772,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_forbid_pvp_warm_prop
     {
+      get { return _has_forbid_pvp_warm_prop; }
       set { _has_forbid_pvp_warm_prop = value; }
     }
 
@@ -757,6 +785,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_forbid_h1z1_warm_prop
     {
+      get { return _has_forbid_h1z1_warm_prop; }
       set { _has_forbid_h1z1_warm_prop = value; }
     }
 
@@ -765,6 +794,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id
     {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
 
@@ -815,6 +845,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long melee_prop_id
     {
+      get { return _melee_prop_id; }
       set { _melee_prop_id = value; }
     }
 
@@ -863,6 +894,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int h1z1_alloc_score
     {
+      get { return _h1z1_alloc_score; }
       set { _h1z1_alloc_score = value; }
     }
 
@@ -871,6 +903,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int h1z1_game_times
     {
+      get { return _h1z1_game_times; }
       set { _h1z1_game_times = value; }
     }
 
@@ -879,6 +912,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_h1z1_warm
     {
+      get { return _is_h1z1_warm; }
       set { _is_h1z1_warm = value; }
     }
 
@@ -954,6 +988,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int power_point
     {
+      get { return _power_point; }
       set { _power_point = value; }
     }
 
@@ -989,6 +1024,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int live_plat
     {
+      get { return _live_plat; }
       set { _live_plat = value; }
     }
     /// <summary>

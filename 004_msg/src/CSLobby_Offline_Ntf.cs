@@ -22,8 +22,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
         public int type
         {
-            // This property has only a setter, so code can assign the type but never read it back
-            // through this class.
+            get { return _type; }
             set { _type = value; }
         }
         /// <summary>

@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace msg
 {
     /// <summary>
-    /// Named record with raw payload, readable only on this class.
+    /// Named record with raw payload.
     /// </summary>
     [SerializableAttribute, ProtoContract(Name = @"CSLobby_Tlog_Data_Ntf")]
     public class CSLobby_Tlog_Data_Ntf : IExtensible
@@ -14,9 +14,8 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = DataFormat.Default)]
         public byte[] name
         {
-            // No setter exists here, so only deserialization can fill name and data; code cannot
-            // build this message for sending.
             get { return _name; }
+            set { _name = value; }
         }
         private byte[] _data;
         [System.ComponentModel.DefaultValue(default(byte[]))]
@@ -24,6 +23,7 @@ namespace msg
         public byte[] data
         {
             get { return _data; }
+            set { _data = value; }
         }
         IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

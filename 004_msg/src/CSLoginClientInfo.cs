@@ -124,6 +124,7 @@ namespace msg
         public string gl_render
         {
           get { return _gl_render; }
+          set { _gl_render = value; }
         }
         
         private string _gl_version = "";
@@ -168,6 +169,7 @@ namespace msg
         public uint client_ip
         {
           get { return _client_ip; }
+          set { _client_ip = value; }
         }
         
         /// <summary>
@@ -184,6 +186,7 @@ namespace msg
         public byte[] language
         {
           get { return _language; }
+          set { _language = value; }
         }
         
         private byte[] _zone = null;
@@ -192,6 +195,7 @@ namespace msg
         public byte[] zone
         {
           get { return _zone; }
+          set { _zone = value; }
         }
         
         private global::ProtoBuf.IExtension extensionObject;
@@ -290,6 +294,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(int))]
     public int Rate
     {
+      get { return _Rate; }
       set { _Rate = value; }
     }
     private int _LuckyRate = default(int);
@@ -337,6 +342,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(int))]
     public int GamePoint
     {
+      get { return _GamePoint; }
       set { _GamePoint = value; }
     }
     private int _WeaponPoint = default(int);
@@ -604,6 +610,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(int))]
     public int CostGamePoint
     {
+      get { return _CostGamePoint; }
       set { _CostGamePoint = value; }
     }
     private int _DayPurchasingTimes = default(int);
@@ -635,6 +642,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(int))]
     public int ExtremeLuck
     {
+      get { return _ExtremeLuck; }
       set { _ExtremeLuck = value; }
     }
     /// <summary>
@@ -705,6 +713,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
     public ulong LotteryGiftPropId
     {
+      get { return _LotteryGiftPropId; }
       set { _LotteryGiftPropId = value; }
     }
     private int _LotteryGiftLotteryId = default(int);
@@ -720,6 +729,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValueAttribute(default(int))]
     public int LotteryGiftPropNum
     {
+      get { return _LotteryGiftPropNum; }
       set { _LotteryGiftPropNum = value; }
     }
     /// <summary>

@@ -278,6 +278,7 @@ namespace msg
     public int match_module
     {
       get { return _match_module; }
+      set { _match_module = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -402,6 +403,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue("")]
     public string ds_domain_name
     {
+      get { return _ds_domain_name; }
       set { _ds_domain_name = value; }
     }
     /// <summary>
@@ -420,6 +422,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue("")]
     public string ds_domain_free_name
     {
+      get { return _ds_domain_free_name; }
       set { _ds_domain_free_name = value; }
     }
     private int _is_half_join = default(int);
@@ -427,6 +430,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"is_half_join", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_half_join
     {
+      get { return _is_half_join; }
       set { _is_half_join = value; }
     }
     private readonly global::System.Collections.Generic.List<int> _forbid_weapon_list = new global::System.Collections.Generic.List<int>();
@@ -463,6 +467,7 @@ namespace msg
     public int mode_id
     {
       get { return _mode_id; }
+      set { _mode_id = value; }
     }
     private int _map_id = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -478,6 +483,7 @@ namespace msg
     public int hard_level
     {
       get { return _hard_level; }
+      set { _hard_level = value; }
     }
     /// <summary>
     /// Raw bytes, not a string, so no text encoding is applied here. The sender and receiver must
@@ -489,6 +495,7 @@ namespace msg
     public byte[] nick_name
     {
       get { return _nick_name; }
+      set { _nick_name = value; }
     }
     private readonly global::System.Collections.Generic.List<msg.Prop> _props = new global::System.Collections.Generic.List<msg.Prop>();
     [global::ProtoBuf.ProtoMember(5, Name=@"props", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -532,10 +539,14 @@ namespace msg
       get { return _team_forbid_stranger; }
       set { _team_forbid_stranger = value; }
     }
-    /// <summary>
-    /// Tag 11 follows tag 9 in this class. The numbers are independent of the other messages, and
-    /// each class keeps its own tags.
-    /// </summary>
+    private int _best_ds_country = default(int);
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"best_ds_country", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int best_ds_country
+    {
+      get { return _best_ds_country; }
+      set { _best_ds_country = value; }
+    }
     private byte[] _best_ds_country_code = null;
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"best_ds_country_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -630,6 +641,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _map_id;
@@ -637,6 +649,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -659,6 +672,7 @@ namespace msg
     public byte[] setting_name
     {
       get { return _setting_name; }
+      set { _setting_name = value; }
     }
     private int _roomsvr_id = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -744,6 +758,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
     private uint _team_id;

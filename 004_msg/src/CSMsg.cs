@@ -31,6 +31,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return _player_id;}
             set {_player_id = value;}
         }
 
@@ -39,6 +40,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ladder_season
         {
+            get { return _ladder_season;}
             set {_ladder_season = value;}
         }
 
@@ -72,6 +74,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ladder_season_top
         {
+            get { return _ladder_season_top;}
             set {_ladder_season_top = value;}
         }
 
@@ -197,7 +200,11 @@ namespace msg{
         private int _flag;
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int flag => _flag;
+        public int flag
+        {
+            get { return _flag;}
+            set { _flag = value;}
+        }
 
         /// <summary>
         /// Initialised to false, which equals the DefaultValue, so an unset flag costs no bytes on
@@ -206,7 +213,11 @@ namespace msg{
         private bool _is_summary_ntf = default(bool);
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"is_summary_ntf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
-        public bool is_summary_ntf => _is_summary_ntf;
+        public bool is_summary_ntf
+        {
+            get { return _is_summary_ntf;}
+            set { _is_summary_ntf = value;}
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -246,6 +257,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong floor_prop_id
         {
+            get { return _floor_prop_id;}
             set {_floor_prop_id = value;}
         }
 
@@ -254,6 +266,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int title_id
         {
+            get { return _title_id;}
             set {_title_id = value;}
         }
 
@@ -316,6 +329,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint exp
         {
+            get { return _exp;}
             set {_exp = value;}
         }
 
@@ -324,6 +338,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint ex_vip_flag
         {
+            get { return _ex_vip_flag;}
             set {_ex_vip_flag = value;}
         }
 
@@ -345,6 +360,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ladder_score_top
         {
+            get { return _ladder_score_top;}
             set {_ladder_score_top = value;}
         }
 
@@ -353,6 +369,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int h1z1_season_score
         {
+            get { return _h1z1_season_score;}
             set {_h1z1_season_score = value;}
         }
 
@@ -370,6 +387,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int flag
         {
+            get { return _flag;}
             set {_flag = value;}
         }
 
@@ -714,6 +732,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int be_praised_count
         {
+            get { return _be_praised_count;}
             set {_be_praised_count = value;}
         }
 

@@ -61,6 +61,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int owner_praise_count
         {
+            get { return _owner_praise_count; }
             set { _owner_praise_count = value; }
         }
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)

@@ -107,6 +107,7 @@ namespace msg {
     public int smash_times
     {
       get { return _smash_times; }
+      set { _smash_times = value; }
     }
 
     private int _egg_type = default(int);
@@ -148,6 +149,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int old_recharge_point
     {
+      get { return _old_recharge_point; }
       set { _old_recharge_point = value; }
     }
 
@@ -460,6 +462,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
 
@@ -709,6 +712,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
 

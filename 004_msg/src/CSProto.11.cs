@@ -42,6 +42,10 @@ namespace msg
         [ProtoMember(2, IsRequired=false, Name="leader_uin", DataFormat=DataFormat.TwosComplement), DefaultValue((ulong)0L)]
         public ulong leader_uin
         {
+            get
+            {
+                return this._leader_uin;
+            }
             set
             {
                 this._leader_uin = value;
@@ -51,6 +55,10 @@ namespace msg
         [ProtoMember(3, IsRequired=false, Name="modify_type", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int modify_type
         {
+            get
+            {
+                return this._modify_type;
+            }
             set
             {
                 this._modify_type = value;
@@ -131,6 +139,10 @@ namespace msg
         [DefaultValue((ulong)0L), ProtoMember(1, IsRequired=false, Name="leader_uin", DataFormat=DataFormat.TwosComplement)]
         public ulong leader_uin
         {
+            get
+            {
+                return this._leader_uin;
+            }
             set
             {
                 this._leader_uin = value;
@@ -326,6 +338,10 @@ namespace msg
         [DefaultValue((ulong)0L), ProtoMember(1, IsRequired=false, Name="leader_uin", DataFormat=DataFormat.TwosComplement)]
         public ulong leader_uin
         {
+            get
+            {
+                return this._leader_uin;
+            }
             set
             {
                 this._leader_uin = value;
@@ -536,6 +552,10 @@ namespace msg
             {
                 return this._match_bus_id;
             }
+            set
+            {
+                this._match_bus_id = value;
+            }
         }
 
         [DefaultValue(0), ProtoMember(14, IsRequired=false, Name="match_zone_id", DataFormat=DataFormat.TwosComplement)]
@@ -544,6 +564,10 @@ namespace msg
             get
             {
                 return this._match_zone_id;
+            }
+            set
+            {
+                this._match_zone_id = value;
             }
         }
 
@@ -567,6 +591,10 @@ namespace msg
         [DefaultValue((ulong)0L), ProtoMember(1, IsRequired=false, Name="time_stamp", DataFormat=DataFormat.TwosComplement)]
         public ulong time_stamp
         {
+            get
+            {
+                return this._time_stamp;
+            }
             set
             {
                 this._time_stamp = value;
@@ -639,7 +667,7 @@ namespace msg
     }
 
     /// <summary>
-    /// Request to start matchmaking. Tags 13, 14 and 16 sit apart from tag 1.
+    /// Request to start matchmaking. Tags 13 to 16 sit apart from tag 1.
     /// </summary>
     [ProtoContract(Name="CSTeamStartMatchReq"), Serializable]
     public class CSTeamStartMatchReq : IExtensible
@@ -647,6 +675,7 @@ namespace msg
         private int _equip_card_type;
         private int _match_bus_id;
         private int _match_zone_id;
+        private int _best_ds_country;
         private byte[] _best_ds_country_code = null;
         private IExtension extensionObject;
 
@@ -670,6 +699,10 @@ namespace msg
             {
                 return this._match_bus_id;
             }
+            set
+            {
+                this._match_bus_id = value;
+            }
         }
 
         [ProtoMember(14, IsRequired=false, Name="match_zone_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
@@ -678,6 +711,23 @@ namespace msg
             get
             {
                 return this._match_zone_id;
+            }
+            set
+            {
+                this._match_zone_id = value;
+            }
+        }
+
+        [ProtoMember(15, IsRequired=false, Name="best_ds_country", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int best_ds_country
+        {
+            get
+            {
+                return this._best_ds_country;
+            }
+            set
+            {
+                this._best_ds_country = value;
             }
         }
 
@@ -946,6 +996,10 @@ namespace msg
         [ProtoMember(7, IsRequired=false, Name="is_private", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int is_private
         {
+            get
+            {
+                return this._is_private;
+            }
             set
             {
                 this._is_private = value;
@@ -981,6 +1035,10 @@ namespace msg
         [ProtoMember(10, IsRequired=false, Name="recommmend_ladder_level", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int recommmend_ladder_level
         {
+            get
+            {
+                return this._recommmend_ladder_level;
+            }
             set
             {
                 this._recommmend_ladder_level = value;

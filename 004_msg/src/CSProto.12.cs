@@ -12,6 +12,7 @@ namespace msg{
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"product_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string product_id
     {
+      get { return _product_id; }
       set { _product_id = value; }
     }
     private int _remain_days;
@@ -90,6 +91,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue("")]
     public string open_id
     {
+      get { return _open_id; }
       set { _open_id = value; }
     }
     /// <summary>
@@ -117,6 +119,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int game_time
     {
+      get { return _game_time; }
       set { _game_time = value; }
     }
     private int _rank;
@@ -124,6 +127,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int rank
     {
+      get { return _rank; }
       set { _rank = value; }
     }
     private int _player_zone_id;
@@ -131,6 +135,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int player_zone_id
     {
+      get { return _player_zone_id; }
       set { _player_zone_id = value; }
     }
     private int _kill_num;
@@ -171,6 +176,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int damage_value
     {
+      get { return _damage_value; }
       set { _damage_value = value; }
     }
     private int _times_assistance;
@@ -178,6 +184,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_assistance
     {
+      get { return _times_assistance; }
       set { _times_assistance = value; }
     }
     private int _contribute_num;
@@ -185,6 +192,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int contribute_num
     {
+      get { return _contribute_num; }
       set { _contribute_num = value; }
     }
     /// <summary>
@@ -196,6 +204,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong head_frame
     {
+      get { return _head_frame; }
       set { _head_frame = value; }
     }
     private int _gender;
@@ -230,16 +239,13 @@ namespace msg{
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"Dsa2HomeSyncFortHomeReq")]
   public partial class Dsa2HomeSyncFortHomeReq : global::ProtoBuf.IExtensible
   {
-    /// <summary>
-    /// Each value here has only a getter, so it is filled by deserialising incoming bytes rather
-    /// than by assignment in this part of the class.
-    /// </summary>
     private ulong _home_id;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"home_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong home_id
     {
       get { return _home_id; }
+      set { _home_id = value; }
     }
     
     /// <summary>
@@ -252,6 +258,7 @@ namespace msg{
     public uint map_id
     {
       get { return _map_id; }
+      set { _map_id = value; }
     }
     
     private uint _room_id;
@@ -260,6 +267,7 @@ namespace msg{
     public uint room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
     
     private global::ProtoBuf.IExtension extensionObject;

@@ -245,6 +245,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int rare_weapon_count
     {
+      get { return _rare_weapon_count; }
       set { _rare_weapon_count = value; }
     }
     private byte[] _declaration;
@@ -276,6 +277,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint exp
     {
+      get { return _exp; }
       set { _exp = value; }
     }
     private ulong _clan_id = default(ulong);
@@ -358,6 +360,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong head_frame
     {
+      get { return _head_frame; }
       set { _head_frame = value; }
     }
     private bool _big_pic_allow = default(bool);
@@ -368,6 +371,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(false)]
     public bool big_pic_allow
     {
+      get { return _big_pic_allow; }
       set { _big_pic_allow = value; }
     }
     private int _national_flag_id = default(int);
@@ -379,6 +383,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int national_flag_id
     {
+      get { return _national_flag_id; }
       set { _national_flag_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -422,6 +427,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int platform_friend_num
     {
+      get { return _platform_friend_num; }
       set { _platform_friend_num = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -545,6 +551,7 @@ namespace msg {
     public bool is_from_comrade
     {
       get { return _is_from_comrade; }
+      set { _is_from_comrade = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -593,6 +600,7 @@ namespace msg {
     public int reason
     {
       get { return _reason; }
+      set { _reason = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -650,6 +658,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private readonly global::System.Collections.Generic.List<CSGameFriend> _friend_list = new global::System.Collections.Generic.List<CSGameFriend>();
@@ -734,6 +743,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _new_message_num = default(int);
@@ -744,6 +754,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int new_message_num
     {
+      get { return _new_message_num; }
       set { _new_message_num = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

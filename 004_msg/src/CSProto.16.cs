@@ -42,8 +42,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
-			// Setter only: result, room_id, ds_ip, ds_port, dsa_bus_id and map_id can be filled in
-			// by deserialization, but no code shown can read them back.
+			get { return _result; }
 			set { _result = value; }
 		}
 		private uint _room_id;
@@ -55,6 +54,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint room_id
 		{
+			get { return _room_id; }
 			set { _room_id = value; }
 		}
 		private uint _ds_ip;
@@ -62,6 +62,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ds_ip
 		{
+			get { return _ds_ip; }
 			set { _ds_ip = value; }
 		}
 		private uint _ds_port;
@@ -69,6 +70,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ds_port
 		{
+			get { return _ds_port; }
 			set { _ds_port = value; }
 		}
 		private int _dsa_bus_id;
@@ -76,6 +78,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int dsa_bus_id
 		{
+			get { return _dsa_bus_id; }
 			set { _dsa_bus_id = value; }
 		}
 		/// <summary>
@@ -107,6 +110,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint map_id
 		{
+			get { return _map_id; }
 			set { _map_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -78,6 +78,7 @@ namespace msg
     public int chapter_id
     {
       get { return _chapter_id; }
+      set { _chapter_id = value; }
     }
 
     /// <summary>
@@ -90,6 +91,7 @@ namespace msg
     public int clean_times
     {
       get { return _clean_times; }
+      set { _clean_times = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -116,6 +118,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     
@@ -124,6 +127,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int chapter_id
     {
+      get { return _chapter_id; }
       set { _chapter_id = value; }
     }
     /// <summary>
@@ -146,6 +150,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int day_play_count
     {
+      get { return _day_play_count; }
       set { _day_play_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -291,6 +296,7 @@ namespace msg
     public uint random_value
     {
       get { return _random_value; }
+      set { _random_value = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
 
@@ -436,6 +442,7 @@ namespace msg
     public int level
     {
       get { return _level; }
+      set { _level = value; }
     }
 
     private int _difficult;
@@ -444,6 +451,7 @@ namespace msg
     public int difficult
     {
       get { return _difficult; }
+      set { _difficult = value; }
     }
 
     /// <summary>
@@ -456,6 +464,7 @@ namespace msg
     public bool is_only_simple
     {
       get { return _is_only_simple; }
+      set { _is_only_simple = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     #region IExtensible
@@ -501,6 +510,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int normal_level_star
     {
+      get { return _normal_level_star; }
       set { _normal_level_star = value; }
     }
     
@@ -509,6 +519,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int normal_level_chapter_id
     {
+      get { return _normal_level_chapter_id; }
       set { _normal_level_chapter_id = value; }
     }
     
@@ -517,6 +528,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hard_level_star
     {
+      get { return _hard_level_star; }
       set { _hard_level_star = value; }
     }
     
@@ -525,6 +537,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hard_level_chapter_id
     {
+      get { return _hard_level_chapter_id; }
       set { _hard_level_chapter_id = value; }
     }
     
@@ -533,6 +546,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hell_level_star
     {
+      get { return _hell_level_star; }
       set { _hell_level_star = value; }
     }
     
@@ -541,6 +555,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hell_level_chapter_id
     {
+      get { return _hell_level_chapter_id; }
       set { _hell_level_chapter_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -639,6 +654,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int history_max_score
     {
+      get { return _history_max_score; }
       set { _history_max_score = value; }
     }
     
@@ -729,6 +745,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lock_reason
     {
+      get { return _lock_reason; }
       set { _lock_reason = value; }
     }
     
@@ -788,6 +805,7 @@ namespace msg
     public int chapter_id
     {
       get { return _chapter_id; }
+      set { _chapter_id = value; }
     }
 
     private int _score_star;
@@ -796,6 +814,7 @@ namespace msg
     public int score_star
     {
       get { return _score_star; }
+      set { _score_star = value; }
     }
 
     private int _exp;
@@ -804,6 +823,7 @@ namespace msg
     public int exp
     {
       get { return _exp; }
+      set { _exp = value; }
     }
 
     private int _match_result;
@@ -812,6 +832,7 @@ namespace msg
     public int match_result
     {
       get { return _match_result; }
+      set { _match_result = value; }
     }
 
     private int _star_content;
@@ -820,6 +841,7 @@ namespace msg
     public int star_content
     {
       get { return _star_content; }
+      set { _star_content = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
 
@@ -844,6 +866,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -869,6 +892,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int contest_id
     {
+      get { return _contest_id; }
       set { _contest_id = value; }
     }
     

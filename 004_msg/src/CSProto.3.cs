@@ -96,6 +96,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"last_recharge_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int last_recharge_count
     {
+      get { return _last_recharge_count; }
       set { _last_recharge_count = value; }
     }
     private long _balance;
@@ -109,6 +110,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"internal_balance", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(long))]
     public long internal_balance
     {
+      get { return _internal_balance; }
       set { _internal_balance = value; }
     }
     private int _total_vip_gift_count;
@@ -181,6 +183,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sort_weight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int sort_weight
     {
+      get { return _sort_weight; }
       set { _sort_weight = value; }
     }
     private byte[] _midas_itemid;
@@ -211,6 +214,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
     private ulong _prop_id;
@@ -493,12 +497,14 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint ID
     {
+      get { return _ID; }
       set { _ID = value; }
     }
     private int _IsOpen;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"IsOpen", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int IsOpen
     {
+      get { return _IsOpen; }
       set { _IsOpen = value; }
     }
     private ulong _StartTime;
@@ -605,12 +611,14 @@ namespace msg
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"is_online", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_online
     {
+      get { return _is_online; }
       set { _is_online = value; }
     }
     private int _type;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

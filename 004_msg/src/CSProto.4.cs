@@ -31,6 +31,7 @@ namespace msg{
     public uint map_id
     {
       get { return _map_id ?? default(uint);}
+      set { _map_id = value; }
     }
     private uint? _map_id;
     /// <summary>
@@ -136,6 +137,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint today_diamond_buy_times
     {
+      get { return _today_diamond_buy_times ?? default(uint);}
       set { _today_diamond_buy_times = value; }
     }
     private uint? _today_diamond_buy_times;
@@ -251,6 +253,7 @@ namespace msg{
     public uint serial_id
     {
       get { return _serial_id ?? default(uint);}
+      set { _serial_id = value; }
     }
     private uint? _serial_id;
 
@@ -284,6 +287,7 @@ namespace msg{
     public int is_mini_demand
     {
       get { return _is_mini_demand ?? default(int);}
+      set { _is_mini_demand = value; }
     }
     private int? _is_mini_demand;
 
@@ -363,6 +367,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(10)]
     public int page_friend_count
     {
+      get { return _page_friend_count ?? 10;}
       set { _page_friend_count = value; }
     }
     private int? _page_friend_count;
@@ -383,6 +388,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint serial_id
     {
+      get { return _serial_id ?? default(uint);}
       set { _serial_id = value; }
     }
     private uint? _serial_id;
@@ -435,6 +441,7 @@ namespace msg{
     public int page_index
     {
       get { return _page_index ?? default(int);}
+      set { _page_index = value; }
     }
     private int? _page_index;
 
@@ -448,6 +455,7 @@ namespace msg{
     {
       // The fallback of 20 must match the DefaultValue attribute.
       get { return _page_friend_count ?? 20;}
+      set { _page_friend_count = value; }
     }
     private int? _page_friend_count;
     private global::ProtoBuf.IExtension extensionObject;
@@ -463,6 +471,7 @@ namespace msg{
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = "result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _result;
@@ -477,6 +486,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int page_index
     {
+      get { return _page_index ?? default(int);}
       set { _page_index = value; }
     }
     private int? _page_index;
@@ -488,6 +498,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(20)]
     public int page_friend_count
     {
+      get { return _page_friend_count ?? 20;}
       set { _page_friend_count = value; }
     }
     private int? _page_friend_count;
@@ -496,6 +507,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_page
     {
+      get { return _total_page ?? default(int);}
       set { _total_page = value; }
     }
     private int? _total_page;
@@ -543,6 +555,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(1200)]
     public int req_interval
     {
+      get { return _req_interval ?? 1200;}
       set { _req_interval = value; }
     }
     private int? _req_interval;
@@ -646,6 +659,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result ?? default(int);}
       set { _result = value; }
     }
     private int? _result;
@@ -654,6 +668,7 @@ namespace msg{
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id ?? default(int);}
       set { _map_id = value; }
     }
     private int? _map_id;
@@ -692,6 +707,7 @@ namespace msg{
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = "result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _result;
@@ -779,6 +795,7 @@ namespace msg{
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name = "result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _result;

@@ -89,6 +89,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"friend_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong friend_player_id
     {
+      get { return _friend_player_id; }
       set { _friend_player_id = value; }
     }
 
@@ -153,6 +154,7 @@ namespace msg
     public PlayerSimpleInfo be_inviter_info
     {
       get { return _be_inviter_info; }
+      set { _be_inviter_info = value; }
     }
     private int _room_zone_id;
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -264,6 +266,7 @@ namespace msg
     public PlayerSimpleInfo profile
     {
       get { return _profile; }
+      set { _profile = value; }
     }
     private int _roomsvr_id;
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -298,6 +301,7 @@ namespace msg
     public MatchPlayerPassData pass_data
     {
       get { return _pass_data; }
+      set { _pass_data = value; }
     }
     private int _join_source;
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -463,6 +467,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"is_for_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_for_clan
     {
+      get { return _is_for_clan; }
       set { _is_for_clan = value; }
     }
     private int _room_zone_id;
@@ -510,6 +515,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"owner_praise_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int owner_praise_count
     {
+      get { return _owner_praise_count; }
       set { _owner_praise_count = value; }
     }
 
@@ -599,6 +605,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 
@@ -607,6 +614,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"start_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int start_score
     {
+      get { return _start_score; }
       set { _start_score = value; }
     }
 
@@ -615,6 +623,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"score_day_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score_day_limit
     {
+      get { return _score_day_limit; }
       set { _score_day_limit = value; }
     }
 
@@ -626,6 +635,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"score_top_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score_top_limit
     {
+      get { return _score_top_limit; }
       set { _score_top_limit = value; }
     }
 
@@ -643,6 +653,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"promote_win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int promote_win
     {
+      get { return _promote_win; }
       set { _promote_win = value; }
     }
 
@@ -651,6 +662,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"promote_max_try", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int promote_max_try
     {
+      get { return _promote_max_try; }
       set { _promote_max_try = value; }
     }
 
@@ -673,6 +685,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"promote_fail_loss_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int promote_fail_loss_score
     {
+      get { return _promote_fail_loss_score; }
       set { _promote_fail_loss_score = value; }
     }
 
@@ -693,6 +706,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
+      get { return _id; }
       set { _id = value; }
     }
 

@@ -655,17 +655,13 @@ namespace msg
   {
     public CSMallBuyCurrencyReq() {}
     
-    /// <summary>
-    /// The currency_type and buy_times_today properties have getters only. protobuf-net generally
-    /// needs a setter or a writable member to populate a property, so any change to how these are
-    /// written has to keep the ProtoMember tags 1 and 2.
-    /// </summary>
     private int _currency_type = default(int);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int currency_type
     {
       get { return _currency_type; }
+      set { _currency_type = value; }
     }
     private int _buy_times_today = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buy_times_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -673,6 +669,7 @@ namespace msg
     public int buy_times_today
     {
       get { return _buy_times_today; }
+      set { _buy_times_today = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -685,13 +682,13 @@ namespace msg
     public CSMallBuyCurrencyRes() {}
     
     /// <summary>
-    /// Required tag 1: it is always emitted, and its absence on input is an error. The property
-    /// exposes only a setter, so callers can assign it but cannot read it back through this type.
+    /// Required tag 1: it is always emitted, and its absence on input is an error.
     /// </summary>
     private int _result;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>

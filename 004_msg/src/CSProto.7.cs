@@ -389,6 +389,7 @@ namespace msg {
     public int QDPackageType
     {
       get { return _QDPackageType; }
+      set { _QDPackageType = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -438,6 +439,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint cur_page
     {
+      get { return _cur_page; }
       set { _cur_page = value; }
     }
     private uint _total_page;
@@ -445,6 +447,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint total_page
     {
+      get { return _total_page; }
       set { _total_page = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -470,6 +473,7 @@ namespace msg {
     public int type
     {
       get { return _type; }
+      set { _type = value; }
     }
 
     private int _refresh_times_today;
@@ -478,6 +482,7 @@ namespace msg {
     public int refresh_times_today
     {
       get { return _refresh_times_today; }
+      set { _refresh_times_today = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -496,6 +501,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private PlayerMall _mall;
@@ -576,6 +582,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong add_weapon_item_id
     {
+      get { return _add_weapon_item_id; }
       set { _add_weapon_item_id = value; }
     }
     private PlayerDataChange _data_change;
@@ -668,6 +675,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong dst_player
     {
+      get { return _dst_player; }
       set { _dst_player = value; }
     }
     /// <summary>
@@ -678,6 +686,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool own_color_font
     {
+      get { return _own_color_font; }
       set { _own_color_font = value; }
     }
     private int _font_color;
@@ -685,6 +694,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int font_color
     {
+      get { return _font_color; }
       set { _font_color = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -731,6 +741,7 @@ namespace msg {
     public ulong dst_player
     {
       get { return _dst_player; }
+      set { _dst_player = value; }
     }
     private bool _own_color_font;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -738,6 +749,7 @@ namespace msg {
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -745,6 +757,7 @@ namespace msg {
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

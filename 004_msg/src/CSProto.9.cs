@@ -317,18 +317,21 @@ namespace msg
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="game_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int game_type
     {
+      get { return _game_type; }
       set { _game_type = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="game_mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int game_mode
     {
+      get { return _game_mode; }
       set { _game_mode = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="rank_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank_type
     {
+      get { return _rank_type; }
       set { _rank_type = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -342,6 +345,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int number_per_page
     {
+      get { return _number_per_page; }
       set { _number_per_page = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -394,6 +398,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
     [global::ProtoBuf.ProtoMember(2, Name="indexs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -502,18 +507,21 @@ namespace msg
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="friend_mail_read_count_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int friend_mail_read_count_today
     {
+      get { return _friend_mail_read_count_today; }
       set { _friend_mail_read_count_today = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="friend_mail_read_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int friend_mail_read_count
     {
+      get { return _friend_mail_read_count; }
       set { _friend_mail_read_count = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="friend_mail_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int friend_mail_limit
     {
+      get { return _friend_mail_limit; }
       set { _friend_mail_limit = value; }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -536,6 +544,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="old_recharge_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int old_recharge_point
     {
+      get { return _old_recharge_point; }
       set { _old_recharge_point = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -564,6 +573,7 @@ namespace msg
     public int bot_add
     {
       get { return _bot_add; }
+      set { _bot_add = value; }
     }
   
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -584,12 +594,14 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="bot_add", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bot_add
     {
+      get { return _bot_add; }
       set { _bot_add = value; }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

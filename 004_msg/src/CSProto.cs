@@ -74,6 +74,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long member_no {
 			get { return _member_no; }
+			set { _member_no = value; }
 		}
 		
 		/// <summary>
@@ -85,6 +86,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] sdk_user_id {
 			get { return _sdk_user_id; }
+			set { _sdk_user_id = value; }
 		}
 		
 		private int _player_avatar_id;
@@ -92,6 +94,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int player_avatar_id {
 			get { return _player_avatar_id; }
+			set { _player_avatar_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -161,6 +164,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"second_key_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int second_key_flag {
+			get { return _second_key_flag; }
 			set { _second_key_flag = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
@@ -203,6 +207,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"last_expert_buy_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_expert_buy_time {
+			get { return _last_expert_buy_time; }
 			set { _last_expert_buy_time = value; }
 		}
 		private uint _today_expert_buy_times;
@@ -244,6 +249,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"clan_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clan_level {
+			get { return _clan_level; }
 			set { _clan_level = value; }
 		}
 		private byte[] _clan_slogan;
@@ -257,6 +263,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"clan_badge_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clan_badge_id {
+			get { return _clan_badge_id; }
 			set { _clan_badge_id = value; }
 		}
 		private byte[] _clan_bulletin;
@@ -270,18 +277,21 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"player_clan_role", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int player_clan_role {
+			get { return _player_clan_role; }
 			set { _player_clan_role = value; }
 		}
 		private int _equiped_title;
 		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"equiped_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int equiped_title {
+			get { return _equiped_title; }
 			set { _equiped_title = value; }
 		}
 		private int _open_h1z1_laddermatch;
 		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"open_h1z1_laddermatch", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int open_h1z1_laddermatch {
+			get { return _open_h1z1_laddermatch; }
 			set { _open_h1z1_laddermatch = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
@@ -419,6 +429,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"login_source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int login_source {
+			get { return _login_source; }
 			set { _login_source = value; }
 		}
 		/// <summary>
@@ -443,6 +454,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"clan_role", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint clan_role {
+			get { return _clan_role; }
 			set { _clan_role = value; }
 		}
 		private byte[] _open_id;
@@ -456,6 +468,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"ladder_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ladder_level {
+			get { return _ladder_level; }
 			set { _ladder_level = value; }
 		}
 		private uint _last_match_time;
@@ -469,6 +482,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"last_mode_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_mode_id {
+			get { return _last_mode_id; }
 			set { _last_mode_id = value; }
 		}
 		private int _gender;
@@ -496,6 +510,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"clan_rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clan_rank {
+			get { return _clan_rank; }
 			set { _clan_rank = value; }
 		}
 		private int _ladder_score_top;
@@ -516,6 +531,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"head_frame", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong head_frame {
+			get { return _head_frame; }
 			set { _head_frame = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
@@ -524,11 +540,17 @@ namespace msg {
 	}
 	
 	/// <summary>
-	/// Dedicated-server host entry. Numbering starts at 2, and field 1 is not declared. A payload
-	/// carrying field 1 keeps it in the extension object instead of failing.
+	/// Dedicated-server host entry.
 	/// </summary>
 	[System.Serializable, ProtoBuf.ProtoContract(Name=@"ConfDsHostInfo")]
 	public class ConfDsHostInfo : global::ProtoBuf.IExtensible {
+		private int _country;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"country", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int country {
+			get { return _country; }
+			set { _country = value; }
+		}
 		/// <summary>
 		/// Kept as bytes, so the host address format is not checked during deserialization.
 		/// </summary>
@@ -568,6 +590,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"contest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int contest_id {
+			get { return _contest_id; }
 			set { _contest_id = value; }
 		}
 		private int _contest_type;
@@ -599,6 +622,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int result {
+			get { return _result; }
 			set { _result = value; }
 		}
 		private PlayerSimpleInfo _profile;
@@ -624,6 +648,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong query_player_id {
 			get { return _query_player_id; }
+			set { _query_player_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -640,6 +665,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id {
+			get { return _player_id; }
 			set { _player_id = value; }
 		}
 		private PlayerPunishInfo _punish_info;
@@ -664,6 +690,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id {
+			get { return _player_id; }
 			set { _player_id = value; }
 		}
 		private int _report_type;
@@ -692,6 +719,7 @@ namespace msg {
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_adult", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_adult {
+			get { return _is_adult; }
 			set { _is_adult = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

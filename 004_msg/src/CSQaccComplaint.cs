@@ -134,15 +134,12 @@ namespace msg{
             set { _complaint_content = value; }
         }
 
-        /// <summary>
-        /// These two have a getter and no setter; the serializer still writes them, so they go out
-        /// as 0 and are omitted unless set through deserialization.
-        /// </summary>
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"complaint_type2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int complaint_type2
         {
             get { return _complaint_type2; }
+            set { _complaint_type2 = value; }
         }
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"complaint_type3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -150,6 +147,7 @@ namespace msg{
         public int complaint_type3
         {
             get { return _complaint_type3; }
+            set { _complaint_type3 = value; }
         }
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"reported_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -29,6 +29,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
 
@@ -36,6 +37,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_update_time
         {
+            get { return _last_update_time; }
             set { _last_update_time = value; }
         }
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)

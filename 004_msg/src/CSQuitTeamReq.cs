@@ -21,14 +21,12 @@ namespace msg{
             set { _roomsvr_id = value; }
         }
 
-        /// <summary>
-        /// Exposes only a getter, so it keeps its default of 0 unless deserialization sets it.
-        /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"quit_reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int quit_reason
         {
             get { return _quit_reason; }
+            set { _quit_reason = value; }
         }
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
         { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

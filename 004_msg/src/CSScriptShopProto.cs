@@ -109,6 +109,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"CircleType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int CircleType
     {
+      get { return _CircleType; }
       set { _CircleType = value; }
     }
     
@@ -116,6 +117,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"ShowStartDate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int ShowStartDate
     {
+      get { return _ShowStartDate; }
       set { _ShowStartDate = value; }
     }
     
@@ -123,6 +125,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"ShowEndDate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int ShowEndDate
     {
+      get { return _ShowEndDate; }
       set { _ShowEndDate = value; }
     }
     
@@ -131,6 +134,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"SendMailType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int SendMailType
     {
+      get { return _SendMailType; }
       set { _SendMailType = value; }
     }
     /// <summary>
@@ -282,6 +286,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"QDPackageType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int QDPackageType
     {
+      get { return _QDPackageType; }
       set { _QDPackageType = value; }
     }
     
@@ -322,6 +327,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int Type
     {
+      get { return _Type; }
       set { _Type = value; }
     }
     private byte[] _Value = null;
@@ -389,6 +395,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"actv_group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int actv_group
     {
+      get { return _actv_group; }
       set { _actv_group = value; }
     }
     private int _actv_id = default(int);
@@ -468,6 +475,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"notice_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int notice_type
     {
+      get { return _notice_type; }
       set { _notice_type = value; }
     }
     private PlayerDataChange _DataChange = null;
@@ -495,6 +503,7 @@ namespace msg {
     public int QDPackageType
     {
       get { return _QDPackageType; }
+      set { _QDPackageType = value; }
     }
     
       private ProtoBuf.IExtension extensionObject;
@@ -652,6 +661,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"AgingType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int AgingType
     {
+      get { return _AgingType; }
       set { _AgingType = value; }
     }
     private int _AgingTime = default(int);

@@ -22,6 +22,7 @@ namespace msg
     public int lottery_id
     {
       get { return _lottery_id; }
+      set { _lottery_id = value; }
     }
     private int _ex_vip_flag;
     /// <summary>

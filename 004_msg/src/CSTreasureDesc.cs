@@ -145,6 +145,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int AgingType3
     {
+      get { return _AgingType3; }
       set { _AgingType3 = value; }
     }
     private ulong _PropId3;
@@ -155,6 +156,7 @@ namespace msg
     [DefaultValue(default(ulong))]
     public ulong PropId3
     {
+      get { return _PropId3; }
       set { _PropId3 = value; }
     }
     private int _PropTime3;
@@ -165,6 +167,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int PropTime3
     {
+      get { return _PropTime3; }
       set { _PropTime3 = value; }
     }
     private int _PropNum3;
@@ -175,6 +178,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int PropNum3
     {
+      get { return _PropNum3; }
       set { _PropNum3 = value; }
     }
     private int _AgingType4;
@@ -185,6 +189,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int AgingType4
     {
+      get { return _AgingType4; }
       set { _AgingType4 = value; }
     }
     private ulong _PropId4;
@@ -195,6 +200,7 @@ namespace msg
     [DefaultValue(default(ulong))]
     public ulong PropId4
     {
+      get { return _PropId4; }
       set { _PropId4 = value; }
     }
     private int _PropTime4;
@@ -205,6 +211,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int PropTime4
     {
+      get { return _PropTime4; }
       set { _PropTime4 = value; }
     }
     private int _PropNum4;
@@ -215,6 +222,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int PropNum4
     {
+      get { return _PropNum4; }
       set { _PropNum4 = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

@@ -21,6 +21,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private readonly global::System.Collections.Generic.List<msg.PlayerTreasureInfo> _lottery_info = new global::System.Collections.Generic.List<msg.PlayerTreasureInfo>();

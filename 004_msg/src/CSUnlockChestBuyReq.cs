@@ -21,6 +21,7 @@ namespace msg
     public ulong unlock_chest_id
     {
       get { return _unlock_chest_id; }
+      set { _unlock_chest_id = value; }
     }
     private uint _cost_diamond;
     /// <summary>
@@ -31,6 +32,7 @@ namespace msg
     public uint cost_diamond
     {
       get { return _cost_diamond; }
+      set { _cost_diamond = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

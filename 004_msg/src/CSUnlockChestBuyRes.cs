@@ -20,6 +20,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private ulong _unlock_chest_id;
@@ -27,6 +28,7 @@ namespace msg
     [DefaultValue(default(ulong))]
     public ulong unlock_chest_id
     {
+      get { return _unlock_chest_id; }
       set { _unlock_chest_id = value; }
     }
     private msg.PlayerDataChange _data_change;

@@ -21,6 +21,7 @@ namespace msg
     public msg.PlayerTreasureChestInfo unlock_chest_info
     {
       get { return _unlock_chest_info; }
+      set { _unlock_chest_info = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

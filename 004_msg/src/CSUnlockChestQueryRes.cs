@@ -20,6 +20,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private uint _need_diamond;
@@ -30,6 +31,7 @@ namespace msg
     [DefaultValue(default(uint))]
     public uint need_diamond
     {
+      get { return _need_diamond; }
       set { _need_diamond = value; }
     }
     private msg.PlayerTreasureChestInfo _unlock_chest_info;

@@ -21,6 +21,7 @@ namespace msg
     public ulong unlock_chest_id
     {
       get { return _unlock_chest_id; }
+      set { _unlock_chest_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -20,6 +20,7 @@ namespace msg
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private msg.PlayerTreasureChestInfo _unlock_chest_info;

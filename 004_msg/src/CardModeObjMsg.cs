@@ -6,8 +6,7 @@ using System.ComponentModel;
 namespace msg
 {
     /// <summary>
-    /// Price and stock data for a card. Rank and remaining count can be written but not read back
-    /// through this class.
+    /// Price and stock data for a card.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name = @"CardPrice")]
     [global::System.Serializable]
@@ -22,6 +21,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint player_rank
         {
+            get { return _player_rank; }
             set { _player_rank = value; }
         }
         private uint _left_cardnum;
@@ -29,6 +29,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint left_cardnum
         {
+            get { return _left_cardnum; }
             set { _left_cardnum = value; }
         }
         private uint _single_price;
@@ -88,6 +89,7 @@ namespace msg
         [DefaultValue(true)]
         public bool win_gain
         {
+            get { return _win_gain; }
             set { _win_gain = value; }
         }
         private bool _need_broad_cast;

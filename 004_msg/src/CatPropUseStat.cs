@@ -19,6 +19,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int game_stage
         {
+            get { return _game_stage; }
             set { _game_stage = value; }
         }
         private int _as_camp;
@@ -26,6 +27,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int as_camp
         {
+            get { return _as_camp; }
             set { _as_camp = value; }
         }
         private int _pool_id;
@@ -33,6 +35,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int pool_id
         {
+            get { return _pool_id; }
             set { _pool_id = value; }
         }
         private int _item_id;
@@ -40,6 +43,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int item_id
         {
+            get { return _item_id; }
             set { _item_id = value; }
         }
         /// <summary>
@@ -50,6 +54,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int survive_time
         {
+            get { return _survive_time; }
             set { _survive_time = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -18,8 +18,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int cf_friend_uin
         {
-            // Set-only property: protobuf-net can fill it on deserialize, but with no getter it
-            // cannot be read back, so this value is not written out on serialize.
+            get { return _cf_friend_uin; }
             set { _cf_friend_uin = value; }
         }
         private string _cf_friend_openid = "";
@@ -27,6 +26,7 @@ namespace msg
         [DefaultValue("")]
         public string cf_friend_openid
         {
+            get { return _cf_friend_openid; }
             set { _cf_friend_openid = value; }
         }
         /// <summary>
@@ -46,6 +46,7 @@ namespace msg
         [DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return _player_id; }
             set { _player_id = value; }
         }
 

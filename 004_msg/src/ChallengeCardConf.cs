@@ -40,7 +40,7 @@ namespace msg
         [DefaultValue(10)]
         public int card_cd
         {
-            // No getter, so card_cd is only ever taken in and never sent.
+            get { return _card_cd; }
             set { _card_cd = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

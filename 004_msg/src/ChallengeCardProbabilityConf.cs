@@ -17,7 +17,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int card_num
         {
-            // Both fields are set-only; they are read from the wire but not written back.
+            get { return _card_num; }
             set { _card_num = value; }
         }
         private int _card_probability;
@@ -25,6 +25,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int card_probability
         {
+            get { return _card_probability; }
             set { _card_probability = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

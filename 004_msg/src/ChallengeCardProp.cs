@@ -28,7 +28,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int probability
         {
-            // Set-only, like is_rare and rare_value below: deserialized but never serialized.
+            get { return _probability; }
             set { _probability = value; }
         }
 
@@ -37,6 +37,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int is_rare
         {
+            get { return _is_rare; }
             set { _is_rare = value; }
         }
         private int _rare_value;
@@ -44,6 +45,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int rare_value
         {
+            get { return _rare_value; }
             set { _rare_value = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -18,6 +18,7 @@ namespace msg
         [DefaultValue(default(ulong))]
         public ulong card_id
         {
+            get { return _card_id; }
             set { _card_id = value; }
         }
 

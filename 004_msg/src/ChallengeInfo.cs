@@ -18,8 +18,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int chapter_id
         {
-            // Most fields in this class are set-only: they are filled on deserialize but skipped
-            // on serialize, so echoing this object back sends only members with getters.
+            get { return _chapter_id; }
             set { _chapter_id = value; }
         }
         private int _section_id;
@@ -27,6 +26,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int section_id
         {
+            get { return _section_id; }
             set { _section_id = value; }
         }
         private int _week_max_score;
@@ -34,6 +34,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int week_max_score
         {
+            get { return _week_max_score; }
             set { _week_max_score = value; }
         }
         private int _history_max_score;
@@ -51,6 +52,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int day_play_count
         {
+            get { return _day_play_count; }
             set { _day_play_count = value; }
         }
         private int _total_play_count;
@@ -69,6 +71,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int day_play_count_buy_times
         {
+            get { return _day_play_count_buy_times; }
             set { _day_play_count_buy_times = value; }
         }
         private int _day_reborn_times;
@@ -76,6 +79,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int day_reborn_times
         {
+            get { return _day_reborn_times; }
             set { _day_reborn_times = value; }
         }
         /// <summary>
@@ -86,6 +90,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint day_play_count_reset_time
         {
+            get { return _day_play_count_reset_time; }
             set { _day_play_count_reset_time = value; }
         }
         private uint _week_max_score_reset_time;
@@ -93,6 +98,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint week_max_score_reset_time
         {
+            get { return _week_max_score_reset_time; }
             set { _week_max_score_reset_time = value; }
         }
         /// <summary>
@@ -104,6 +110,7 @@ namespace msg
         [DefaultValue(default(ulong))]
         public ulong play_time
         {
+            get { return _play_time; }
             set { _play_time = value; }
         }
         private uint _gain_exp;
@@ -111,6 +118,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_exp
         {
+            get { return _gain_exp; }
             set { _gain_exp = value; }
         }
         private uint _gain_gold;
@@ -118,6 +126,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_gold
         {
+            get { return _gain_gold; }
             set { _gain_gold = value; }
         }
         private uint _gain_diamond;
@@ -125,6 +134,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_diamond
         {
+            get { return _gain_diamond; }
             set { _gain_diamond = value; }
         }
         private uint _gain_game_point;
@@ -132,6 +142,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_game_point
         {
+            get { return _gain_game_point; }
             set { _gain_game_point = value; }
         }
         private uint _gain_score;
@@ -139,6 +150,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_score
         {
+            get { return _gain_score; }
             set { _gain_score = value; }
         }
         private int _week_max_round_id;
@@ -170,6 +182,7 @@ namespace msg
         [DefaultValue(default(bool))]
         public bool game_had_start
         {
+            get { return _game_had_start; }
             set { _game_had_start = value; }
         }
         /// <summary>
@@ -181,6 +194,7 @@ namespace msg
         [DefaultValue(1)]
         public int current_round_id
         {
+            get { return _current_round_id; }
             set { _current_round_id = value; }
         }
         private uint _gain_phase_score;
@@ -188,16 +202,15 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint gain_phase_score
         {
+            get { return _gain_phase_score; }
             set { _gain_phase_score = value; }
         }
-        /// <summary>
-        /// Set-only, so never echoed back from this object.
-        /// </summary>
         private ulong _random_value;
         [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"random_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(ulong))]
         public ulong random_value
         {
+            get { return _random_value; }
             set { _random_value = value; }
         }
         private bool _is_skip;
@@ -205,6 +218,7 @@ namespace msg
         [DefaultValue(default(bool))]
         public bool is_skip
         {
+            get { return _is_skip; }
             set { _is_skip = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -47,6 +47,7 @@ namespace msg
 		[ProtoMember(4, IsRequired = false, Name = @"task_client_succ_rate", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
 		public uint task_client_succ_rate
 		{
+			get { return _task_client_succ_rate; }
 			set { _task_client_succ_rate = value; }
 		}
 		/// <summary>
@@ -125,6 +126,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"team_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
 		public uint team_id
 		{
+			get { return _team_id; }
 			set { _team_id = value; }
 		}
 		private uint _map_id;
@@ -138,6 +140,7 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name = @"teamsvr_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int teamsvr_id
 		{
+			get { return _teamsvr_id; }
 			set { _teamsvr_id = value; }
 		}
 		private byte[] _team_slogan;
@@ -198,18 +201,21 @@ namespace msg
 		[ProtoMember(10, IsRequired = false, Name = @"recommmend_ladder_level", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int recommmend_ladder_level
 		{
+			get { return _recommmend_ladder_level; }
 			set { _recommmend_ladder_level = value; }
 		}
 		private int _match_service_module;
 		[ProtoMember(11, IsRequired = false, Name = @"match_service_module", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int match_service_module
 		{
+			get { return _match_service_module; }
 			set { _match_service_module = value; }
 		}
 		private int _clan_id;
 		[ProtoMember(12, IsRequired = false, Name = @"clan_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int clan_id
 		{
+			get { return _clan_id; }
 			set { _clan_id = value; }
 		}
 		private IExtension extensionObject;
@@ -341,6 +347,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"tower_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]
 		public ulong tower_id
 		{
+			get { return _tower_id; }
 			set { _tower_id = value; }
 		}
 		private IExtension extensionObject;
@@ -409,6 +416,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"player_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]
 		public ulong player_id
 		{
+			get { return _player_id; }
 			set { _player_id = value; }
 		}
 		private IExtension extensionObject;
@@ -422,12 +430,14 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"draw_index", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
 		public int draw_index
 		{
+			get { return _draw_index; }
 			set { _draw_index = value; }
 		}
 		private uint _miss_times;
 		[ProtoMember(2, IsRequired = false, Name = @"miss_times", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
 		public uint miss_times
 		{
+			get { return _miss_times; }
 			set { _miss_times = value; }
 		}
 		  
@@ -487,6 +497,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"player_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]
 		public ulong player_id
 		{
+			get { return _player_id; }
 			set { _player_id = value; }
 		}
 		private bool _is_test_uin;
@@ -497,6 +508,7 @@ namespace msg
 		[ProtoMember(2, IsRequired = false, Name = @"is_test_uin", DataFormat = DataFormat.Default), DefaultValue(default(bool))]
 		public bool is_test_uin
 		{
+			get { return _is_test_uin; }
 			set { _is_test_uin = value; }
 		}
 		private readonly List<msg.OneUserChaperInfo> _chapter_list = new List<msg.OneUserChaperInfo>();
@@ -513,6 +525,7 @@ namespace msg
 		[ProtoMember(4, IsRequired = false, Name = @"random_value", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
 		public uint random_value
 		{
+			get { return _random_value; }
 			set { _random_value = value; }
 		}
 		private IExtension extensionObject;
@@ -579,18 +592,21 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name = @"prop_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]
 		public ulong prop_id
 		{
+			get { return _prop_id; }
 			set { _prop_id = value; }
 		}
 		private ulong _prop_gid;
 		[ProtoMember(2, IsRequired = false, Name = @"prop_gid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]
 		public ulong prop_gid
 		{
+			get { return _prop_gid; }
 			set { _prop_gid = value; }
 		}
 		private uint _kills;
 		[ProtoMember(3, IsRequired = false, Name = @"kills", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
 		public uint kills
 		{
+			get { return _kills; }
 			set { _kills = value; }
 		}
 		private IExtension extensionObject;

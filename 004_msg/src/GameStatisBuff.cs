@@ -29,13 +29,13 @@ namespace msg
             }
         }
 
-        /// <summary>
-        /// Write-only in this class, yet protobuf-net still serializes it, because the member
-        /// attribute drives the wire format.
-        /// </summary>
         [ProtoMember(3, IsRequired=false, Name="absolute_value", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int absolute_value
         {
+            get
+            {
+                return this._absolute_value;
+            }
             set
             {
                 this._absolute_value = value;

@@ -77,6 +77,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(1, IsRequired=false, Name="game_time", DataFormat=DataFormat.TwosComplement)]
         public int game_time
         {
+            get
+            {
+                return this._game_time;
+            }
             set
             {
                 this._game_time = value;
@@ -86,6 +90,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(2, IsRequired=false, Name="game_end_reason", DataFormat=DataFormat.TwosComplement)]
         public int game_end_reason
         {
+            get
+            {
+                return this._game_end_reason;
+            }
             set
             {
                 this._game_end_reason = value;
@@ -164,6 +172,10 @@ namespace msg
         [ProtoMember(8, IsRequired=false, Name="second_user_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
         public ulong second_user_id
         {
+            get
+            {
+                return this._second_user_id;
+            }
             set
             {
                 this._second_user_id = value;
@@ -271,6 +283,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(15, IsRequired=false, Name="reconnect_times", DataFormat=DataFormat.TwosComplement)]
         public int reconnect_times
         {
+            get
+            {
+                return this._reconnect_times;
+            }
             set
             {
                 this._reconnect_times = value;
@@ -293,6 +309,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(17, IsRequired=false, Name="total_player_count", DataFormat=DataFormat.TwosComplement)]
         public int total_player_count
         {
+            get
+            {
+                return this._total_player_count;
+            }
             set
             {
                 this._total_player_count = value;
@@ -311,6 +331,10 @@ namespace msg
         [DefaultValue(false), ProtoMember(20, IsRequired=false, Name="is_newbie", DataFormat=DataFormat.Default)]
         public bool is_newbie
         {
+            get
+            {
+                return this._is_newbie;
+            }
             set
             {
                 this._is_newbie = value;
@@ -329,6 +353,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(22, IsRequired=false, Name="total_take_damage", DataFormat=DataFormat.TwosComplement)]
         public int total_take_damage
         {
+            get
+            {
+                return this._total_take_damage;
+            }
             set
             {
                 this._total_take_damage = value;
@@ -338,6 +366,10 @@ namespace msg
         [DefaultValue(0L), ProtoMember(23, IsRequired=false, Name="requester_busid", DataFormat=DataFormat.TwosComplement)]
         public uint requester_busid
         {
+            get
+            {
+                return this._requester_busid;
+            }
             set
             {
                 this._requester_busid = value;
@@ -347,6 +379,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(24, IsRequired=false, Name="is_valid_match", DataFormat=DataFormat.TwosComplement)]
         public int is_valid_match
         {
+            get
+            {
+                return this._is_valid_match;
+            }
             set
             {
                 this._is_valid_match = value;
@@ -439,6 +475,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(31, IsRequired=false, Name="min_times_be_killed", DataFormat=DataFormat.TwosComplement)]
         public int min_times_be_killed
         {
+            get
+            {
+                return this._min_times_be_killed;
+            }
             set
             {
                 this._min_times_be_killed = value;
@@ -522,6 +562,10 @@ namespace msg
         [DefaultValue(false), ProtoMember(38, IsRequired=false, Name="is_halfway_end", DataFormat=DataFormat.Default)]
         public bool is_halfway_end
         {
+            get
+            {
+                return this._is_halfway_end;
+            }
             set
             {
                 this._is_halfway_end = value;
@@ -540,6 +584,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(40, IsRequired=false, Name="room_pool_id", DataFormat=DataFormat.TwosComplement)]
         public int room_pool_id
         {
+            get
+            {
+                return this._room_pool_id;
+            }
             set
             {
                 this._room_pool_id = value;
@@ -608,6 +656,10 @@ namespace msg
         [DefaultValue(false), ProtoMember(45, IsRequired=false, Name="settle_player_only", DataFormat=DataFormat.Default)]
         public bool settle_player_only
         {
+            get
+            {
+                return this._settle_player_only;
+            }
             set
             {
                 this._settle_player_only = value;

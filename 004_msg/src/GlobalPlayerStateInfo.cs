@@ -51,11 +51,15 @@ namespace msg
         }
 
         /// <summary>
-        /// Write-only in code, yet it is still written to the wire under tag 7 when it is nonzero.
+        /// Written to the wire under tag 7 when it is nonzero.
         /// </summary>
         [DefaultValue(0), ProtoMember(7, IsRequired=false, Name="team_zone_id", DataFormat=DataFormat.TwosComplement)]
         public int team_zone_id
         {
+            get
+            {
+                return this._team_zone_id;
+            }
             set
             {
                 this._team_zone_id = value;
@@ -108,6 +112,10 @@ namespace msg
         [DefaultValue(0f), ProtoMember(4, IsRequired=false, Name="team_id", DataFormat=DataFormat.TwosComplement)]
         public ulong team_id
         {
+            get
+            {
+                return this._team_id;
+            }
             set
             {
                 this._team_id = value;

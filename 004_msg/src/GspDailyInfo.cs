@@ -60,11 +60,15 @@ namespace msg
         }
 
         /// <summary>
-        /// Tag 1, although declared last; it is write-only here but still serialized.
+        /// Tag 1, although declared last.
         /// </summary>
         [ProtoMember(1, IsRequired=false, Name="match_service_module", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int match_service_module
         {
+            get
+            {
+                return this._match_service_module;
+            }
             set
             {
                 this._match_service_module = value;

@@ -5,8 +5,7 @@ namespace msg
     using System.ComponentModel;
 
     /// <summary>
-    /// Score for one game type, game mode and map combination inside a season. Every property is
-    /// write-only, so code can build this message but not read it back through these members.
+    /// Score for one game type, game mode and map combination inside a season.
     /// </summary>
     [ProtoContract(Name="H1Z1ScoreInfo"), Serializable]
     public class H1Z1ScoreInfo : IExtensible
@@ -25,6 +24,10 @@ namespace msg
         [ProtoMember(3, IsRequired=false, Name="map_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0f)]
         public ulong map_id
         {
+            get
+            {
+                return this._map_id;
+            }
             set
             {
                 this._map_id = value;
@@ -38,6 +41,10 @@ namespace msg
         [ProtoMember(6, IsRequired=false, Name="history_highest_score", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int history_highest_score
         {
+            get
+            {
+                return this._history_highest_score;
+            }
             set
             {
                 this._history_highest_score = value;
@@ -47,6 +54,10 @@ namespace msg
         [ProtoMember(5, IsRequired=false, Name="last_h1z1_score", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int last_h1z1_score
         {
+            get
+            {
+                return this._last_h1z1_score;
+            }
             set
             {
                 this._last_h1z1_score = value;
@@ -56,6 +67,10 @@ namespace msg
         [ProtoMember(4, IsRequired=false, Name="h1z1_score", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int h1z1_score
         {
+            get
+            {
+                return this._h1z1_score;
+            }
             set
             {
                 this._h1z1_score = value;
@@ -65,6 +80,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(1, IsRequired=false, Name="game_type", DataFormat=DataFormat.TwosComplement)]
         public int game_type
         {
+            get
+            {
+                return this._game_type;
+            }
             set
             {
                 this._game_type = value;
@@ -74,6 +93,10 @@ namespace msg
         [ProtoMember(2, IsRequired=false, Name="game_mode", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int game_mode
         {
+            get
+            {
+                return this._game_mode;
+            }
             set
             {
                 this._game_mode = value;

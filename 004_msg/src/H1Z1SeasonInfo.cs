@@ -47,6 +47,10 @@ namespace msg
         [ProtoMember(1, IsRequired=false, Name="season_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int season_id
         {
+            get
+            {
+                return this._season_id;
+            }
             set
             {
                 this._season_id = value;
@@ -56,6 +60,10 @@ namespace msg
         [ProtoMember(9, IsRequired=false, Name="h1z1_season_score_inherit", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int h1z1_season_score_inherit
         {
+            get
+            {
+                return this._h1z1_season_score_inherit;
+            }
             set
             {
                 this._h1z1_season_score_inherit = value;
@@ -65,6 +73,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(8, IsRequired=false, Name="h1z1_clear_score_time", DataFormat=DataFormat.TwosComplement)]
         public int h1z1_clear_score_time
         {
+            get
+            {
+                return this._h1z1_clear_score_time;
+            }
             set
             {
                 this._h1z1_clear_score_time = value;
@@ -74,6 +86,10 @@ namespace msg
         [ProtoMember(7, IsRequired=false, Name="h1z1_clear_score", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int h1z1_clear_score
         {
+            get
+            {
+                return this._h1z1_clear_score;
+            }
             set
             {
                 this._h1z1_clear_score = value;
@@ -83,6 +99,10 @@ namespace msg
         [DefaultValue(0), ProtoMember(6, IsRequired=false, Name="history_highest_h1z1_season_score", DataFormat=DataFormat.TwosComplement)]
         public int history_highest_h1z1_season_score
         {
+            get
+            {
+                return this._history_highest_h1z1_season_score;
+            }
             set
             {
                 this._history_highest_h1z1_season_score = value;
@@ -96,6 +116,10 @@ namespace msg
         [ProtoMember(4, IsRequired=false, Name="h1z1_season_score", DataFormat=DataFormat.TwosComplement), DefaultValue(1000)]
         public int h1z1_season_score
         {
+            get
+            {
+                return this._h1z1_season_score;
+            }
             set
             {
                 this._h1z1_season_score = value;

@@ -17,6 +17,10 @@ namespace msg
         [DefaultValue(0f), ProtoMember(1, IsRequired=false, Name="player_id", DataFormat=DataFormat.TwosComplement)]
         public ulong player_id
         {
+            get
+            {
+                return this._player_id;
+            }
             set
             {
                 this._player_id = value;

@@ -23,6 +23,10 @@ namespace msg
         [ProtoMember(3, IsRequired=false, Name="map_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint map_id
         {
+            get
+            {
+                return this._map_id;
+            }
             set
             {
                 this._map_id = value;
@@ -32,6 +36,10 @@ namespace msg
         [ProtoMember(1, IsRequired=false, Name="result", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int result
         {
+            get
+            {
+                return this._result;
+            }
             set
             {
                 this._result = value;
@@ -58,6 +66,10 @@ namespace msg
         [ProtoMember(2, IsRequired=false, Name="room_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint room_id
         {
+            get
+            {
+                return this._room_id;
+            }
             set
             {
                 this._room_id = value;

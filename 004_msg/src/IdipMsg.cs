@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace msg
 {
     /// <summary>
-    /// Notice to add and/or remove one disabled business id. Both fields are set-only, and a value
-    /// of 0 is omitted on the wire, so 0 cannot be sent as an id.
+    /// Notice to add and/or remove one disabled business id. A value of 0 is omitted on the wire,
+    /// so 0 cannot be sent as an id.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Lobby_IDIP_Disable_BusinessId_Ntf")]
     public class Any2Lobby_IDIP_Disable_BusinessId_Ntf : IExtensible
@@ -18,6 +18,7 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name=@"add_disable_business_id", DataFormat = DataFormat.TwosComplement)]
         public int add_disable_business_id
         {
+            get { return _add_disable_business_id; }
             set { _add_disable_business_id = value; }
         }
         private int _del_disable_business_id = default(int);
@@ -25,6 +26,7 @@ namespace msg
         [ProtoMember(2, IsRequired = false, Name=@"del_disable_business_id", DataFormat = DataFormat.TwosComplement)]
         public int del_disable_business_id
         {
+            get { return _del_disable_business_id; }
             set { _del_disable_business_id = value; }
         }
         private IExtension extensionObject;
@@ -33,7 +35,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Kick notice. reason is set-only, and reason 0 produces an empty message.
+    /// Kick notice. reason 0 produces an empty message.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Lobby_IDIP_KickOffPlayer")]
     public class Any2Lobby_IDIP_KickOffPlayer : IExtensible
@@ -44,6 +46,7 @@ namespace msg
         [ProtoMember(1, IsRequired = false, Name=@"reason", DataFormat = DataFormat.TwosComplement)]
         public int reason
         {
+            get { return _reason; }
             set { _reason = value; }
         }
         private IExtension extensionObject;
@@ -52,8 +55,7 @@ namespace msg
     }
     
     /// <summary>
-    /// Live assistance request. All three fields are get-only, so a decoded message leaves them at
-    /// 0, and a locally created one always serializes empty.
+    /// Live assistance request.
     /// </summary>
     [Serializable, ProtoContract(Name=@"Any2Lobby_IDIP_Live_Assistance_Req")]
     public class Any2Lobby_IDIP_Live_Assistance_Req : IExtensible
@@ -66,6 +68,7 @@ namespace msg
         public uint player_id
         {
             get { return _player_id; }
+            set { _player_id = value; }
         }
         private uint _live_plat = default(uint);
         [DefaultValue(default(uint))]
@@ -73,6 +76,7 @@ namespace msg
         public uint live_plat
         {
             get { return _live_plat; }
+            set { _live_plat = value; }
         }
         private uint _buffer_type = default(uint);
         [DefaultValue(default(uint))]
@@ -80,6 +84,7 @@ namespace msg
         public uint buffer_type
         {
             get { return _buffer_type; }
+            set { _buffer_type = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -10,8 +10,7 @@ namespace msg
 	public class IsFriendReq : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Request carrying one required player id; player_id has only a getter, so the shown code
-		/// can set it only through deserialization.
+		/// Request carrying one required player id.
 		/// </summary>
 		public IsFriendReq() {}
 		
@@ -23,6 +22,7 @@ namespace msg
 		public ulong player_id
 		{
 			get { return _player_id; }
+			set { _player_id = value; }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;
@@ -36,13 +36,13 @@ namespace msg
 		public IsFriendRes() {}
 		
 		/// <summary>
-		/// Required field 1 is always written, including a result of zero; only setters are shown
-		/// for both members of this response.
+		/// Required field 1 is always written, including a result of zero.
 		/// </summary>
 		private int _result;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 		/// <summary>
@@ -54,6 +54,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_friend
 		{
+			get { return _is_friend; }
 			set { _is_friend = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -21,6 +21,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int match_mode
 		{
+			get { return _match_mode; }
 			set { _match_mode = value; }
 		}
 		/// <summary>
@@ -31,6 +32,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long record_time
 		{
+			get { return _record_time; }
 			set { _record_time = value; }
 		}
 		private bool _is_win = default(bool);
@@ -41,14 +43,12 @@ namespace msg
 			get { return _is_win; }
 			set { _is_win = value; }
 		}
-		/// <summary>
-		/// Score has only a setter, so it is written out but cannot be read back through this type.
-		/// </summary>
 		private int _score = default(int);
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int score
 		{
+			get { return _score; }
 			set { _score = value; }
 		}
 		private bool _is_ace = default(bool);

@@ -15,15 +15,12 @@ namespace msg
 		/// </summary>
 		public LadderMatchStat() {}
 		
-		/// <summary>
-		/// Only a setter is exposed here, so game_type can be sent but not read back from this
-		/// type.
-		/// </summary>
 		private uint _game_type = default(uint);
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"game_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint game_type
 		{
+			get { return _game_type; }
 			set { _game_type = value; }
 		}
 		private uint _game_mode = default(uint);
@@ -51,6 +48,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint times_win
 		{
+			get { return _times_win; }
 			set { _times_win = value; }
 		}
 		private uint _times_lose = default(uint);
@@ -58,6 +56,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint times_lose
 		{
+			get { return _times_lose; }
 			set { _times_lose = value; }
 		}
 		private uint _times_draw = default(uint);
@@ -65,6 +64,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint times_draw
 		{
+			get { return _times_draw; }
 			set { _times_draw = value; }
 		}
 		/// <summary>
@@ -76,6 +76,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint kd
 		{
+			get { return _kd; }
 			set { _kd = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -25,6 +25,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_score
 		{
+			get { return _ladder_score; }
 			set { _ladder_score = value; }
 		}
 		private int _ladder_season = default(int);
@@ -32,6 +33,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_season
 		{
+			get { return _ladder_season; }
 			set { _ladder_season = value; }
 		}
 		private int _ladder_stage = default(int);
@@ -39,6 +41,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_stage
 		{
+			get { return _ladder_stage; }
 			set { _ladder_stage = value; }
 		}
 		private int _ladder_level = default(int);
@@ -46,6 +49,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_level
 		{
+			get { return _ladder_level; }
 			set { _ladder_level = value; }
 		}
 		private int _today_add = default(int);
@@ -53,6 +57,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int today_add
 		{
+			get { return _today_add; }
 			set { _today_add = value; }
 		}
 		/// <summary>
@@ -64,6 +69,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_write_time
 		{
+			get { return _last_write_time; }
 			set { _last_write_time = value; }
 		}
 		/// <summary>
@@ -75,6 +81,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int history_highest_ladder_score
 		{
+			get { return _history_highest_ladder_score; }
 			set { _history_highest_ladder_score = value; }
 		}
 		private int _career_highest_ladder_score = default(int);
@@ -82,6 +89,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int career_highest_ladder_score
 		{
+			get { return _career_highest_ladder_score; }
 			set { _career_highest_ladder_score = value; }
 		}
 		private int _clear_score = default(int);
@@ -89,6 +97,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clear_score
 		{
+			get { return _clear_score; }
 			set { _clear_score = value; }
 		}
 		/// <summary>
@@ -100,6 +109,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clear_score_time
 		{
+			get { return _clear_score_time; }
 			set { _clear_score_time = value; }
 		}
 		private int _ladder_score_inherit = default(int);
@@ -107,6 +117,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_score_inherit
 		{
+			get { return _ladder_score_inherit; }
 			set { _ladder_score_inherit = value; }
 		}
 		/// <summary>
@@ -117,6 +128,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint drop_timestamp
 		{
+			get { return _drop_timestamp; }
 			set { _drop_timestamp = value; }
 		}
 		private int _today_drop_times = default(int);
@@ -124,6 +136,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int today_drop_times
 		{
+			get { return _today_drop_times; }
 			set { _today_drop_times = value; }
 		}
 		/// <summary>
@@ -146,6 +159,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int match_warm_count
 		{
+			get { return _match_warm_count; }
 			set { _match_warm_count = value; }
 		}
 		private int _promotion_warm_count = default(int);
@@ -153,6 +167,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int promotion_warm_count
 		{
+			get { return _promotion_warm_count; }
 			set { _promotion_warm_count = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -20,6 +20,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -45,13 +45,14 @@ namespace msg
 			set { _Icon = value; }
 		}
 		/// <summary>
-		/// Priority has only a setter; no ordering by priority is done in this type.
+		/// No ordering by priority is done in this type.
 		/// </summary>
 		private int _Priority = default(int);
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Priority", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int Priority
 		{
+			get { return _Priority; }
 			set { _Priority = value; }
 		}
 		/// <summary>

@@ -224,6 +224,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _rank_key;
@@ -427,6 +428,7 @@ namespace msg {
     public ulong clear_player_id
     {
       get { return _clear_player_id; }
+      set { _clear_player_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -443,6 +445,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -473,6 +476,7 @@ namespace msg {
     public uint max_message_count
     {
       get { return _max_message_count; }
+      set { _max_message_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -570,6 +574,7 @@ namespace msg {
     public int room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
     private bool _is_system;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"is_system", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -577,6 +582,7 @@ namespace msg {
     public bool is_system
     {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     private bool _own_color_font;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -584,6 +590,7 @@ namespace msg {
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -591,6 +598,7 @@ namespace msg {
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     /// <summary>
     /// This field defaults to true, unlike the other flags here. Because the DefaultValue attribute
@@ -616,6 +624,7 @@ namespace msg {
     public msg.RedbagInfo redbag_info
     {
       get { return _redbag_info; }
+      set { _redbag_info = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -697,6 +706,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint next_message_seq
     {
+      get { return _next_message_seq; }
       set { _next_message_seq = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -715,6 +725,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
     /// <summary>
@@ -726,6 +737,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue("")]
     public string xinge_device_token
     {
+      get { return _xinge_device_token; }
       set { _xinge_device_token = value; }
     }
     private string _xinge_account = "";
@@ -733,6 +745,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue("")]
     public string xinge_account
     {
+      get { return _xinge_account; }
       set { _xinge_account = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

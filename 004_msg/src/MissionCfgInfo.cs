@@ -13,10 +13,6 @@ namespace msg{
     /// </summary>
     private int _Id;
     private byte[] _Name;
-    /// <summary>
-    /// GoPos is an unsigned value sent with ZigZag, which protobuf-net accepts; both ends have to
-    /// agree on the ZigZag format or the number is read as a different value.
-    /// </summary>
     private ulong _GoPos = default(ulong);
     private byte[] _GoUrl;
     private int _MainOrder = default(int);
@@ -64,11 +60,7 @@ namespace msg{
 
     private byte[] _LeftCornerMarkName;
 
-    /// <summary>
-    /// ZigZag encoding keeps small negative ids short: -1 is written as 1 and 1 as 2, each in one
-    /// byte, where a plain varint would spend ten bytes on -1.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Id
     {
       get { return _Id; }
@@ -88,7 +80,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"GoPos", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"GoPos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong GoPos
     {
       get { return _GoPos; }
@@ -104,7 +96,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MainOrder", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MainOrder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int MainOrder
     {
       get { return _MainOrder; }
@@ -112,7 +104,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"MainChainOrder", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"MainChainOrder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int MainChainOrder
     {
       get { return _MainChainOrder; }
@@ -120,7 +112,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"MissionType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"MissionType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int MissionType
     {
       get { return _MissionType; }
@@ -128,7 +120,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"UnlockExpLvl", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"UnlockExpLvl", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int UnlockExpLvl
     {
       get { return _UnlockExpLvl; }
@@ -136,7 +128,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"TargetValue", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"TargetValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int TargetValue
     {
       get { return _TargetValue; }
@@ -144,7 +136,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"ChapterId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"ChapterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int ChapterId
     {
       get { return _ChapterId; }
@@ -154,13 +146,13 @@ namespace msg{
     /// GameType and GameMode have no setter; protobuf-net fills them through the getter, so
     /// replacing the list instance is not possible and callers clear or add in place.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, Name=@"GameType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, Name=@"GameType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> GameType
     {
       get { return _GameType; }
     }
 
-    [global::ProtoBuf.ProtoMember(11, Name=@"GameMode", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, Name=@"GameMode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> GameMode
     {
       get { return _GameMode; }
@@ -179,7 +171,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"GoldAward", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"GoldAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int GoldAward
     {
       get { return _GoldAward; }
@@ -187,7 +179,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"ExpAward", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"ExpAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int ExpAward
     {
       get { return _ExpAward; }
@@ -195,7 +187,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"DiamondAward", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"DiamondAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int DiamondAward
     {
       get { return _DiamondAward; }
@@ -203,7 +195,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"WeaponPointAward", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"WeaponPointAward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int WeaponPointAward
     {
       get { return _WeaponPointAward; }
@@ -211,7 +203,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"ScoreGain", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"ScoreGain", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int ScoreGain
     {
       get { return _ScoreGain; }
@@ -219,7 +211,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"AwardId1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"AwardId1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong AwardId1
     {
       get { return _AwardId1; }
@@ -227,31 +219,23 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"AwardNum1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"AwardNum1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AwardNum1
     {
       get { return _AwardNum1; }
       set { _AwardNum1 = value; }
     }
 
-    /// <summary>
-    /// AgingType1, 2 and 3 have only setters: they can be filled by deserializing, but nothing here
-    /// reads them back, and without a getter protobuf-net has no value to serialize, so they are
-    /// dropped when this object is written out again.
-    /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"AgingType1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"AgingType1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AgingType1
     {
+      get { return _AgingType1; }
       set { _AgingType1 = value; }
     }
 
-    /// <summary>
-    /// ExpireTime1 is unsigned but uses ZigZag, so 100 is written as 200; the format must match on
-    /// both ends.
-    /// </summary>
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"ExpireTime1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"ExpireTime1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint ExpireTime1
     {
       get { return _ExpireTime1; }
@@ -259,7 +243,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"AwardId2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"AwardId2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong AwardId2
     {
       get { return _AwardId2; }
@@ -267,7 +251,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"AwardNum2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"AwardNum2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AwardNum2
     {
       get { return _AwardNum2; }
@@ -275,14 +259,15 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"AgingType2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"AgingType2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AgingType2
     {
+      get { return _AgingType2; }
       set { _AgingType2 = value; }
     }
 
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"ExpireTime2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"ExpireTime2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint ExpireTime2
     {
       get { return _ExpireTime2; }
@@ -290,7 +275,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"AwardId3", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"AwardId3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong AwardId3
     {
       get { return _AwardId3; }
@@ -298,7 +283,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"AwardNum3", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"AwardNum3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AwardNum3
     {
       get { return _AwardNum3; }
@@ -306,14 +291,15 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"AgingType3", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"AgingType3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int AgingType3
     {
+      get { return _AgingType3; }
       set { _AgingType3 = value; }
     }
 
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"ExpireTime3", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"ExpireTime3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint ExpireTime3
     {
       get { return _ExpireTime3; }
@@ -361,7 +347,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"DailyStartTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"DailyStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint DailyStartTime
     {
       get { return _DailyStartTime; }
@@ -369,7 +355,7 @@ namespace msg{
     }
 
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"DailyEndTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"DailyEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint DailyEndTime
     {
       get { return _DailyEndTime; }
@@ -378,7 +364,7 @@ namespace msg{
     /// <summary>
     /// WeekCornerMark is another get-only repeated field; an empty list writes nothing.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(37, Name=@"WeekCornerMark", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(37, Name=@"WeekCornerMark", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<uint> WeekCornerMark
     {
       get { return _WeekCornerMark; }

@@ -1,7 +1,6 @@
 namespace msg{
   /// <summary>
-  /// One drop box. Map, boss and box type are write-only: deserializing stores them, but nothing
-  /// here exposes them, and without getters they are not written back when serializing.
+  /// One drop box.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MultiPVEDropBox")]
   public class MultiPVEDropBox : global::ProtoBuf.IExtensible
@@ -15,16 +14,16 @@ namespace msg{
     private readonly global::System.Collections.Generic.List<global::msg.MultiPVEDropProp> _prop_list = new global::System.Collections.Generic.List<global::msg.MultiPVEDropProp>();
 
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"map_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public uint map_id { set { _map_id = value; } }
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint map_id { get { return _map_id; } set { _map_id = value; } }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"boss_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public int boss_id { set { _boss_id = value; } }
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"boss_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int boss_id { get { return _boss_id; } set { _boss_id = value; } }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"box_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public int box_type { set { _box_type = value; } }
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"box_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int box_type { get { return _box_type; } set { _box_type = value; } }
 
     [global::ProtoBuf.ProtoMember(4, Name=@"prop_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::msg.MultiPVEDropProp> prop_list

@@ -1,7 +1,6 @@
 namespace msg{
   /// <summary>
-  /// One possible item inside a drop box. Only prop can be read back; probability, rank_need and
-  /// is_broadcast are accepted from the wire but cannot be read back out.
+  /// One possible item inside a drop box.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MultiPVEDropProp")]
   public class MultiPVEDropProp : global::ProtoBuf.IExtensible
@@ -24,19 +23,19 @@ namespace msg{
 
     /// <summary>
     /// Whether probability is a percentage or some other scale is not set here; it is stored as a
-    /// raw ZigZag int.
+    /// raw int.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"probability", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public int probability { set { _probability = value; } }
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"probability", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int probability { get { return _probability; } set { _probability = value; } }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank_need", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public int rank_need { set { _rank_need = value; } }
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank_need", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_need { get { return _rank_need; } set { _rank_need = value; } }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_broadcast", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public int is_broadcast { set { _is_broadcast = value; } }
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_broadcast", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int is_broadcast { get { return _is_broadcast; } set { _is_broadcast = value; } }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

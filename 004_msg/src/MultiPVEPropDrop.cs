@@ -1,6 +1,6 @@
 namespace msg{
   /// <summary>
-  /// Items dropped by one monster; monster_id can only be set, and only the props list is readable.
+  /// Items dropped by one monster.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MultiPVEPropDrop")]
   public class MultiPVEPropDrop : global::ProtoBuf.IExtensible
@@ -11,8 +11,8 @@ namespace msg{
     /// </summary>
     private readonly global::System.Collections.Generic.List<global::msg.Prop> _props = new global::System.Collections.Generic.List<global::msg.Prop>();
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"monster_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
-    public uint monster_id { set { _monster_id = value; } }
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint monster_id { get { return _monster_id; } set { _monster_id = value; } }
 
     [global::ProtoBuf.ProtoMember(2, Name=@"props", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::msg.Prop> props

@@ -66,7 +66,7 @@ namespace msg {
   }
 
   /// <summary>
-  /// Player and client address pair. Both are write-only through this class.
+  /// Player and client address pair.
   /// </summary>
   [global::ProtoBuf.ProtoContract(Name = @"ApolloVoipPlayerInfo")]
   [global::System.Serializable]
@@ -77,6 +77,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
     private uint _client_ip;
@@ -84,6 +85,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint client_ip
     {
+      get { return _client_ip; }
       set { _client_ip = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -134,6 +136,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong extra_data
     {
+      get { return _extra_data; }
       set { _extra_data = value; }
     }
     private readonly System.Collections.Generic.List<ApolloVoipIPInfo> _access_ip_list = new System.Collections.Generic.List<ApolloVoipIPInfo>();
@@ -231,6 +234,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint member_id
         {
+            get { return _member_id; }
             set { _member_id = value; }
         }
         private byte[] _open_id;
@@ -241,14 +245,12 @@ namespace msg {
             get { return _open_id; }
             set { _open_id = value; }
         }
-        /// <summary>
-        /// Write-only here; a peer reading this class cannot see the count.
-        /// </summary>
         private uint _member_count;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"member_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint member_count
         {
+            get { return _member_count; }
             set { _member_count = value; }
         }
         private bool _is_range_room;

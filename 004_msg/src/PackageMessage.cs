@@ -35,6 +35,7 @@ namespace msg
         [DefaultValue(default(bool))]
         public bool selected
         {
+            get { return _selected; }
             set { _selected = value; }
         }
         private bool _is_suit;
@@ -42,6 +43,7 @@ namespace msg
         [DefaultValue(default(bool))]
         public bool is_suit
         {
+            get { return _is_suit; }
             set { _is_suit = value; }
         }
         /// <summary>
@@ -71,6 +73,7 @@ namespace msg
         [DefaultValue(default(int))]
         public int suit_id
         {
+            get { return _suit_id; }
             set { _suit_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -79,8 +82,7 @@ namespace msg
     }
 
     /// <summary>
-    /// Per-weapon damage tally keyed by prop id. Both fields can be set but not read through this
-    /// class.
+    /// Per-weapon damage tally keyed by prop id.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name = @"BagWeaponStatis")]
     [global::System.Serializable]
@@ -91,6 +93,7 @@ namespace msg
         [DefaultValue(default(ulong))]
         public ulong prop_id
         {
+            get { return _prop_id; }
             set { _prop_id = value; }
         }
         private uint _damage_value;
@@ -98,6 +101,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint damage_value
         {
+            get { return _damage_value; }
             set { _damage_value = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -38,26 +38,31 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="shield_skill_use_times", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int shield_skill_use_times
         {
+            get { return this._shield_skill_use_times; }
             set { this._shield_skill_use_times = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="parasitic_skill_use_times", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int parasitic_skill_use_times
         {
+            get { return this._parasitic_skill_use_times; }
             set { this._parasitic_skill_use_times = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="succ_parasitic_times", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int succ_parasitic_times
         {
+            get { return this._succ_parasitic_times; }
             set { this._succ_parasitic_times = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="succ_parasitic_players", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int succ_parasitic_players
         {
+            get { return this._succ_parasitic_players; }
             set { this._succ_parasitic_players = value; }
         }
         [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="succ_infect_players", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int succ_infect_players
         {
+            get { return this._succ_infect_players; }
             set { this._succ_infect_players = value; }
         }
         /// <summary>
@@ -67,16 +72,19 @@ namespace msg
         [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="parasitic_damage_tohero", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong parasitic_damage_tohero
         {
+            get { return this._parasitic_damage_tohero; }
             set { this._parasitic_damage_tohero = value; }
         }
         [global::ProtoBuf.ProtoMember(7, IsRequired=false, Name="selfremove_parasitic_players", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int selfremove_parasitic_players
         {
+            get { return this._selfremove_parasitic_players; }
             set { this._selfremove_parasitic_players = value; }
         }
         [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="othersremove_parasitic_players", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int othersremove_parasitic_players
         {
+            get { return this._othersremove_parasitic_players; }
             set { this._othersremove_parasitic_players = value; }
         }
         /// <summary>
@@ -86,11 +94,13 @@ namespace msg
         [global::ProtoBuf.ProtoMember(9, IsRequired=false, Name="remove_parasitic_reacttimems", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int remove_parasitic_reacttimems
         {
+            get { return this._remove_parasitic_reacttimems; }
             set { this._remove_parasitic_reacttimems = value; }
         }
         [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name="remove_parasitic_completetimems", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int remove_parasitic_completetimems
         {
+            get { return this._remove_parasitic_completetimems; }
             set { this._remove_parasitic_completetimems = value; }
         }
         /// <summary>

@@ -28,6 +28,7 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="partner_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong partner_id
         {
+            get { return this._partner_id; }
             set { this._partner_id = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="partner_gid", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
@@ -59,6 +60,7 @@ namespace msg
         [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="total_partner_exp", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
         public uint total_partner_exp
         {
+            get { return this._total_partner_exp; }
             set { this._total_partner_exp = value; }
         }
         /// <summary>

@@ -64,21 +64,25 @@ namespace msg
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="zone_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int zone_id
         {
+            get { return this._zone_id; }
             set { this._zone_id = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="zone_busid", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
         public uint zone_busid
         {
+            get { return this._zone_busid; }
             set { this._zone_busid = value; }
         }
         [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="account_type", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int account_type
         {
+            get { return this._account_type; }
             set { this._account_type = value; }
         }
         [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="plat_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int plat_id
         {
+            get { return this._plat_id; }
             set { this._plat_id = value; }
         }
         /// <summary>
@@ -88,11 +92,13 @@ namespace msg
         [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="access_token", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
         public string access_token
         {
+            get { return this._access_token; }
             set { this._access_token = value; }
         }
         [global::ProtoBuf.ProtoMember(7, IsRequired=false, Name="pay_token", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
         public string pay_token
         {
+            get { return this._pay_token; }
             set { this._pay_token = value; }
         }
         [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="open_id", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
@@ -104,21 +110,25 @@ namespace msg
         [global::ProtoBuf.ProtoMember(9, IsRequired=false, Name="pf", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
         public string pf
         {
+            get { return this._pf; }
             set { this._pf = value; }
         }
         [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name="session_id", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
         public string session_id
         {
+            get { return this._session_id; }
             set { this._session_id = value; }
         }
         [global::ProtoBuf.ProtoMember(11, IsRequired=false, Name="session_type", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue("")]
         public string session_type
         {
+            get { return this._session_type; }
             set { this._session_type = value; }
         }
         [global::ProtoBuf.ProtoMember(12, IsRequired=false, Name="is_team", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue(false)]
         public bool is_team
         {
+            get { return this._is_team; }
             set { this._is_team = value; }
         }
         /// <summary>
@@ -127,6 +137,7 @@ namespace msg
         [global::ProtoBuf.ProtoMember(13, IsRequired=false, Name="clan_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong clan_id
         {
+            get { return this._clan_id; }
             set { this._clan_id = value; }
         }
         [global::ProtoBuf.ProtoMember(14, IsRequired=false, Name="clan_name", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue(null)]
@@ -138,16 +149,19 @@ namespace msg
         [global::ProtoBuf.ProtoMember(15, IsRequired=false, Name="half_way_join", DataFormat=global::ProtoBuf.DataFormat.Default), DefaultValue(false)]
         public bool half_way_join
         {
+            get { return this._half_way_join; }
             set { this._half_way_join = value; }
         }
         [global::ProtoBuf.ProtoMember(16, IsRequired=false, Name="clan_level", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0)]
         public int clan_level
         {
+            get { return this._clan_level; }
             set { this._clan_level = value; }
         }
         [global::ProtoBuf.ProtoMember(17, IsRequired=false, Name="nickname_no", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong nickname_no
         {
+            get { return this._nickname_no; }
             set { this._nickname_no = value; }
         }
         /// <summary>

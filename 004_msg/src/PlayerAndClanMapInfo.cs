@@ -28,11 +28,13 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="player_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return this._player_id; }
             set { this._player_id = value; }
         }
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="clan_id", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
         public ulong clan_id
         {
+            get { return this._clan_id; }
             set { this._clan_id = value; }
         }
         /// <summary>

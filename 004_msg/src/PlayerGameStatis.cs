@@ -54,10 +54,6 @@ namespace msg
       set { _nick_name = value; }
     }
 
-    /// <summary>
-    /// This member and many others below expose only a setter. It is still tagged, so its number
-    /// stays reserved in the contract.
-    /// </summary>
     private ulong _clan_id;
     /// <summary>
     /// Field numbers 16 and above need a two-byte key. For 77 the key is (77&lt;&lt;3)|0 = 616,
@@ -67,6 +63,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clan_id
     {
+      get { return _clan_id; }
       set { _clan_id = value; }
     }
 
@@ -79,6 +76,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int clan_level
     {
+      get { return _clan_level; }
       set { _clan_level = value; }
     }
 
@@ -139,6 +137,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int monthcard_level
     {
+      get { return _monthcard_level; }
       set { _monthcard_level = value; }
     }
 
@@ -173,6 +172,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_team
     {
+      get { return _is_team; }
       set { _is_team = value; }
     }
 
@@ -184,6 +184,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint svip_level
     {
+      get { return _svip_level; }
       set { _svip_level = value; }
     }
 
@@ -209,6 +210,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_first_kill
     {
+      get { return _times_first_kill; }
       set { _times_first_kill = value; }
     }
 
@@ -217,6 +219,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_last_kill
     {
+      get { return _times_last_kill; }
       set { _times_last_kill = value; }
     }
 
@@ -225,6 +228,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_been_first_kill
     {
+      get { return _times_been_first_kill; }
       set { _times_been_first_kill = value; }
     }
 
@@ -233,6 +237,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_been_last_kill
     {
+      get { return _times_been_last_kill; }
       set { _times_been_last_kill = value; }
     }
 
@@ -241,6 +246,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_kill_throwing_weapon
     {
+      get { return _times_kill_throwing_weapon; }
       set { _times_kill_throwing_weapon = value; }
     }
 
@@ -249,6 +255,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_kill_melee_weapon
     {
+      get { return _times_kill_melee_weapon; }
       set { _times_kill_melee_weapon = value; }
     }
 
@@ -257,6 +264,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_kill_penetrate_wall
     {
+      get { return _times_kill_penetrate_wall; }
       set { _times_kill_penetrate_wall = value; }
     }
 
@@ -265,6 +273,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_kill_double
     {
+      get { return _times_kill_double; }
       set { _times_kill_double = value; }
     }
 
@@ -286,6 +295,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_be_killed_headshot
     {
+      get { return _times_be_killed_headshot; }
       set { _times_be_killed_headshot = value; }
     }
 
@@ -316,6 +326,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int top_continuous_kill
     {
+      get { return _top_continuous_kill; }
       set { _top_continuous_kill = value; }
     }
 
@@ -324,6 +335,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_throw_weapon
     {
+      get { return _times_throw_weapon; }
       set { _times_throw_weapon = value; }
     }
 
@@ -453,6 +465,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int current_exp
     {
+      get { return _current_exp; }
       set { _current_exp = value; }
     }
 
@@ -461,6 +474,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int next_level_exp
     {
+      get { return _next_level_exp; }
       set { _next_level_exp = value; }
     }
 
@@ -480,6 +494,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int got_ace_times
     {
+      get { return _got_ace_times; }
       set { _got_ace_times = value; }
     }
 
@@ -488,6 +503,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int plant_defuse_c4_times
     {
+      get { return _plant_defuse_c4_times; }
       set { _plant_defuse_c4_times = value; }
     }
 
@@ -509,6 +525,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_get_damage
     {
+      get { return _total_get_damage; }
       set { _total_get_damage = value; }
     }
 
@@ -576,6 +593,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_season
     {
+      get { return _ladder_season; }
       set { _ladder_season = value; }
     }
 
@@ -584,6 +602,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_hidden_score
     {
+      get { return _award_hidden_score; }
       set { _award_hidden_score = value; }
     }
 
@@ -601,6 +620,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int last_history_highest_ladder_score
     {
+      get { return _last_history_highest_ladder_score; }
       set { _last_history_highest_ladder_score = value; }
     }
 
@@ -609,6 +629,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int today_drop_times
     {
+      get { return _today_drop_times; }
       set { _today_drop_times = value; }
     }
 
@@ -617,6 +638,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_match_warm_count
     {
+      get { return _ladder_match_warm_count; }
       set { _ladder_match_warm_count = value; }
     }
 
@@ -625,6 +647,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_promotion_warm_count
     {
+      get { return _ladder_promotion_warm_count; }
       set { _ladder_promotion_warm_count = value; }
     }
 
@@ -669,6 +692,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int continuous_lose_times
     {
+      get { return _continuous_lose_times; }
       set { _continuous_lose_times = value; }
     }
 
@@ -677,6 +701,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int continuous_promotion_lose_times
     {
+      get { return _continuous_promotion_lose_times; }
       set { _continuous_promotion_lose_times = value; }
     }
 
@@ -689,6 +714,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_base
     {
+      get { return _award_ladder_base; }
       set { _award_ladder_base = value; }
     }
 
@@ -697,6 +723,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_camp_value
     {
+      get { return _award_ladder_camp_value; }
       set { _award_ladder_camp_value = value; }
     }
 
@@ -705,6 +732,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_ace_value
     {
+      get { return _award_ladder_ace_value; }
       set { _award_ladder_ace_value = value; }
     }
 
@@ -713,6 +741,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_new_fish
     {
+      get { return _award_ladder_new_fish; }
       set { _award_ladder_new_fish = value; }
     }
 
@@ -721,6 +750,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_mode_add
     {
+      get { return _award_ladder_mode_add; }
       set { _award_ladder_mode_add = value; }
     }
 
@@ -729,6 +759,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_ladder_halfway_join
     {
+      get { return _award_ladder_halfway_join; }
       set { _award_ladder_halfway_join = value; }
     }
 
@@ -737,6 +768,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int promotion_result
     {
+      get { return _promotion_result; }
       set { _promotion_result = value; }
     }
 
@@ -749,6 +781,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_human
     {
+      get { return _times_human; }
       set { _times_human = value; }
     }
 
@@ -757,6 +790,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_human_kill_zombie
     {
+      get { return _times_human_kill_zombie; }
       set { _times_human_kill_zombie = value; }
     }
 
@@ -765,6 +799,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int damage_human_attack_zombie
     {
+      get { return _damage_human_attack_zombie; }
       set { _damage_human_attack_zombie = value; }
     }
 
@@ -773,6 +808,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_human_be_infected
     {
+      get { return _times_human_be_infected; }
       set { _times_human_be_infected = value; }
     }
 
@@ -781,6 +817,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_human_kill_zombie_by_melee
     {
+      get { return _times_human_kill_zombie_by_melee; }
       set { _times_human_kill_zombie_by_melee = value; }
     }
 
@@ -789,6 +826,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_hero
     {
+      get { return _times_hero; }
       set { _times_hero = value; }
     }
 
@@ -797,6 +835,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_hero_win
     {
+      get { return _times_hero_win; }
       set { _times_hero_win = value; }
     }
 
@@ -805,6 +844,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_hero_lose
     {
+      get { return _times_hero_lose; }
       set { _times_hero_lose = value; }
     }
 
@@ -813,6 +853,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_hero_kill_zombie
     {
+      get { return _times_hero_kill_zombie; }
       set { _times_hero_kill_zombie = value; }
     }
 
@@ -821,6 +862,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_hero_kill_zombie_by_melee
     {
+      get { return _times_hero_kill_zombie_by_melee; }
       set { _times_hero_kill_zombie_by_melee = value; }
     }
 
@@ -829,6 +871,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_zombie
     {
+      get { return _times_zombie; }
       set { _times_zombie = value; }
     }
 
@@ -837,6 +880,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_zombie_infect_human
     {
+      get { return _times_zombie_infect_human; }
       set { _times_zombie_infect_human = value; }
     }
 
@@ -845,6 +889,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_zombie_be_killed
     {
+      get { return _times_zombie_be_killed; }
       set { _times_zombie_be_killed = value; }
     }
 
@@ -853,6 +898,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_zombie_kill_hero
     {
+      get { return _times_zombie_kill_hero; }
       set { _times_zombie_kill_hero = value; }
     }
 
@@ -861,6 +907,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_terminator
     {
+      get { return _times_terminator; }
       set { _times_terminator = value; }
     }
 
@@ -869,6 +916,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_terminator_kill_hero
     {
+      get { return _times_terminator_kill_hero; }
       set { _times_terminator_kill_hero = value; }
     }
 
@@ -877,6 +925,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_terminator_infect_human
     {
+      get { return _times_terminator_infect_human; }
       set { _times_terminator_infect_human = value; }
     }
 
@@ -895,6 +944,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_zombie_back_human
     {
+      get { return _times_zombie_back_human; }
       set { _times_zombie_back_human = value; }
     }
 
@@ -921,6 +971,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int consume_diamond
     {
+      get { return _consume_diamond; }
       set { _consume_diamond = value; }
     }
 
@@ -954,6 +1005,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pvp_kd
     {
+      get { return _pvp_kd; }
       set { _pvp_kd = value; }
     }
 
@@ -962,6 +1014,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hidden_score
     {
+      get { return _hidden_score; }
       set { _hidden_score = value; }
     }
 
@@ -970,6 +1023,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int consume_game_points
     {
+      get { return _consume_game_points; }
       set { _consume_game_points = value; }
     }
 
@@ -982,6 +1036,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int t_be_killed_in_10s
     {
+      get { return _t_be_killed_in_10s; }
       set { _t_be_killed_in_10s = value; }
     }
 
@@ -990,6 +1045,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int t_be_killed_in_sec_10s
     {
+      get { return _t_be_killed_in_sec_10s; }
       set { _t_be_killed_in_sec_10s = value; }
     }
 
@@ -1008,6 +1064,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_ct_kill_t
     {
+      get { return _times_ct_kill_t; }
       set { _times_ct_kill_t = value; }
     }
 
@@ -1016,6 +1073,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_t_hiding_succ
     {
+      get { return _times_t_hiding_succ; }
       set { _times_t_hiding_succ = value; }
     }
 
@@ -1066,6 +1124,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool half_way_join
     {
+      get { return _half_way_join; }
       set { _half_way_join = value; }
     }
 
@@ -1074,6 +1133,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pay_warm_count
     {
+      get { return _pay_warm_count; }
       set { _pay_warm_count = value; }
     }
 
@@ -1082,6 +1142,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int battle_warm_count
     {
+      get { return _battle_warm_count; }
       set { _battle_warm_count = value; }
     }
 
@@ -1090,6 +1151,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_use_rebirth_coin
     {
+      get { return _times_use_rebirth_coin; }
       set { _times_use_rebirth_coin = value; }
     }
 
@@ -1102,6 +1164,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint src_dev
     {
+      get { return _src_dev; }
       set { _src_dev = value; }
     }
 
@@ -1110,6 +1173,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint aver_ping
     {
+      get { return _aver_ping; }
       set { _aver_ping = value; }
     }
 
@@ -1118,6 +1182,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint min_ping
     {
+      get { return _min_ping; }
       set { _min_ping = value; }
     }
 
@@ -1126,6 +1191,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint max_ping
     {
+      get { return _max_ping; }
       set { _max_ping = value; }
     }
 
@@ -1138,6 +1204,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint stdev_ping
     {
+      get { return _stdev_ping; }
       set { _stdev_ping = value; }
     }
 
@@ -1146,6 +1213,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint client_ip
     {
+      get { return _client_ip; }
       set { _client_ip = value; }
     }
 
@@ -1154,6 +1222,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint ds_svr_ip
     {
+      get { return _ds_svr_ip; }
       set { _ds_svr_ip = value; }
     }
 
@@ -1162,6 +1231,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint ds_listen_ip
     {
+      get { return _ds_listen_ip; }
       set { _ds_listen_ip = value; }
     }
 
@@ -1170,6 +1240,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint ds_listen_port
     {
+      get { return _ds_listen_port; }
       set { _ds_listen_port = value; }
     }
 
@@ -1236,6 +1307,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint ping_times
     {
+      get { return _ping_times; }
       set { _ping_times = value; }
     }
 
@@ -1244,6 +1316,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint dup_ack_times
     {
+      get { return _dup_ack_times; }
       set { _dup_ack_times = value; }
     }
 
@@ -1252,6 +1325,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint rewrite_times
     {
+      get { return _rewrite_times; }
       set { _rewrite_times = value; }
     }
 
@@ -1260,6 +1334,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint wnzp_request_times
     {
+      get { return _wnzp_request_times; }
       set { _wnzp_request_times = value; }
     }
 
@@ -1268,6 +1343,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint reconnect_times
     {
+      get { return _reconnect_times; }
       set { _reconnect_times = value; }
     }
 
@@ -1276,6 +1352,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint position_pull_times
     {
+      get { return _position_pull_times; }
       set { _position_pull_times = value; }
     }
 
@@ -1284,6 +1361,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint kick_reason
     {
+      get { return _kick_reason; }
       set { _kick_reason = value; }
     }
 
@@ -1292,6 +1370,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_daily_first_game
     {
+      get { return _is_daily_first_game; }
       set { _is_daily_first_game = value; }
     }
 
@@ -1349,6 +1428,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint data_flag
     {
+      get { return _data_flag; }
       set { _data_flag = value; }
     }
 
@@ -1357,6 +1437,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int win_rounds
     {
+      get { return _win_rounds; }
       set { _win_rounds = value; }
     }
 
@@ -1365,6 +1446,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lose_rounds
     {
+      get { return _lose_rounds; }
       set { _lose_rounds = value; }
     }
 
@@ -1383,6 +1465,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int weak_point_damage
     {
+      get { return _weak_point_damage; }
       set { _weak_point_damage = value; }
     }
 
@@ -1391,6 +1474,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int weak_point_hit_times
     {
+      get { return _weak_point_hit_times; }
       set { _weak_point_hit_times = value; }
     }
 
@@ -1399,6 +1483,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int number_shot_bullet
     {
+      get { return _number_shot_bullet; }
       set { _number_shot_bullet = value; }
     }
 
@@ -1407,6 +1492,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_first_win
     {
+      get { return _is_first_win; }
       set { _is_first_win = value; }
     }
 
@@ -1415,6 +1501,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int daily_play_count
     {
+      get { return _daily_play_count; }
       set { _daily_play_count = value; }
     }
 
@@ -1446,6 +1533,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_be_killed_throw_weapon
     {
+      get { return _times_be_killed_throw_weapon; }
       set { _times_be_killed_throw_weapon = value; }
     }
 
@@ -1454,6 +1542,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int abnormal_ping_times
     {
+      get { return _abnormal_ping_times; }
       set { _abnormal_ping_times = value; }
     }
 
@@ -1466,6 +1555,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int max_fps
     {
+      get { return _max_fps; }
       set { _max_fps = value; }
     }
 
@@ -1474,6 +1564,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int min_fps
     {
+      get { return _min_fps; }
       set { _min_fps = value; }
     }
 
@@ -1482,6 +1573,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int average_fps
     {
+      get { return _average_fps; }
       set { _average_fps = value; }
     }
 
@@ -1490,6 +1582,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int abnormal_fps_times
     {
+      get { return _abnormal_fps_times; }
       set { _abnormal_fps_times = value; }
     }
 
@@ -1498,6 +1591,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int abfpstimes_under_abping
     {
+      get { return _abfpstimes_under_abping; }
       set { _abfpstimes_under_abping = value; }
     }
 
@@ -1506,6 +1600,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int max_singal_level
     {
+      get { return _max_singal_level; }
       set { _max_singal_level = value; }
     }
 
@@ -1514,6 +1609,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int min_singal_level
     {
+      get { return _min_singal_level; }
       set { _min_singal_level = value; }
     }
 
@@ -1522,6 +1618,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int average_singal_level
     {
+      get { return _average_singal_level; }
       set { _average_singal_level = value; }
     }
 
@@ -1530,6 +1627,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int abnormal_singal_level_times
     {
+      get { return _abnormal_singal_level_times; }
       set { _abnormal_singal_level_times = value; }
     }
 
@@ -1538,6 +1636,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int absingalleveltimes_under_abping
     {
+      get { return _absingalleveltimes_under_abping; }
       set { _absingalleveltimes_under_abping = value; }
     }
 
@@ -1558,6 +1657,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int conn_duration
     {
+      get { return _conn_duration; }
       set { _conn_duration = value; }
     }
 
@@ -1598,6 +1698,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dead_time
     {
+      get { return _dead_time; }
       set { _dead_time = value; }
     }
 
@@ -1606,6 +1707,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int tower_cnt
     {
+      get { return _tower_cnt; }
       set { _tower_cnt = value; }
     }
 
@@ -1614,6 +1716,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int tower_lv_up_cnt
     {
+      get { return _tower_lv_up_cnt; }
       set { _tower_lv_up_cnt = value; }
     }
 
@@ -1622,6 +1725,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int tower_kill_cnt
     {
+      get { return _tower_kill_cnt; }
       set { _tower_kill_cnt = value; }
     }
 
@@ -1630,6 +1734,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int base_hit_cnt
     {
+      get { return _base_hit_cnt; }
       set { _base_hit_cnt = value; }
     }
 
@@ -1638,6 +1743,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int human_survive_time
     {
+      get { return _human_survive_time; }
       set { _human_survive_time = value; }
     }
 
@@ -1646,6 +1752,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hero_survive_time
     {
+      get { return _hero_survive_time; }
       set { _hero_survive_time = value; }
     }
 
@@ -1654,6 +1761,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times_cat
     {
+      get { return _times_cat; }
       set { _times_cat = value; }
     }
 
@@ -1662,6 +1770,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cat_survive_time
     {
+      get { return _cat_survive_time; }
       set { _cat_survive_time = value; }
     }
 
@@ -1670,6 +1779,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int weapon_award_gold
     {
+      get { return _weapon_award_gold; }
       set { _weapon_award_gold = value; }
     }
 
@@ -1678,6 +1788,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int be_praised_increment
     {
+      get { return _be_praised_increment; }
       set { _be_praised_increment = value; }
     }
 
@@ -1686,6 +1797,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int praise_count
     {
+      get { return _praise_count; }
       set { _praise_count = value; }
     }
 
@@ -1721,6 +1833,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool enable_box_drop
     {
+      get { return _enable_box_drop; }
       set { _enable_box_drop = value; }
     }
 
@@ -1729,6 +1842,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint daily_max_box_drop_cnt
     {
+      get { return _daily_max_box_drop_cnt; }
       set { _daily_max_box_drop_cnt = value; }
     }
 
@@ -1756,6 +1870,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int extra_exp
     {
+      get { return _extra_exp; }
       set { _extra_exp = value; }
     }
 
@@ -1834,6 +1949,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int survival_training_time
     {
+      get { return _survival_training_time; }
       set { _survival_training_time = value; }
     }
 
@@ -1855,6 +1971,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int h1z1_season_id
     {
+      get { return _h1z1_season_id; }
       set { _h1z1_season_id = value; }
     }
 
@@ -1863,6 +1980,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int h1z1_warm_count
     {
+      get { return _h1z1_warm_count; }
       set { _h1z1_warm_count = value; }
     }
 
@@ -1871,6 +1989,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int avg_h1z1_score
     {
+      get { return _avg_h1z1_score; }
       set { _avg_h1z1_score = value; }
     }
 
@@ -1879,6 +1998,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int last_avg_h1z1_score
     {
+      get { return _last_avg_h1z1_score; }
       set { _last_avg_h1z1_score = value; }
     }
 
@@ -1924,6 +2044,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong lobby_team_id
     {
+      get { return _lobby_team_id; }
       set { _lobby_team_id = value; }
     }
 
@@ -1975,6 +2096,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong head_frame
     {
+      get { return _head_frame; }
       set { _head_frame = value; }
     }
 
@@ -2004,6 +2126,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint group_id
     {
+      get { return _group_id; }
       set { _group_id = value; }
     }
     /// <summary>

@@ -525,6 +525,7 @@ namespace msg
 		[ProtoMember(4, IsRequired = false, Name=@"check_value", DataFormat = DataFormat.TwosComplement)]
 		public ulong check_value
 		{
+			get { return _check_value; }
 			set { _check_value = value; }
 		}
 		private int _last_time_sec;
@@ -548,6 +549,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name=@"chest_id", DataFormat = DataFormat.TwosComplement)]
 		public int chest_id
 		{
+			get { return _chest_id; }
 			set { _chest_id = value; }
 		}
 		private uint _obtain_time;
@@ -555,6 +557,7 @@ namespace msg
 		[ProtoMember(2, IsRequired = false, Name=@"obtain_time", DataFormat = DataFormat.TwosComplement)]
 		public uint obtain_time
 		{
+			get { return _obtain_time; }
 			set { _obtain_time = value; }
 		}
 		private uint _unlock_time;
@@ -562,6 +565,7 @@ namespace msg
 		[ProtoMember(3, IsRequired = false, Name=@"unlock_time", DataFormat = DataFormat.TwosComplement)]
 		public uint unlock_time
 		{
+			get { return _unlock_time; }
 			set { _unlock_time = value; }
 		}
 		private IExtension extensionObject;
@@ -585,6 +589,7 @@ namespace msg
 		[ProtoMember(2, IsRequired = false, Name=@"last_time", DataFormat = DataFormat.TwosComplement)]
 		public ulong last_time
 		{
+			get { return _last_time; }
 			set { _last_time = value; }
 		}
 		private int _draw_times;
@@ -615,6 +620,7 @@ namespace msg
 		[ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
 		public int status
 		{
+			get { return _status; }
 			set { _status = value; }
 		}
 		private ulong _report_time;
@@ -622,6 +628,7 @@ namespace msg
 		[ProtoMember(2, IsRequired = false, Name=@"report_time", DataFormat = DataFormat.TwosComplement)]
 		public ulong report_time
 		{
+			get { return _report_time; }
 			set { _report_time = value; }
 		}
 		private IExtension extensionObject;
@@ -645,6 +652,7 @@ namespace msg
 		[ProtoMember(2, IsRequired = false, Name=@"praise_time", DataFormat = DataFormat.TwosComplement)]
 		public ulong praise_time
 		{
+			get { return _praise_time; }
 			set { _praise_time = value; }
 		}
 		private IExtension extensionObject;

@@ -49,6 +49,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool is_rank
         {
+            get { return _is_rank; }
             set { _is_rank = value; }
         }
 
@@ -172,6 +173,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong weapon_id
         {
+            get { return _weapon_id; }
             set { _weapon_id = value; }
         }
 
@@ -179,6 +181,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int kill_count
         {
+            get { return _kill_count; }
             set { _kill_count = value; }
         }
 
@@ -186,6 +189,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int dead_count
         {
+            get { return _dead_count; }
             set { _dead_count = value; }
         }
 
@@ -193,6 +197,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int dps
         {
+            get { return _dps; }
             set { _dps = value; }
         }
 
@@ -257,6 +262,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int daily_nian_redbag_cnt
         {
+            get { return _daily_nian_redbag_cnt; }
             set { _daily_nian_redbag_cnt = value; }
         }
 
@@ -265,6 +271,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int daily_nian_redbag_max
         {
+            get { return _daily_nian_redbag_max; }
             set { _daily_nian_redbag_max = value; }
         }
 
@@ -293,6 +300,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int winning_camp
         {
+            get { return _winning_camp; }
             set { _winning_camp = value; }
         }
 
@@ -301,6 +309,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_count
         {
+            get { return _human_count; }
             set { _human_count = value; }
         }
 
@@ -309,6 +318,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int commander_count
         {
+            get { return _commander_count; }
             set { _commander_count = value; }
         }
   
@@ -317,6 +327,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_vote_count
         {
+            get { return _human_vote_count; }
             set { _human_vote_count = value; }
         }
 
@@ -325,6 +336,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int commander_vote_count
         {
+            get { return _commander_vote_count; }
             set { _commander_vote_count = value; }
         }
   
@@ -333,6 +345,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_kill
         {
+            get { return _human_kill; }
             set { _human_kill = value; }
         }
         
@@ -341,6 +354,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_bekilled
         {
+            get { return _human_bekilled; }
             set { _human_bekilled = value; }
         }
   
@@ -353,6 +367,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint human_get_damage
         {
+            get { return _human_get_damage; }
             set { _human_get_damage = value; }
         }
   
@@ -361,6 +376,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_becalled_times
         {
+            get { return _titan_becalled_times; }
             set { _titan_becalled_times = value; }
         }
 
@@ -369,6 +385,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_attack_times
         {
+            get { return _titan_attack_times; }
             set { _titan_attack_times = value; }
         }
 
@@ -377,6 +394,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_hit_times
         {
+            get { return _titan_hit_times; }
             set { _titan_hit_times = value; }
         }
 
@@ -385,6 +403,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_kill
         {
+            get { return _titan_kill; }
             set { _titan_kill = value; }
         }
 
@@ -396,6 +415,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint titan_survive_time
         {
+            get { return _titan_survive_time; }
             set { _titan_survive_time = value; }
         }
 

@@ -109,8 +109,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool is_freeze
         {
-            // Only a setter exists, so code in this program cannot read the flag back after it is
-            // set. protobuf-net still needs this setter to fill the field during deserialization.
+            get { return _is_freeze; }
             set { _is_freeze = value; }
         }
         private uint _freeze_time;
@@ -118,8 +117,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint freeze_time
         {
-            // Write-only like is_freeze, so a received freeze_time can be stored but not read
-            // through this property.
+            get { return _freeze_time; }
             set { _freeze_time = value; }
         }
         private int _recruit_type;
@@ -151,6 +149,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint recruit_issue_time
         {
+            get { return _recruit_issue_time; }
             set { _recruit_issue_time = value; }
         }
         private byte[] _qq_group_id = null;
@@ -170,14 +169,11 @@ namespace msg
             set { _wx_group_id = value; }
         }
         private bool _have_insert_db_player_clan;
-        /// <summary>
-        /// Write-only, like several flags in this class. Decoded values land in the private field
-        /// but are unreachable from outside.
-        /// </summary>
         [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"have_insert_db_player_clan", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool have_insert_db_player_clan
         {
+            get { return _have_insert_db_player_clan; }
             set { _have_insert_db_player_clan = value; }
         }
         private byte[] _captain_name;
@@ -221,6 +217,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int clan_rank_trend
         {
+            get { return _clan_rank_trend; }
             set { _clan_rank_trend = value; }
         }
         private uint _total_activity_bak01 = default(uint);
@@ -264,6 +261,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int update_name_num
         {
+            get { return _update_name_num; }
             set { _update_name_num = value; }
         }
         private uint _last_transfer_admin_time;
@@ -271,6 +269,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_transfer_admin_time
         {
+            get { return _last_transfer_admin_time; }
             set { _last_transfer_admin_time = value; }
         }
         /// <summary>
@@ -296,8 +295,7 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long team_id
         {
-            // Write-only: the value is set and serialized, but nothing in this class exposes it
-            // for reading.
+            get { return _team_id; }
             set { _team_id = value; }
         }
         private bool _is_win;
@@ -305,6 +303,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool is_win
         {
+            get { return _is_win; }
             set { _is_win = value; }
         }
         /// <summary>
@@ -316,6 +315,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint clan_id
         {
+            get { return _clan_id; }
             set { _clan_id = value; }
         }
         private byte[] _clan_pic;
@@ -352,6 +352,7 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
+            get { return _id; }
             set { _id = value; }
         }
         /// <summary>
@@ -363,6 +364,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint week_day
         {
+            get { return _week_day; }
             set { _week_day = value; }
         }
         private uint _start_time;
@@ -370,6 +372,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint start_time
         {
+            get { return _start_time; }
             set { _start_time = value; }
         }
         private uint _end_time;
@@ -377,6 +380,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint end_time
         {
+            get { return _end_time; }
             set { _end_time = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -449,15 +453,12 @@ namespace msg
     {
         public ClanInviteInfo() {}
         
-        /// <summary>
-        /// invite_id, invite_uin, manager_uin and create_time here have setters only. The message
-        /// can be built and sent, but a received instance exposes none of these values.
-        /// </summary>
         private ulong _invite_id;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"invite_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong invite_id
         {
+            get { return _invite_id; }
             set { _invite_id = value; }
         }
         private ulong _invite_uin;
@@ -465,6 +466,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong invite_uin
         {
+            get { return _invite_uin; }
             set { _invite_uin = value; }
         }
         private ulong _manager_uin;
@@ -472,6 +474,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong manager_uin
         {
+            get { return _manager_uin; }
             set { _manager_uin = value; }
         }
         private uint _create_time = default(uint);
@@ -479,6 +482,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint create_time
         {
+            get { return _create_time; }
             set { _create_time = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -562,8 +566,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong effected_player_id
         {
-            // Write-only, unlike operate_player_id. The affected player's id can be sent, but only
-            // the name can be read back from a decoded entry.
+            get { return _effected_player_id; }
             set { _effected_player_id = value; }
         }
         private byte[] _effected_player_name = null;

@@ -31,6 +31,7 @@ namespace msg
     public PlayerSimpleInfo profile
     {
       get { return _profile; }
+      set { _profile = value; }
     }
   
     /// <summary>
@@ -80,6 +81,7 @@ namespace msg
     public MatchPlayerPassData pass_data
     {
       get { return _pass_data; }
+      set { _pass_data = value; }
     }
   
     private int _match_module;
@@ -100,6 +102,7 @@ namespace msg
     public byte[] room_name
     {
       get { return _room_name; }
+      set { _room_name = value; }
     }
   
     private int _is_for_clan;
@@ -108,6 +111,7 @@ namespace msg
     public int is_for_clan
     {
       get { return _is_for_clan; }
+      set { _is_for_clan = value; }
     }
     private int _room_type;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"room_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -223,6 +227,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int is_for_clan
     {
+      get { return _is_for_clan; }
       set { _is_for_clan = value; }
     }
     private bool _allow_stranger_join = default(bool);
@@ -262,6 +267,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int owner_praise_count
     {
+      get { return _owner_praise_count; }
       set { _owner_praise_count = value; }
     }
     private RoomSettingData _setting_data;
@@ -646,6 +652,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_hero_weapon
     {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
     private uint _suit_id;
@@ -653,6 +660,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id
     {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
     private bool _is_warm;
@@ -660,6 +668,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_warm
     {
+      get { return _is_warm; }
       set { _is_warm = value; }
     }
     private ulong _role_id;
@@ -667,6 +676,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
     private SurvivalPlayerInfo _survival_info;
@@ -686,6 +696,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal
     {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
     private int _has_forbid_pvp_warm_prop;
@@ -693,6 +704,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_forbid_pvp_warm_prop
     {
+      get { return _has_forbid_pvp_warm_prop; }
       set { _has_forbid_pvp_warm_prop = value; }
     }
     private int _has_forbid_h1z1_warm_prop;
@@ -700,6 +712,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_forbid_h1z1_warm_prop
     {
+      get { return _has_forbid_h1z1_warm_prop; }
       set { _has_forbid_h1z1_warm_prop = value; }
     }
     private ulong _head_frame;
@@ -707,6 +720,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong head_frame
     {
+      get { return _head_frame; }
       set { _head_frame = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

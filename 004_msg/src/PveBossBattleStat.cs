@@ -21,6 +21,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int boss_id
         {
+            get { return _boss_id; }
             set { _boss_id = value; }
         }
 
@@ -29,6 +30,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int single_dead_count
         {
+            get { return _single_dead_count; }
             set { _single_dead_count = value; }
         }
 
@@ -37,6 +39,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int all_dead_count
         {
+            get { return _all_dead_count; }
             set { _all_dead_count = value; }
         }
 
@@ -45,6 +48,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int single_revival_count
         {
+            get { return _single_revival_count; }
             set { _single_revival_count = value; }
         }
 
@@ -53,6 +57,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int all_revival_count
         {
+            get { return _all_revival_count; }
             set { _all_revival_count = value; }
         }
 
@@ -65,6 +70,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint battle_start_time
         {
+            get { return _battle_start_time; }
             set { _battle_start_time = value; }
         }
 
@@ -73,6 +79,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint battle_end_time
         {
+            get { return _battle_end_time; }
             set { _battle_end_time = value; }
         }
 
@@ -81,6 +88,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int battle_result
         {
+            get { return _battle_result; }
             set { _battle_result = value; }
         }
         /// <summary>

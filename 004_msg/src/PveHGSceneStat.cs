@@ -20,6 +20,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong scene_map_id
         {
+            get { return _scene_map_id; }
             set { _scene_map_id = value; }
         }
 
@@ -28,6 +29,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint start_time
         {
+            get { return _start_time; }
             set { _start_time = value; }
         }
 
@@ -36,6 +38,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint end_time
         {
+            get { return _end_time; }
             set { _end_time = value; }
         }
 
@@ -48,6 +51,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         /// <summary>

@@ -16,6 +16,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int weapon_type
         {
+            get { return _weapon_type; }
             set { _weapon_type = value; }
         }
 
@@ -24,6 +25,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int weapon_id
         {
+            get { return _weapon_id; }
             set { _weapon_id = value; }
         }
 
@@ -36,6 +38,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill
         {
+            get { return _times_kill; }
             set { _times_kill = value; }
         }
 
@@ -44,6 +47,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_be_kill
         {
+            get { return _times_be_kill; }
             set { _times_be_kill = value; }
         }
 
@@ -52,6 +56,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_head_shot
         {
+            get { return _times_head_shot; }
             set { _times_head_shot = value; }
         }
 
@@ -60,6 +65,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int damage_value
         {
+            get { return _damage_value; }
             set { _damage_value = value; }
         }
 
@@ -68,6 +74,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet
         {
+            get { return _number_shot_bullet; }
             set { _number_shot_bullet = value; }
         }
 
@@ -76,6 +83,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet_hit
         {
+            get { return _number_shot_bullet_hit; }
             set { _number_shot_bullet_hit = value; }
         }
 
@@ -84,6 +92,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet_hit_head
         {
+            get { return _number_shot_bullet_hit_head; }
             set { _number_shot_bullet_hit_head = value; }
         }
 
@@ -96,6 +105,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less10
         {
+            get { return _times_kill_distance_less10; }
             set { _times_kill_distance_less10 = value; }
         }
 
@@ -104,6 +114,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less25
         {
+            get { return _times_kill_distance_less25; }
             set { _times_kill_distance_less25 = value; }
         }
 
@@ -112,6 +123,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_more25
         {
+            get { return _times_kill_distance_more25; }
             set { _times_kill_distance_more25 = value; }
         }
 
@@ -120,6 +132,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_penetrate_wall
         {
+            get { return _times_kill_penetrate_wall; }
             set { _times_kill_penetrate_wall = value; }
         }
 
@@ -132,6 +145,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int use_count
         {
+            get { return _use_count; }
             set { _use_count = value; }
         }
 
@@ -140,6 +154,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int use_time
         {
+            get { return _use_time; }
             set { _use_time = value; }
         }
 
@@ -152,6 +167,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less50
         {
+            get { return _times_kill_distance_less50; }
             set { _times_kill_distance_less50 = value; }
         }
 
@@ -160,6 +176,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less100
         {
+            get { return _times_kill_distance_less100; }
             set { _times_kill_distance_less100 = value; }
         }
 
@@ -168,6 +185,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less150
         {
+            get { return _times_kill_distance_less150; }
             set { _times_kill_distance_less150 = value; }
         }
 
@@ -176,6 +194,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less200
         {
+            get { return _times_kill_distance_less200; }
             set { _times_kill_distance_less200 = value; }
         }
 
@@ -184,6 +203,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_more200
         {
+            get { return _times_kill_distance_more200; }
             set { _times_kill_distance_more200 = value; }
         }
         /// <summary>

@@ -16,6 +16,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
 

@@ -67,6 +67,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int exp_level
         {
+            get { return _exp_level; }
             set { _exp_level = value; }
         }
 
@@ -79,6 +80,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int monthcard_level
         {
+            get { return _monthcard_level; }
             set { _monthcard_level = value; }
         }
 
@@ -118,6 +120,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong head_frame
         {
+            get { return _head_frame; }
             set { _head_frame = value; }
         }
 

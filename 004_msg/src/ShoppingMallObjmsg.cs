@@ -21,18 +21,21 @@ namespace msg
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"mode_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mode_id
         {
+            get { return _mode_id; }
             set { _mode_id = value; }
         }
         private int _buff_type;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"buff_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int buff_type
         {
+            get { return _buff_type; }
             set { _buff_type = value; }
         }
         private int _buff_value;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"buff_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int buff_value
         {
+            get { return _buff_value; }
             set { _buff_value = value; }
         }
         private uint _buy_time;
@@ -43,6 +46,7 @@ namespace msg
         [DefaultValue(default(uint))]
         public uint buy_time
         {
+            get { return _buy_time; }
             set { _buy_time = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -36,6 +36,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong leader_uin
         {
+            get { return _leader_uin; }
             set { _leader_uin = value; }
         }
         private int _map_id;
@@ -43,6 +44,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
         private int _match_service_module;
@@ -162,6 +164,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_private
         {
+            get { return _is_private; }
             set { _is_private = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -316,6 +319,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong leader_uin
         {
+            get { return _leader_uin; }
             set { _leader_uin = value; }
         }
         /// <summary>
@@ -334,6 +338,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
         private int _match_service_module;
@@ -358,6 +363,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_private
         {
+            get { return _is_private; }
             set { _is_private = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -387,6 +393,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
         private int _match_service_module;
@@ -450,6 +457,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
         private int _match_service_module;
@@ -479,6 +487,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong leader_uin
         {
+            get { return _leader_uin; }
             set { _leader_uin = value; }
         }
         private ulong _exit_uin;
@@ -494,6 +503,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int map_id
         {
+            get { return _map_id; }
             set { _map_id = value; }
         }
         private int _match_service_module;
@@ -660,6 +670,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong leader_uin
         {
+            get { return _leader_uin; }
             set { _leader_uin = value; }
         }
         /// <summary>

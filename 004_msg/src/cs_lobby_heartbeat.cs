@@ -22,7 +22,7 @@ namespace msg
     public int padding
     {
       get { return _padding; }
-      
+      set { _padding = value; }
     }
   
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

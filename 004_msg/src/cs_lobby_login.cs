@@ -66,7 +66,7 @@ namespace msg
     public ulong player_id
     {
       get { return _player_id; }
-      
+      set { _player_id = value; }
     }
   
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"client_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -82,7 +82,7 @@ namespace msg
     public int zone_id
     {
       get { return _zone_id; }
-      
+      set { _zone_id = value; }
     }
   
     /// <summary>
@@ -367,6 +367,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool had_played_survival  
     {
+      get { return _had_played_survival; }
       set { _had_played_survival = value; }
     }
 
@@ -374,6 +375,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_client_old_version  
     {
+      get { return _is_client_old_version; }
       set { _is_client_old_version = value; }
     }
 
@@ -381,6 +383,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint newest_client_version
     {
+      get { return _newest_client_version; }
       set { _newest_client_version = value; }
     }
 
@@ -432,6 +435,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue((uint)10)]
     public uint worldchat_req_second
     {
+      get { return _worldchat_req_second; }
       set { _worldchat_req_second = value; }
     }
   
@@ -469,6 +473,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool enable_collect_signallevel
     {
+      get { return _enable_collect_signallevel; }
       set { _enable_collect_signallevel = value; }
     }
   
@@ -476,6 +481,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool enable_mna_speedup
     {
+      get { return _enable_mna_speedup; }
       set { _enable_mna_speedup = value; }
     }
 

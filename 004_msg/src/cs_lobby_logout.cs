@@ -31,7 +31,7 @@ namespace msg
     public ulong player_id
     {
       get { return _player_id; }
-      
+      set { _player_id = value; }
     }
   
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"client_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -39,7 +39,7 @@ namespace msg
     public int client_version
     {
       get { return _client_version; }
-      
+      set { _client_version = value; }
     }
   
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"zone_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -47,7 +47,7 @@ namespace msg
     public int zone_id
     {
       get { return _zone_id; }
-      
+      set { _zone_id = value; }
     }
   
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pay_token", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -55,7 +55,7 @@ namespace msg
     public string pay_token
     {
       get { return _pay_token; }
-      
+      set { _pay_token = value; }
     }
   
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pf", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -63,7 +63,7 @@ namespace msg
     public string pf
     {
       get { return _pf; }
-      
+      set { _pf = value; }
     }
   
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"session_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -71,7 +71,7 @@ namespace msg
     public string session_id
     {
       get { return _session_id; }
-      
+      set { _session_id = value; }
     }
   
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"session_type", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -79,7 +79,7 @@ namespace msg
     public string session_type
     {
       get { return _session_type; }
-      
+      set { _session_type = value; }
     }
   
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"client_ip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -87,7 +87,7 @@ namespace msg
     public uint client_ip
     {
       get { return _client_ip; }
-      
+      set { _client_ip = value; }
     }
   
     /// <summary>
@@ -99,7 +99,7 @@ namespace msg
     public byte[] language
     {
       get { return _language; }
-      
+      set { _language = value; }
     }
   
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"zone", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -107,7 +107,7 @@ namespace msg
     public byte[] zone
     {
       get { return _zone; }
-      
+      set { _zone = value; }
     }
   
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -130,6 +130,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
   

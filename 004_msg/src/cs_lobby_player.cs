@@ -17,6 +17,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
   
@@ -40,6 +41,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
   
@@ -47,6 +49,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int match_result
     {
+      get { return _match_result; }
       set { _match_result = value; }
     }
   

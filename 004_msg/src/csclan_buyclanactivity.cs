@@ -37,7 +37,7 @@ namespace msg
 	}
 	
 	/// <summary>
-	/// Response to the activity purchase; only result and player_data_change have getters.
+	/// Response to the activity purchase.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSClan_BuyClanActivityRes")]
 	public class CSClan_BuyClanActivityRes : global::ProtoBuf.IExtensible
@@ -57,8 +57,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
-			// Setter-only, so the echoed clan_id is stored during deserialize but cannot be read
-			// by callers.
+			get { return _clan_id; }
 			set { _clan_id = value; }
 		}
 		private int _buy_clan_activity;
@@ -66,7 +65,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int buy_clan_activity
 		{
-			// Setter-only as well; the purchased amount cannot be read from this message.
+			get { return _buy_clan_activity; }
 			set { _buy_clan_activity = value; }
 		}
 		/// <summary>

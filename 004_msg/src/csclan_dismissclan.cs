@@ -56,7 +56,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
-			// Setter-only, so the echoed clan_id cannot be read by client code.
+			get { return _clan_id; }
 			set { _clan_id = value; }
 		}
 		private ProtoBuf.IExtension extensionObject;

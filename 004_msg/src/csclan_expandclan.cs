@@ -36,8 +36,7 @@ namespace msg
 	}
 	
 	/// <summary>
-	/// Response to expansion; clan_id is write-only, while total_player_count and
-	/// player_data_change can be read.
+	/// Response to expansion.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSClan_ExpandClanRes")]
 	public class CSClan_ExpandClanRes : global::ProtoBuf.IExtensible
@@ -57,7 +56,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
-			// Setter-only, so it cannot be read back.
+			get { return _clan_id; }
 			set { _clan_id = value; }
 		}
 		private int _total_player_count;

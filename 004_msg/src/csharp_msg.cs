@@ -9,17 +9,12 @@ namespace msg
     [global::System.Serializable]
     public partial class RedbagAttr : global::ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// ZigZag maps signed values to small unsigned varints (0→0, -1→1, 1→2, -2→3), so a
-        /// negative type code stays short on the wire. Every peer must decode this tag with the
-        /// same ZigZag format or the values come out scrambled.
-        /// </summary>
         private int _redbag_type;
         /// <summary>
         /// Because the DefaultValue is 0, protobuf-net omits this field when it is 0, so a reader
         /// cannot tell an explicit 0 from an absent field.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"redbag_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"redbag_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int redbag_type
         {
@@ -43,7 +38,7 @@ namespace msg
             set { _redbag_desc = value; }
         }
         private int _diamond_sum;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"diamond_sum", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"diamond_sum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int diamond_sum
         {
@@ -51,7 +46,7 @@ namespace msg
             set { _diamond_sum = value; }
         }
         private int _redbag_count;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"redbag_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"redbag_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int redbag_count
         {
@@ -59,17 +54,19 @@ namespace msg
             set { _redbag_count = value; }
         }
         private int _max_diamond_count;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"max_diamond_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"max_diamond_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int max_diamond_count
         {
+            get { return _max_diamond_count; }
             set { _max_diamond_count = value; }
         }
         private int _gold_count;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"gold_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"gold_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int gold_count
         {
+            get { return _gold_count; }
             set { _gold_count = value; }
         }
         private byte[] _default_msg;
@@ -86,7 +83,7 @@ namespace msg
         /// by its own rule.
         /// </summary>
         private uint _open_time;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"open_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"open_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint open_time
         {
@@ -94,7 +91,7 @@ namespace msg
             set { _open_time = value; }
         }
         private uint _close_time;
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"close_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"close_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint close_time
         {
@@ -102,7 +99,7 @@ namespace msg
             set { _close_time = value; }
         }
         private int _get_frequency;
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"get_frequency", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"get_frequency", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int get_frequency
         {
@@ -110,7 +107,7 @@ namespace msg
             set { _get_frequency = value; }
         }
         private uint _open_time_in_clan;
-        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"open_time_in_clan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"open_time_in_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint open_time_in_clan
         {
@@ -118,7 +115,7 @@ namespace msg
             set { _open_time_in_clan = value; }
         }
         private uint _close_time_in_clan;
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"close_time_in_clan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"close_time_in_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint close_time_in_clan
         {
@@ -166,19 +163,15 @@ namespace msg
     public partial class RedbagInfo : global::ProtoBuf.IExtensible
     {
         private int _redbag_type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"redbag_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"redbag_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int redbag_type
         {
             get { return _redbag_type; }
             set { _redbag_type = value; }
         }
-        /// <summary>
-        /// The id is a ulong and encoded with ZigZag. The same DataFormat must be used when reading
-        /// it back.
-        /// </summary>
         private ulong _redbag_id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"redbag_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"redbag_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong redbag_id
         {
@@ -186,7 +179,7 @@ namespace msg
             set { _redbag_id = value; }
         }
         private int _redbag_svrbus;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"redbag_svrbus", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"redbag_svrbus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int redbag_svrbus
         {
@@ -217,7 +210,7 @@ namespace msg
         /// Like the other time fields, 0 means the field was absent on the wire.
         /// </summary>
         private uint _redbag_expire_time;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"redbag_expire_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"redbag_expire_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint redbag_expire_time
         {
@@ -225,10 +218,11 @@ namespace msg
             set { _redbag_expire_time = value; }
         }
         private int _send_source;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"send_source", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"send_source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int send_source
         {
+            get { return _send_source; }
             set { _send_source = value; }
         }
         private IExtension extensionObject;
@@ -242,7 +236,7 @@ namespace msg
     public partial class Resource : global::ProtoBuf.IExtensible
     {
         private int _res_type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"res_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"res_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int res_type
         {
@@ -250,10 +244,10 @@ namespace msg
             set { _res_type = value; }
         }
         /// <summary>
-        /// count is signed, so it can carry a negative amount. ZigZag keeps such values compact.
+        /// count is signed, so it can carry a negative amount.
         /// </summary>
         private int _count;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int count
         {
@@ -261,10 +255,11 @@ namespace msg
             set { _count = value; }
         }
         private int _sub_reason;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"sub_reason", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"sub_reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int sub_reason
         {
+            get { return _sub_reason; }
             set { _sub_reason = value; }
         }
         private IExtension extensionObject;
@@ -278,7 +273,7 @@ namespace msg
     public partial class ResourceChange : global::ProtoBuf.IExtensible
     {
         private int _type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int type
         {
@@ -286,11 +281,10 @@ namespace msg
             set { _type = value; }
         }
         /// <summary>
-        /// delta is signed and can be negative for a decrease. For example, -5 is written as ZigZag
-        /// 9.
+        /// delta is signed and can be negative for a decrease.
         /// </summary>
         private int _delta;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"delta", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"delta", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int delta
         {
@@ -302,10 +296,11 @@ namespace msg
         /// identity, so the declaration order can change freely but the number must not.
         /// </summary>
         private int _delta_today;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"delta_today", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"delta_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int delta_today
         {
+            get { return _delta_today; }
             set { _delta_today = value; }
         }
         /// <summary>
@@ -313,7 +308,7 @@ namespace msg
         /// it is added to the balance.
         /// </summary>
         private long _balance;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"balance", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"balance", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long balance
         {
@@ -325,14 +320,15 @@ namespace msg
         /// meaning would misread older data.
         /// </summary>
         private uint _last_count_time;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"last_count_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"last_count_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_count_time
         {
+            get { return _last_count_time; }
             set { _last_count_time = value; }
         }
         private int _level;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int level
         {
@@ -340,7 +336,7 @@ namespace msg
             set { _level = value; }
         }
         private int _next_level_value;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"next_level_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"next_level_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int next_level_value
         {
@@ -358,21 +354,23 @@ namespace msg
     public partial class RoleAttr : global::ProtoBuf.IExtensible
     {
         private int _attr_type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"attr_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"attr_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int attr_type
         {
+            get { return _attr_type; }
             set { _attr_type = value; }
         }
         /// <summary>
-        /// The value is an unsigned 64-bit number encoded with ZigZag. Changing its type or
-        /// DataFormat breaks compatibility with existing peers.
+        /// The value is an unsigned 64-bit number. Changing its type or DataFormat breaks
+        /// compatibility with existing peers.
         /// </summary>
         private ulong _attr_value;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"attr_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"attr_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong attr_value
         {
+            get { return _attr_value; }
             set { _attr_value = value; }
         }
         private IExtension extensionObject;
@@ -386,24 +384,27 @@ namespace msg
     public partial class RoleWeaponSuitAdd : global::ProtoBuf.IExtensible
     {
         private int _add_type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"add_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"add_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int add_type
         {
+            get { return _add_type; }
             set { _add_type = value; }
         }
         private ulong _add_value;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"add_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"add_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong add_value
         {
+            get { return _add_value; }
             set { _add_value = value; }
         }
         private ulong _bag_id;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"bag_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"bag_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong bag_id
         {
+            get { return _bag_id; }
             set { _bag_id = value; }
         }
         private IExtension extensionObject;
@@ -421,7 +422,7 @@ namespace msg
         /// Wire identity follows the tag numbers, not the position in the class.
         /// </summary>
         private uint _team_id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"team_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint team_id
         {
@@ -429,7 +430,7 @@ namespace msg
             set { _team_id = value; }
         }
         private uint _map_id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"map_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint map_id
         {
@@ -437,7 +438,7 @@ namespace msg
             set { _map_id = value; }
         }
         private int _roomsvr_id;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"roomsvr_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"roomsvr_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int roomsvr_id
         {
@@ -445,7 +446,7 @@ namespace msg
             set { _roomsvr_id = value; }
         }
         private ulong _room_owner_playerid;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"room_owner_playerid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"room_owner_playerid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong room_owner_playerid
         {
@@ -465,7 +466,7 @@ namespace msg
         /// 0 when absent.
         /// </summary>
         private uint _fighter_capacity;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"fighter_capacity", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"fighter_capacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint fighter_capacity
         {
@@ -473,7 +474,7 @@ namespace msg
             set { _fighter_capacity = value; }
         }
         private uint _fighter_num;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"fighter_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"fighter_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint fighter_num
         {
@@ -481,21 +482,23 @@ namespace msg
             set { _fighter_num = value; }
         }
         private uint _observer_capacity;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"observer_capacity", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"observer_capacity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint observer_capacity
         {
+            get { return _observer_capacity; }
             set { _observer_capacity = value; }
         }
         private uint _observer_num;
-        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"observer_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"observer_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint observer_num
         {
+            get { return _observer_num; }
             set { _observer_num = value; }
         }
         private int _room_state;
-        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"room_state", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"room_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int room_state
         {
@@ -515,7 +518,7 @@ namespace msg
             set { _room_owner_pic_url = value; }
         }
         private int _room_owner_level;
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"room_owner_level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"room_owner_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int room_owner_level
         {
@@ -535,10 +538,11 @@ namespace msg
         /// negative one, round-trips unchanged.
         /// </summary>
         private int _is_for_clan;
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"is_for_clan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"is_for_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_for_clan
         {
+            get { return _is_for_clan; }
             set { _is_for_clan = value; }
         }
         /// <summary>
@@ -546,7 +550,7 @@ namespace msg
         /// profiles further down.
         /// </summary>
         private int _allow_stranger;
-        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"allow_stranger", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"allow_stranger", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int allow_stranger
         {
@@ -554,7 +558,7 @@ namespace msg
             set { _allow_stranger = value; }
         }
         private int _room_type;
-        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"room_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"room_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int room_type
         {
@@ -562,7 +566,7 @@ namespace msg
             set { _room_type = value; }
         }
         private int _room_praise_count;
-        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"room_praise_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"room_praise_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int room_praise_count
         {
@@ -570,14 +574,15 @@ namespace msg
             set { _room_praise_count = value; }
         }
         private int _is_diy_published;
-        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"is_diy_published", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"is_diy_published", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_diy_published
         {
+            get { return _is_diy_published; }
             set { _is_diy_published = value; }
         }
         private int _is_set_password;
-        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"is_set_password", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"is_set_password", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_set_password
         {
@@ -615,7 +620,7 @@ namespace msg
     public partial class RoomSettingBase : global::ProtoBuf.IExtensible
     {
         private int _setting_id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"setting_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"setting_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int setting_id
         {
@@ -623,7 +628,7 @@ namespace msg
             set { _setting_id = value; }
         }
         private int _setting_type;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"setting_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"setting_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int setting_type
         {
@@ -631,7 +636,7 @@ namespace msg
             set { _setting_type = value; }
         }
         private int _value_type;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"value_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"value_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int value_type
         {
@@ -639,7 +644,7 @@ namespace msg
             set { _value_type = value; }
         }
         private int _camp_type;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"camp_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"camp_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int camp_type
         {
@@ -648,10 +653,10 @@ namespace msg
         }
         /// <summary>
         /// The value is a signed int whose meaning depends on value_type. Negative values are
-        /// allowed and ZigZag-encoded.
+        /// allowed.
         /// </summary>
         private int _setting_value;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"setting_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"setting_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int setting_value
         {
@@ -659,7 +664,7 @@ namespace msg
             set { _setting_value = value; }
         }
         private int _weapon_type;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"weapon_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"weapon_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int weapon_type
         {
@@ -715,7 +720,7 @@ namespace msg
         /// key is unsigned, and an absent key decodes to 0, the same as an explicit 0.
         /// </summary>
         private uint _key;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"key", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint key
         {
@@ -723,7 +728,7 @@ namespace msg
             set { _key = value; }
         }
         private uint _last_use_map_id;
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"last_use_map_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"last_use_map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_use_map_id
         {
@@ -731,7 +736,7 @@ namespace msg
             set { _last_use_map_id = value; }
         }
         private int _is_recommend;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"is_recommend", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"is_recommend", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int is_recommend
         {
@@ -749,7 +754,7 @@ namespace msg
     public partial class RoomSettingWeapon : global::ProtoBuf.IExtensible
     {
         private int _camp_type;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camp_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camp_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int camp_type
         {
@@ -757,11 +762,11 @@ namespace msg
             set { _camp_type = value; }
         }
         /// <summary>
-        /// This list is not packed, so each id is written as its own ZigZag tag-2 entry. Duplicates
+        /// This list is not packed, so each id is written as its own tag-2 entry. Duplicates
         /// are kept as-is.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _disable_weapon_list = new global::System.Collections.Generic.List<int>();
-        [global::ProtoBuf.ProtoMember(2, Name = @"disable_weapon_list", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"disable_weapon_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> disable_weapon_list { get { return _disable_weapon_list; } }
 
         private IExtension extensionObject;
@@ -775,20 +780,22 @@ namespace msg
     public partial class ScoreRecord : global::ProtoBuf.IExtensible
     {
         private int _score;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int score
         {
+            get { return _score; }
             set { _score = value; }
         }
         /// <summary>
         /// The time is unsigned. An absent field reads back as 0.
         /// </summary>
         private uint _record_time;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"record_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"record_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint record_time
         {
+            get { return _record_time; }
             set { _record_time = value; }
         }
         private IExtension extensionObject;

@@ -14,6 +14,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"section_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int section_id
 		{
+			get { return _section_id; }
 			set { _section_id = value; }
 		}
 		private int _is_rewarded;
@@ -24,6 +25,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"is_rewarded", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int is_rewarded
 		{
+			get { return _is_rewarded; }
 			set { _is_rewarded = value; }
 		}
 
@@ -554,6 +556,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint weapon_suit_id
 		{
+			get { return _weapon_suit_id; }
 			set { _weapon_suit_id = value; }
 		}
 		/// <summary>
@@ -564,6 +567,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int num
 		{
+			get { return _num; }
 			set { _num = value; }
 		}
 		/// <summary>
@@ -587,6 +591,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint spread_add
 		{
+			get { return _spread_add; }
 			set { _spread_add = value; }
 		}
 		/// <summary>
@@ -598,6 +603,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint penetration_rate_add
 		{
+			get { return _penetration_rate_add; }
 			set { _penetration_rate_add = value; }
 		}
 		private uint _hp_add_value;
@@ -605,6 +611,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint hp_add_value
 		{
+			get { return _hp_add_value; }
 			set { _hp_add_value = value; }
 		}
 		private uint _hp_add_rate;
@@ -612,6 +619,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint hp_add_rate
 		{
+			get { return _hp_add_rate; }
 			set { _hp_add_rate = value; }
 		}
 		private uint _move_speed_add;
@@ -619,6 +627,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint move_speed_add
 		{
+			get { return _move_speed_add; }
 			set { _move_speed_add = value; }
 		}
 		private uint _damage_del_speed_rate;
@@ -626,6 +635,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_del_speed_rate
 		{
+			get { return _damage_del_speed_rate; }
 			set { _damage_del_speed_rate = value; }
 		}
 		private uint _damage_effcet_enabled_time;
@@ -633,6 +643,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_effcet_enabled_time
 		{
+			get { return _damage_effcet_enabled_time; }
 			set { _damage_effcet_enabled_time = value; }
 		}
 		private uint _damage_born_onging_damage;
@@ -640,6 +651,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_born_onging_damage
 		{
+			get { return _damage_born_onging_damage; }
 			set { _damage_born_onging_damage = value; }
 		}
 		private uint _damage_effcet_gps_show_time;
@@ -647,6 +659,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_effcet_gps_show_time
 		{
+			get { return _damage_effcet_gps_show_time; }
 			set { _damage_effcet_gps_show_time = value; }
 		}
 		private uint _damage_radius_rate_addition;
@@ -654,6 +667,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_radius_rate_addition
 		{
+			get { return _damage_radius_rate_addition; }
 			set { _damage_radius_rate_addition = value; }
 		}
 		private uint _damage_rate_addition;
@@ -661,6 +675,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_rate_addition
 		{
+			get { return _damage_rate_addition; }
 			set { _damage_rate_addition = value; }
 		}
 		private uint _penetration_times_add;
@@ -668,6 +683,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint penetration_times_add
 		{
+			get { return _penetration_times_add; }
 			set { _penetration_times_add = value; }
 		}
 		private uint _fire_add_speed;
@@ -675,6 +691,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint fire_add_speed
 		{
+			get { return _fire_add_speed; }
 			set { _fire_add_speed = value; }
 		}
 		/// <summary>
@@ -686,6 +703,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint fire_add_speed_enable_time
 		{
+			get { return _fire_add_speed_enable_time; }
 			set { _fire_add_speed_enable_time = value; }
 		}
 		private uint _add_ammo_in_magzine;
@@ -693,6 +711,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint add_ammo_in_magzine
 		{
+			get { return _add_ammo_in_magzine; }
 			set { _add_ammo_in_magzine = value; }
 		}
 		private uint _hit_add_ammo_clips_num;
@@ -700,6 +719,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint hit_add_ammo_clips_num
 		{
+			get { return _hit_add_ammo_clips_num; }
 			set { _hit_add_ammo_clips_num = value; }
 		}
 		private uint _sniper_open_add_speed;
@@ -707,6 +727,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint sniper_open_add_speed
 		{
+			get { return _sniper_open_add_speed; }
 			set { _sniper_open_add_speed = value; }
 		}
 		private uint _share_kill_drop;
@@ -714,6 +735,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint share_kill_drop
 		{
+			get { return _share_kill_drop; }
 			set { _share_kill_drop = value; }
 		}
 		/// <summary>
@@ -725,6 +747,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint add_headshot_diamond_pro
 		{
+			get { return _add_headshot_diamond_pro; }
 			set { _add_headshot_diamond_pro = value; }
 		}
 		private uint _headshot_weaponpoint_pro;
@@ -732,6 +755,7 @@ namespace msg{	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint headshot_weaponpoint_pro
 		{
+			get { return _headshot_weaponpoint_pro; }
 			set { _headshot_weaponpoint_pro = value; }
 		}
 

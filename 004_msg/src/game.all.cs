@@ -68,12 +68,14 @@ namespace msg {
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"version", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue((ulong)ulong.MinValue)]
         public ulong version {
+            get { return _version; }
             set { _version = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"last_purchase_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue((ulong)ulong.MinValue)]
         public ulong last_purchase_time {
+            get { return _last_purchase_time; }
             set { _last_purchase_time = value; }
         }
 
@@ -147,18 +149,21 @@ namespace msg {
         [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"refresh_times_today", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int refresh_times_today {
+            get { return _refresh_times_today; }
             set { _refresh_times_today = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"next_auto_refresh_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint next_auto_refresh_time {
+            get { return _next_auto_refresh_time; }
             set { _next_auto_refresh_time = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"last_refresh_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint last_refresh_time {
+            get { return _last_refresh_time; }
             set { _last_refresh_time = value; }
         }
 
@@ -169,6 +174,7 @@ namespace msg {
         [ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"refresh_times_limit", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue((int)10)]
         public int refresh_times_limit {
+            get { return _refresh_times_limit; }
             set { _refresh_times_limit = value; }
         }
 
@@ -179,24 +185,28 @@ namespace msg {
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"mall_currency", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(long))]
         public long mall_currency {
+            get { return _mall_currency; }
             set { _mall_currency = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"mall_currency_today", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int mall_currency_today {
+            get { return _mall_currency_today; }
             set { _mall_currency_today = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"mall_currency_limit", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int mall_currency_limit {
+            get { return _mall_currency_limit; }
             set { _mall_currency_limit = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"last_refresh_currency_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint last_refresh_currency_time {
+            get { return _last_refresh_currency_time; }
             set { _last_refresh_currency_time = value; }
         }
 
@@ -284,12 +294,14 @@ namespace msg {
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"game_mode", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int game_mode {
+            get { return _game_mode; }
             set { _game_mode = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"rank_type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int rank_type {
+            get { return _rank_type; }
             set { _rank_type = value; }
         }
 

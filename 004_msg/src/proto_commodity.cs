@@ -16,10 +16,9 @@ namespace msg
     
     private int _id;
     /// <summary>
-    /// Required: always written, and a message without tag 1 fails to deserialize. ZigZag keeps
-    /// small negative ids short: -1 encodes as 1, 1 as 2, and 64 as 128, which takes two bytes.
+    /// Required: always written, and a message without tag 1 fails to deserialize.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id
     {
       get { return _id; }
@@ -30,14 +29,14 @@ namespace msg
     /// Required, like id and num; all three must be set before serializing, because zero is still
     /// written and will not be treated as absent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"prop_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"prop_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong prop_id
     {
       get { return _prop_id; }
       set { _prop_id = value; }
     }
     private int _num;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int num
     {
       get { return _num; }
@@ -49,7 +48,7 @@ namespace msg
     /// a reader sees zero when it is absent. Both sides must agree on this default.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"aging_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"aging_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int aging_type
     {
       get { return _aging_type; }
@@ -57,7 +56,7 @@ namespace msg
     }
     private int _duration_time = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"duration_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"duration_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int duration_time
     {
       get { return _duration_time; }
@@ -65,7 +64,7 @@ namespace msg
     }
     private int _type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
       get { return _type; }
@@ -77,7 +76,7 @@ namespace msg
     /// is harmless, but changing 24 would break older peers.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"sub_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"sub_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_type
     {
       get { return _sub_type; }
@@ -85,7 +84,7 @@ namespace msg
     }
     private int _vip_level = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"vip_level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int vip_level
     {
       get { return _vip_level; }
@@ -93,7 +92,7 @@ namespace msg
     }
     private int _rank = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank
     {
       get { return _rank; }
@@ -112,7 +111,7 @@ namespace msg
     /// Tag 40 is declared among the low tags. The same rule applies: keep the number as it is.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"redemptionjump", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"redemptionjump", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int redemptionjump
     {
       get { return _redemptionjump; }
@@ -128,14 +127,15 @@ namespace msg
     }
     private int _position = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int position
     {
+      get { return _position; }
       set { _position = value; }
     }
     private int _currency_type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int currency_type
     {
       get { return _currency_type; }
@@ -143,7 +143,7 @@ namespace msg
     }
     private int _price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int price
     {
       get { return _price; }
@@ -151,7 +151,7 @@ namespace msg
     }
     private int _discount_price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"discount_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"discount_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int discount_price
     {
       get { return _discount_price; }
@@ -159,7 +159,7 @@ namespace msg
     }
     private uint _discount_start_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"discount_start_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"discount_start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint discount_start_time
     {
       get { return _discount_start_time; }
@@ -167,7 +167,7 @@ namespace msg
     }
     private uint _discount_end_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"discount_end_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"discount_end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint discount_end_time
     {
       get { return _discount_end_time; }
@@ -175,7 +175,7 @@ namespace msg
     }
     private int _limit_buy_times = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"limit_buy_times", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"limit_buy_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int limit_buy_times
     {
       get { return _limit_buy_times; }
@@ -183,7 +183,7 @@ namespace msg
     }
     private int _bought_times = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"bought_times", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"bought_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bought_times
     {
       get { return _bought_times; }
@@ -191,7 +191,7 @@ namespace msg
     }
     private int _limit_cycle = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"limit_cycle", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"limit_cycle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int limit_cycle
     {
       get { return _limit_cycle; }
@@ -199,16 +199,18 @@ namespace msg
     }
     private uint _last_buy_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"last_buy_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"last_buy_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_buy_time
     {
+      get { return _last_buy_time; }
       set { _last_buy_time = value; }
     }
     private uint _limit_end_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"limit_end_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"limit_end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint limit_end_time
     {
+      get { return _limit_end_time; }
       set { _limit_end_time = value; }
     }
     /// <summary>
@@ -226,7 +228,7 @@ namespace msg
     }
     private uint _expire_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"expire_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"expire_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint expire_time
     {
       get { return _expire_time; }
@@ -234,7 +236,7 @@ namespace msg
     }
     private int _sort_id = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"sort_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"sort_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sort_id
     {
       get { return _sort_id; }
@@ -242,7 +244,7 @@ namespace msg
     }
     private uint _added_time = default(uint);
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"added_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"added_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint added_time
     {
       get { return _added_time; }
@@ -250,7 +252,7 @@ namespace msg
     }
     private int _is_new = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"is_new", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"is_new", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_new
     {
       get { return _is_new; }
@@ -258,7 +260,7 @@ namespace msg
     }
     private int _is_advertisment = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"is_advertisment", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"is_advertisment", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_advertisment
     {
       get { return _is_advertisment; }
@@ -266,7 +268,7 @@ namespace msg
     }
     private int _is_favourable = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"is_favourable", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"is_favourable", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_favourable
     {
       get { return _is_favourable; }
@@ -274,7 +276,7 @@ namespace msg
     }
     private int _is_gift = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"is_gift", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"is_gift", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_gift
     {
       get { return _is_gift; }
@@ -282,7 +284,7 @@ namespace msg
     }
     private ulong _present_coupon_id = default(ulong);
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"present_coupon_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"present_coupon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong present_coupon_id
     {
       get { return _present_coupon_id; }
@@ -290,7 +292,7 @@ namespace msg
     }
     private int _present_coupon_num = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"present_coupon_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"present_coupon_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int present_coupon_num
     {
       get { return _present_coupon_num; }
@@ -318,14 +320,15 @@ namespace msg
     }
     private int _instalment_plan_expire_time = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"instalment_plan_expire_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"instalment_plan_expire_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int instalment_plan_expire_time
     {
+      get { return _instalment_plan_expire_time; }
       set { _instalment_plan_expire_time = value; }
     }
     private int _instalment_total_plan = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"instalment_total_plan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"instalment_total_plan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int instalment_total_plan
     {
       get { return _instalment_total_plan; }
@@ -333,7 +336,7 @@ namespace msg
     }
     private int _instalment_cur_plan = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"instalment_cur_plan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"instalment_cur_plan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int instalment_cur_plan
     {
       get { return _instalment_cur_plan; }
@@ -341,7 +344,7 @@ namespace msg
     }
     private int _instalment_plan_expire_config_time = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"instalment_plan_expire_config_time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"instalment_plan_expire_config_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int instalment_plan_expire_config_time
     {
       get { return _instalment_plan_expire_config_time; }
@@ -357,7 +360,7 @@ namespace msg
     }
     private int _svip_level = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"svip_level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"svip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int svip_level
     {
       get { return _svip_level; }
@@ -365,7 +368,7 @@ namespace msg
     }
     private int _clan_level = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"clan_level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"clan_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int clan_level
     {
       get { return _clan_level; }
@@ -373,7 +376,7 @@ namespace msg
     }
     private int _clan_total_activity = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"clan_total_activity", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"clan_total_activity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int clan_total_activity
     {
       get { return _clan_total_activity; }
@@ -381,7 +384,7 @@ namespace msg
     }
     private int _level_uper_limit = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"level_uper_limit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"level_uper_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level_uper_limit
     {
       get { return _level_uper_limit; }
@@ -389,7 +392,7 @@ namespace msg
     }
     private int _level_lower_limit = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"level_lower_limit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"level_lower_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level_lower_limit
     {
       get { return _level_lower_limit; }
@@ -397,7 +400,7 @@ namespace msg
     }
     private int _ladder_level = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"ladder_level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"ladder_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int ladder_level
     {
       get { return _ladder_level; }
@@ -416,11 +419,12 @@ namespace msg
     [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"is_show_not_in_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool is_show_not_in_time
     {
+      get { return _is_show_not_in_time; }
       set { _is_show_not_in_time = value; }
     }
     private int _sub_currency_type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"sub_currency_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"sub_currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_currency_type
     {
       get { return _sub_currency_type; }
@@ -428,7 +432,7 @@ namespace msg
     }
     private int _sub_price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"sub_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"sub_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_price
     {
       get { return _sub_price; }
@@ -436,7 +440,7 @@ namespace msg
     }
     private int _sub_discount_price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"sub_discount_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"sub_discount_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_discount_price
     {
       get { return _sub_discount_price; }
@@ -444,7 +448,7 @@ namespace msg
     }
     private ulong _cost_item_id = default(ulong);
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"cost_item_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"cost_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong cost_item_id
     {
       get { return _cost_item_id; }
@@ -452,7 +456,7 @@ namespace msg
     }
     private int _cost_item_num = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"cost_item_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"cost_item_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int cost_item_num
     {
       get { return _cost_item_num; }
@@ -460,7 +464,7 @@ namespace msg
     }
     private int _label = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"label", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"label", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int label
     {
       get { return _label; }
@@ -471,6 +475,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"is_show_price_not_buy", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool is_show_price_not_buy
     {
+      get { return _is_show_price_not_buy; }
       set { _is_show_price_not_buy = value; }
     }
     private bool _h1z1_home_show = default(bool);
@@ -483,9 +488,10 @@ namespace msg
     }
     private int _qdpackagetype = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"qdpackagetype", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"qdpackagetype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int qdpackagetype
     {
+      get { return _qdpackagetype; }
       set { _qdpackagetype = value; }
     }
     /// <summary>
@@ -527,7 +533,7 @@ namespace msg
     /// </summary>
     private ulong _present_coupon_id = default(ulong);
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"present_coupon_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"present_coupon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong present_coupon_id
     {
       get { return _present_coupon_id; }
@@ -535,7 +541,7 @@ namespace msg
     }
     private int _present_coupon_num = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"present_coupon_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"present_coupon_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int present_coupon_num
     {
       get { return _present_coupon_num; }
@@ -560,7 +566,7 @@ namespace msg
     /// Required: deserialization fails if tag 1 is missing. A zero id is still sent, because
     /// required fields are not skipped at their default.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"commodity_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"commodity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int commodity_id
     {
       get { return _commodity_id; }
@@ -568,7 +574,7 @@ namespace msg
     }
     private int _currency_type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int currency_type
     {
       get { return _currency_type; }
@@ -576,7 +582,7 @@ namespace msg
     }
     private int _price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int price
     {
       get { return _price; }
@@ -584,7 +590,7 @@ namespace msg
     }
     private ulong _gid = default(ulong);
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong gid
     {
       get { return _gid; }
@@ -604,7 +610,7 @@ namespace msg
     }
     private int _sub_currency_type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"sub_currency_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"sub_currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_currency_type
     {
       get { return _sub_currency_type; }
@@ -612,7 +618,7 @@ namespace msg
     }
     private int _sub_price = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sub_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sub_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_price
     {
       get { return _sub_price; }
@@ -620,7 +626,7 @@ namespace msg
     }
     private ulong _cost_item_id = default(ulong);
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"cost_item_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"cost_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong cost_item_id
     {
       get { return _cost_item_id; }
@@ -628,7 +634,7 @@ namespace msg
     }
     private int _cost_item_num = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"cost_item_num", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"cost_item_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int cost_item_num
     {
       get { return _cost_item_num; }
@@ -649,19 +655,17 @@ namespace msg
     public CommodityTimePrice() {}
     
     private int _time;
-    /// <summary>
-    /// ZigZag is used here as well, so negative values stay compact: -1 costs one byte instead of
-    /// ten.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int time
     {
+      get { return _time; }
       set { _time = value; }
     }
     private int _price;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int price
     {
+      get { return _price; }
       set { _price = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -680,16 +684,18 @@ namespace msg
     
     private int _comm_attr_type = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"comm_attr_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"comm_attr_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int comm_attr_type
     {
+      get { return _comm_attr_type; }
       set { _comm_attr_type = value; }
     }
     private int _comm_attr_value = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"comm_attr_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"comm_attr_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int comm_attr_value
     {
+      get { return _comm_attr_value; }
       set { _comm_attr_value = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

@@ -110,6 +110,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint join_clan_time
 		{
+			get { return _join_clan_time; }
 			set { _join_clan_time = value; }
         }
 
@@ -150,6 +151,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_change_activity_time
 		{
+			get { return _last_change_activity_time; }
 			set { _last_change_activity_time = value; }
         }
 
@@ -198,6 +200,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint total_honor_point
 		{
+			get { return _total_honor_point; }
 			set { _total_honor_point = value; }
         }
 
@@ -242,6 +245,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_change_role_time
 		{
+			get { return _last_change_role_time; }
 			set { _last_change_role_time = value; }
         }
 
@@ -250,6 +254,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
         public int cur_day_clan_point
 		{
+			get { return _cur_day_clan_point; }
 			set { _cur_day_clan_point = value; }
         }
 
@@ -258,6 +263,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint reset_clan_point_time
 		{
+			get { return _reset_clan_point_time; }
 			set { _reset_clan_point_time = value; }
         }
 
@@ -266,6 +272,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
         public int turn_clan_point_flag
 		{
+			get { return _turn_clan_point_flag; }
 			set { _turn_clan_point_flag = value; }
         }
 
@@ -274,6 +281,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong head_frame
 		{
+			get { return _head_frame; }
 			set { _head_frame = value; }
         }
 
@@ -311,6 +319,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
         public int daily_maintanence_activity_members
 		{
+			get { return _daily_maintanence_activity_members; }
 			set { _daily_maintanence_activity_members = value; }
         }
 
@@ -319,6 +328,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
         public int daily_maintanence_activity_level
 		{
+			get { return _daily_maintanence_activity_level; }
 			set { _daily_maintanence_activity_level = value; }
         }
 
@@ -327,6 +337,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_update_activity_time
 		{
+			get { return _last_update_activity_time; }
 			set { _last_update_activity_time = value; }
         }
 
@@ -335,6 +346,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_daily_maintanence_time
 		{
+			get { return _last_daily_maintanence_time; }
 			set { _last_daily_maintanence_time = value; }
         }
 
@@ -515,6 +527,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(EClientClickType.kClientClickType_GoldChicken)]
 		public EClientClickType click_type
 		{
+			get { return _click_type; }
 			set { _click_type = value; }
 		}
 
@@ -523,6 +536,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_total
 		{
+			get { return _times_total; }
 			set { _times_total = value; }
 		}
 
@@ -768,6 +782,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"contest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int contest_id
 		{
+			get { return _contest_id; }
 			set { _contest_id = value; }
 		}
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"contest_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
