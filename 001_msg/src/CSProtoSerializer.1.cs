@@ -824,5 +824,454 @@ namespace msg
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
+
+		private static void Write(global::msg.ApolloVoipPlayerInfo obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.ApolloVoipPlayerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.ApolloVoipPlayerInfo), obj.GetType());
+			var player_id = obj.player_id;
+			if (player_id != default(ulong))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(player_id, writer);
+			}
+			var client_ip = obj.client_ip;
+			if (client_ip != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(client_ip, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.ClanMailInfo obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.ClanMailInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.ClanMailInfo), obj.GetType());
+			var clan_id = obj.clan_id;
+			if (clan_id != default(ulong))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(clan_id, writer);
+			}
+			var msg_id = obj.msg_id;
+			if (msg_id != default(ulong))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(msg_id, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.ClientClickData obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.ClientClickData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.ClientClickData), obj.GetType());
+			var click_type = obj.click_type;
+			if (click_type != global::msg.EClientClickType.kClientClickType_GoldChicken)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				switch (click_type)
+				{
+					case global::msg.EClientClickType.kClientClickType_GoldChicken:
+						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+						break;
+					default:
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, click_type);
+						break;
+				}
+			}
+			var times_total = obj.times_total;
+			if (times_total != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(times_total, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.MailAttachment obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.MailAttachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.MailAttachment), obj.GetType());
+			var props = obj.props;
+			if (props != null)
+			{
+				foreach (var item in props)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			var resources = obj.resources;
+			if (resources != null)
+			{
+				foreach (var item in resources)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			var clan_mail_info = obj.clan_mail_info;
+			if (clan_mail_info != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(clan_mail_info, writer);
+				Write(clan_mail_info, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			if (obj.order_id != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteBytes(obj.order_id, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.MatchPlayerPassData obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.MatchPlayerPassData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.MatchPlayerPassData), obj.GetType());
+			var melee_prop_id = obj.melee_prop_id;
+			if (melee_prop_id != default(ulong))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(melee_prop_id, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.MatchVoiceCardSystemMsg obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.MatchVoiceCardSystemMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.MatchVoiceCardSystemMsg), obj.GetType());
+			var prop = obj.prop;
+			if (prop != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(prop, writer);
+				Write(prop, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			var payed = obj.payed;
+			if (payed != default(bool))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(payed, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.OpeningHour obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.OpeningHour)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.OpeningHour), obj.GetType());
+			var start_time = obj.start_time;
+			if (start_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(start_time, writer);
+			}
+			var end_time = obj.end_time;
+			if (end_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(end_time, writer);
+			}
+			var start_weekday = obj.start_weekday;
+			if (start_weekday != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(start_weekday, writer);
+			}
+			var end_weekday = obj.end_weekday;
+			if (end_weekday != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(end_weekday, writer);
+			}
+			if (obj.tips != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteBytes(obj.tips, writer);
+			}
+			if (obj.map_tips != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteBytes(obj.map_tips, writer);
+			}
+			if (obj.map_sprite != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteBytes(obj.map_sprite, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.PlayerTreasureChestInfo obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.PlayerTreasureChestInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.PlayerTreasureChestInfo), obj.GetType());
+			var chest_id = obj.chest_id;
+			if (chest_id != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(chest_id, writer);
+			}
+			var obtain_time = obj.obtain_time;
+			if (obtain_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(obtain_time, writer);
+			}
+			var unlock_time = obj.unlock_time;
+			if (unlock_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(unlock_time, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.PropFightAttr obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.PropFightAttr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.PropFightAttr), obj.GetType());
+			var penetration = obj.penetration;
+			if (penetration != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(penetration, writer);
+			}
+			var attack_force = obj.attack_force;
+			if (attack_force != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(attack_force, writer);
+			}
+			var origin_backup_ammo_amount = obj.origin_backup_ammo_amount;
+			if (origin_backup_ammo_amount != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(origin_backup_ammo_amount, writer);
+			}
+			var portability = obj.portability;
+			if (portability != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(portability, writer);
+			}
+			var reload_speed = obj.reload_speed;
+			if (reload_speed != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(reload_speed, writer);
+			}
+			var shot_spread = obj.shot_spread;
+			if (shot_spread != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(shot_spread, writer);
+			}
+			var clip_ammo_amount = obj.clip_ammo_amount;
+			if (clip_ammo_amount != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(clip_ammo_amount, writer);
+			}
+			var extra_backup_ammo_amount = obj.extra_backup_ammo_amount;
+			if (extra_backup_ammo_amount != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(extra_backup_ammo_amount, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.PropSkillInfo obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.PropSkillInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.PropSkillInfo), obj.GetType());
+			var skill_id = obj.skill_id;
+			if (skill_id != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(skill_id, writer);
+			}
+			var skill_property = obj.skill_property;
+			if (skill_property != null)
+			{
+				foreach (var item in skill_property)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			var refresh_position = obj.refresh_position;
+			if (refresh_position != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(refresh_position, writer);
+			}
+			var refresh_skill_property = obj.refresh_skill_property;
+			if (refresh_skill_property != null)
+			{
+				foreach (var item in refresh_skill_property)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			var reset_daily_skill_refresh_time = obj.reset_daily_skill_refresh_time;
+			if (reset_daily_skill_refresh_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(reset_daily_skill_refresh_time, writer);
+			}
+			var daily_skill_refresh_times = obj.daily_skill_refresh_times;
+			if (daily_skill_refresh_times != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(daily_skill_refresh_times, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.PropSkillProperty obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.PropSkillProperty)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.PropSkillProperty), obj.GetType());
+			var property_id = obj.property_id;
+			if (property_id != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(property_id, writer);
+			}
+			var star = obj.star;
+			if (star != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(star, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.RedbagInfo obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.RedbagInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.RedbagInfo), obj.GetType());
+			var redbag_type = obj.redbag_type;
+			if (redbag_type != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(redbag_type, writer);
+			}
+			var redbag_id = obj.redbag_id;
+			if (redbag_id != default(ulong))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(redbag_id, writer);
+			}
+			var redbag_svrbus = obj.redbag_svrbus;
+			if (redbag_svrbus != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(redbag_svrbus, writer);
+			}
+			if (obj.redbag_msg != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteBytes(obj.redbag_msg, writer);
+			}
+			var sender_info = obj.sender_info;
+			if (sender_info != null)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(sender_info, writer);
+				Write(sender_info, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			var redbag_expire_time = obj.redbag_expire_time;
+			if (redbag_expire_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(redbag_expire_time, writer);
+			}
+			var send_source = obj.send_source;
+			if (send_source != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(send_source, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.Resource obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.Resource)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.Resource), obj.GetType());
+			var res_type = obj.res_type;
+			if (res_type != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(res_type, writer);
+			}
+			var count = obj.count;
+			if (count != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+			}
+			var sub_reason = obj.sub_reason;
+			if (sub_reason != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(sub_reason, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static void Write(global::msg.ResourceChange obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::msg.ResourceChange)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.ResourceChange), obj.GetType());
+			var type = obj.type;
+			if (type != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+			}
+			var delta = obj.delta;
+			if (delta != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(delta, writer);
+			}
+			var balance = obj.balance;
+			if (balance != default(long))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt64(balance, writer);
+			}
+			var last_count_time = obj.last_count_time;
+			if (last_count_time != default(uint))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteUInt32(last_count_time, writer);
+			}
+			var level = obj.level;
+			if (level != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+			}
+			var next_level_value = obj.next_level_value;
+			if (next_level_value != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(next_level_value, writer);
+			}
+			var delta_today = obj.delta_today;
+			if (delta_today != default(int))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(delta_today, writer);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
 	}
 }

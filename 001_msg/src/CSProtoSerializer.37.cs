@@ -89,7 +89,7 @@ namespace msg
 
     /// <summary>
     /// Writes a login request. Each field is emitted only when it differs from its default, in
-    /// field-number order, with 1001 last.
+    /// field-number order, with 1002 last.
     /// </summary>
     private static void Write(CSLobbyLoginReq obj, ProtoBuf.ProtoWriter dest)
     {
@@ -211,6 +211,12 @@ namespace msg
           // takes two varint bytes, where fields 1–15 take one.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1001, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt64(nicknameNo, dest);
+        }
+        long memberNo = obj.member_no;
+        if (0L != memberNo)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1002, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(memberNo, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
       }

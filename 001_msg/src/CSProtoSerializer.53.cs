@@ -292,7 +292,7 @@ namespace msg
 		}
 
 		/// <summary>
-		/// Field 1 is result, read as an unsigned 64-bit value. Field 2 is weapon_gid, field 3 is
+		/// Field 1 is result, read as a signed 32-bit value. Field 2 is weapon_gid, field 3 is
 		/// select_index and field 4 is data_change. These numbers differ from the request, where
 		/// weapon_gid is field 1.
 		/// </summary>
@@ -379,7 +379,7 @@ namespace msg
 						ProtoReader.NoteObject(csWeapon_SkillRefreshSelectRes5, reader);
 						obj = csWeapon_SkillRefreshSelectRes5;
 					}
-					ulong result = reader.ReadUInt64();
+					int result = reader.ReadInt32();
 					obj.result = result;
 				}
 			}

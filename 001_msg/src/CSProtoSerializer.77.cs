@@ -71,6 +71,7 @@ namespace msg
 			case 18:
 				return;
 			case 19:
+				Write((ApolloVoipPlayerInfo)value, writer);
 				return;
 			case 20:
 				return;
@@ -141,6 +142,7 @@ namespace msg
 			case 51:
 				return;
 			case 52:
+				Write((ClientClickData)value, writer);
 				return;
 			case 53:
 				return;
@@ -1945,6 +1947,7 @@ namespace msg
 				Write((Mail)value, writer);
 				return;
 			case 789:
+				Write((MailAttachment)value, writer);
 				return;
 			case 790:
 				return;
@@ -1953,8 +1956,10 @@ namespace msg
 			case 792:
 				return;
 			case 793:
+				Write((MatchPlayerPassData)value, writer);
 				return;
 			case 794:
+				Write((MatchVoiceCardSystemMsg)value, writer);
 				return;
 			case 795:
 				Write((MatchVoiceMsg)value, writer);
@@ -1980,6 +1985,7 @@ namespace msg
 			case 805:
 				return;
 			case 806:
+				Write((OpeningHour)value, writer);
 				return;
 			case 807:
 				return;
@@ -2036,6 +2042,7 @@ namespace msg
 			case 828:
 				return;
 			case 829:
+				Write((PlayerTreasureChestInfo)value, writer);
 				return;
 			case 830:
 				return;
@@ -2054,10 +2061,12 @@ namespace msg
 			case 836:
 				return;
 			case 837:
+				Write((PropFightAttr)value, writer);
 				return;
 			case 838:
 				return;
 			case 839:
+				Write((PropSkillInfo)value, writer);
 				return;
 			case 840:
 				return;
@@ -2092,10 +2101,12 @@ namespace msg
 			case 854:
 				return;
 			case 855:
+				Write((RedbagInfo)value, writer);
 				return;
 			case 856:
 				return;
 			case 857:
+				Write((ResourceChange)value, writer);
 				return;
 			case 858:
 				return;

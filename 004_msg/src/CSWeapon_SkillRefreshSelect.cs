@@ -31,13 +31,10 @@ namespace msg
   {
     public CSWeapon_SkillRefreshSelectRes() {}
     
-    private ulong _result = default(ulong);
-    /// <summary>
-    /// Read with ReadUInt64 by the serializer, so the property is a ulong.
-    /// </summary>
+    private int _result = default(int);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong result
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int result
     {
       get { return _result; }
       set { _result = value; }
