@@ -153,6 +153,7 @@ public class GameNetClient_Ext
                     int sequence = elem.sequence;
 
                     MarkReceived(elem.flag, elem.sequence);
+                    elem.bHasRemove = true;
 
                     OnDataReceived(bytesMsg, ByteCount, sequence);
                 }

@@ -135,6 +135,7 @@ public class GameNetClientExtTests : GameNetClient_Ext
 
         var next = Msg(5, 1);
         Receive(ref next, ref expected);
+        Assert.True(next.bHasRemove);
         Receive(ref early, ref expected);
         Assert.Equal(new[] { "data 40", "mark 5", "data 5", "mark 6", "data 6" }, seen);
         Assert.Equal(7, expected);
