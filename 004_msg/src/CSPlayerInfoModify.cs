@@ -76,6 +76,7 @@ namespace msg{
         public PlayerClientData client_data
         {
             get { return _client_data; }
+            set { _client_data = value; }
         }
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -114,6 +115,7 @@ namespace msg{
         public int be_complained_num
         {
             get { return _be_complained_num; }
+            set { _be_complained_num = value; }
         }
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"not_response", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -121,6 +123,7 @@ namespace msg{
         public bool not_response
         {
             get { return _not_response; }
+            set { _not_response = value; }
         }
         /// <summary>
         /// Holds fields with unknown numbers so they survive a read and re-write round trip instead
@@ -159,6 +162,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return _player_id; }
             set { _player_id = value; }
         }
 
@@ -183,6 +187,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int open_h1z1_laddermatch
         {
+            get { return _open_h1z1_laddermatch; }
             set { _open_h1z1_laddermatch = value; }
         }
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
