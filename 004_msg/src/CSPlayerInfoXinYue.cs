@@ -50,6 +50,7 @@ namespace msg{
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int status
         {
+            get { return _status; }
             set { _status = value; }
         }
 
