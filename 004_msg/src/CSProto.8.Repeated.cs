@@ -249,6 +249,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private int _equiped_title;
@@ -256,6 +257,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int equiped_title
     {
+      get { return _equiped_title; }
       set { _equiped_title = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -290,6 +292,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -308,6 +311,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int equiped_title
     {
+      get { return _equiped_title; }
       set { _equiped_title = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
