@@ -124,11 +124,8 @@ public class GameNetClient_Ext
         if (elem.flag == 0)
         {
             //不可靠消息，直接收
-            byte[] bytesMsg = elem.bytesMsg;
-            int ByteCount = elem.ByteCount;
-            int sequence = elem.sequence;
             elem.bHasRemove = true;
-            OnDataReceived(bytesMsg, ByteCount, sequence);
+            OnDataReceived(elem.bytesMsg, elem.ByteCount, elem.sequence);
         }
         else
         {
@@ -148,14 +145,10 @@ public class GameNetClient_Ext
                         lastSequenceIn = (elem.sequence + 1);
                     }
                     //正是等待的包序号
-                    byte[] bytesMsg = elem.bytesMsg;
-                    int ByteCount = elem.ByteCount;
-                    int sequence = elem.sequence;
-
                     MarkReceived(elem.flag, elem.sequence);
                     elem.bHasRemove = true;
 
-                    OnDataReceived(bytesMsg, ByteCount, sequence);
+                    OnDataReceived(elem.bytesMsg, elem.ByteCount, elem.sequence);
                 }
                 else
                 {
