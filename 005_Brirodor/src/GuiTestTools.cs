@@ -359,9 +359,9 @@ namespace Brirodor
                         break;
                     }
                     //存在遮挡情况
-                    else if (GuiTestData.TryGetWidgetBorder(mHits.buffer[j].w, out Border truc3B)
-                        && v.x >= truc3B.Left && v.x <= truc3B.Right
-                        && v.y >= truc3B.Bottom && v.y <= truc3B.Top)
+                    else if (GuiTestData.TryGetWidgetBorder(mHits.buffer[j].w, out Border hitBorder)
+                        && v.x >= hitBorder.Left && v.x <= hitBorder.Right
+                        && v.y >= hitBorder.Bottom && v.y <= hitBorder.Top)
                     {
                         break;
                     }
@@ -411,18 +411,18 @@ namespace Brirodor
                         {
                             if (j != k)
                             {
-                                UILabel htLabel = labelList[k];
-                                if (GuiTestData.TryGetWidgetBorder(htLabel, out Border borderB))
+                                UILabel otherLabel = labelList[k];
+                                if (GuiTestData.TryGetWidgetBorder(otherLabel, out Border borderB))
                                 {
                                     OutFrameResult result = CalculateScreenBorderOutFrame(borderA, borderB);
                                     if (result != OutFrameResult.NONE)
                                     {
                                         // A pair is reported only when neither widget is already
                                         // marked as overlapped by something drawn above it.
-                                        if (!GuiTestData.IsWidgetOverlap(l) && !GuiTestData.IsWidgetOverlap(htLabel))
+                                        if (!GuiTestData.IsWidgetOverlap(l) && !GuiTestData.IsWidgetOverlap(otherLabel))
                                         {
                                             findLabelOutFrameWidget = true;
-                                            GuiTestData.AddUIBorderAndDetail(l.transform, htLabel.transform, result, ref borderB);
+                                            GuiTestData.AddUIBorderAndDetail(l.transform, otherLabel.transform, result, ref borderB);
                                         }
                                     }//end overlap result
                                 }//end try get border
@@ -476,15 +476,15 @@ namespace Brirodor
                         // overlap partners.
                         if ((w as UILabel) || (w as UISprite))
                         {
-                            if (GuiTestData.TryGetWidgetBorder(w, out Border truc))
+                            if (GuiTestData.TryGetWidgetBorder(w, out Border widgetBorder))
                             {
-                                OutFrameResult result = CalculateScreenBorderOutFrame(border, truc);
+                                OutFrameResult result = CalculateScreenBorderOutFrame(border, widgetBorder);
                                 if (result != OutFrameResult.NONE)
                                 {
                                     if (!GuiTestData.IsWidgetOverlap(l) && !GuiTestData.IsWidgetOverlap(w))
                                     {
                                         findLabelOutFrameWidget = true;
-                                        GuiTestData.AddUIBorderAndDetail(l.transform, w.transform, result, ref truc);
+                                        GuiTestData.AddUIBorderAndDetail(l.transform, w.transform, result, ref widgetBorder);
                                     }
                                 }
                             }
