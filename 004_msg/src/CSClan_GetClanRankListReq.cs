@@ -16,13 +16,13 @@ namespace msg
     /// The field starts at 10 and DefaultValue says 10, so 10 is never written and a missing value
     /// reads back as 10; setting 0 is written explicitly.
     /// </summary>
-    private int _number_per_page = (int)10;
+    private int _number_per_page = 10;
     /// <summary>
     /// Keep the initializer and DefaultValue equal; if they differ, a value equal to the attribute
     /// is dropped but a reader starts from the initializer.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)10)]
+    [global::System.ComponentModel.DefaultValue(10)]
     public int number_per_page
     {
       get { return _number_per_page; }

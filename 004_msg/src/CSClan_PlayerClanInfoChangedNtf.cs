@@ -40,9 +40,9 @@ namespace msg
     /// Starts true and DefaultValue is true, so true is never written and a missing field reads
     /// true; only false goes on the wire.
     /// </summary>
-    private bool _notify_client = (bool)true;
+    private bool _notify_client = true;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"notify_client", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((bool)true)]
+    [global::System.ComponentModel.DefaultValue(true)]
     public bool notify_client
     {
       get { return _notify_client; }

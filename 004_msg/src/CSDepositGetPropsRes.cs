@@ -99,7 +99,7 @@ namespace msg
             }
         }
 
-        [ProtoMember(13, IsRequired=false, Name="melee_prop_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(13, IsRequired=false, Name="melee_prop_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long melee_prop_id
         {
             get
@@ -112,7 +112,7 @@ namespace msg
             }
         }
 
-        [ProtoMember(14, IsRequired=false, Name="clan_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(14, IsRequired=false, Name="clan_point", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long clan_point
         {
             get
@@ -151,7 +151,7 @@ namespace msg
         /// Unsigned 32-bit value written as a varint; values above int.MaxValue still fit because
         /// the type is uint.
         /// </summary>
-        [ProtoMember(10, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(10, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint suit_id
         {
             get
@@ -181,7 +181,7 @@ namespace msg
             }
         }
 
-        [ProtoMember(15, IsRequired=false, Name="ladder_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(15, IsRequired=false, Name="ladder_point", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long ladder_point
         {
             get
@@ -207,7 +207,7 @@ namespace msg
             }
         }
 
-        [ProtoMember(12, IsRequired=false, Name="lucky_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(12, IsRequired=false, Name="lucky_point", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long lucky_point
         {
             get
@@ -220,7 +220,7 @@ namespace msg
             }
         }
 
-        [ProtoMember(17, IsRequired=false, Name="power_point", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(17, IsRequired=false, Name="power_point", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long power_point
         {
             get
@@ -309,7 +309,7 @@ namespace msg
         /// Signed 64-bit; a negative balance costs ten bytes on the wire under TwosComplement
         /// encoding.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="gold_balance", DataFormat=DataFormat.TwosComplement), DefaultValue((long)0L)]
+        [ProtoMember(3, IsRequired=false, Name="gold_balance", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long gold_balance
         {
             get

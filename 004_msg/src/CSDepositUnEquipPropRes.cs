@@ -73,7 +73,7 @@ namespace msg
         /// A long zero default on a uint property; it is used only for the skip-if-default
         /// comparison.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue((long) 0L)]
+        [ProtoMember(4, IsRequired=false, Name="suit_id", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public uint suit_id
         {
             get

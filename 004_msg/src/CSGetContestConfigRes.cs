@@ -20,9 +20,9 @@ namespace msg
 		/// Defaults to 1, matching the DefaultValue attribute. A value of 1 is not written, so a
 		/// missing field reads as 1, while 0 must be sent explicitly.
 		/// </summary>
-		private int _is_open_contest = (int)1;
+		private int _is_open_contest = 1;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_open_contest", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)1)]
+		[global::System.ComponentModel.DefaultValue(1)]
 		public int is_open_contest
 		{
 			get { return _is_open_contest; }

@@ -41,9 +41,9 @@ namespace msg
         /// The default is 1200 rather than 0, so this field is written only when it differs from
         /// 1200, and an absent field decodes as 1200.
         /// </summary>
-        private int _req_interval = (int)1200;
+        private int _req_interval = 1200;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"req_interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1200)]
+        [global::System.ComponentModel.DefaultValue(1200)]
         public int req_interval
         {
             get { return _req_interval; }

@@ -40,9 +40,9 @@ namespace msg
         /// <summary>
         /// The default is 1200; an absent field reads as 1200, and 1200 itself is not sent.
         /// </summary>
-        private int _req_interval = (int)1200;
+        private int _req_interval = 1200;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"req_interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1200)]
+        [global::System.ComponentModel.DefaultValue(1200)]
         public int req_interval
         {
             get { return _req_interval; }

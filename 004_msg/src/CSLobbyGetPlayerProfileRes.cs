@@ -998,9 +998,9 @@ namespace msg
     /// default is 0 would then read an omitted 1 as 0. The initializer and attribute must change
     /// together.
     /// </summary>
-    private int _enable_show_helmet = (int)1;
+    private int _enable_show_helmet = 1;
     [global::ProtoBuf.ProtoMember(93, IsRequired = false, Name=@"enable_show_helmet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int enable_show_helmet
     {
       get { return _enable_show_helmet; }

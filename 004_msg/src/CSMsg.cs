@@ -311,9 +311,9 @@ namespace msg{
         /// initializer to restore 100. If the two values drift apart, a missing field decodes as
         /// the wrong score.
         /// </summary>
-        private int _credit_score = (int)100;
+        private int _credit_score = 100;
         [global::ProtoBuf.ProtoMemberAttribute(18, IsRequired = false, Name=@"credit_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int credit_score
         {
             get { return _credit_score;}

@@ -22,12 +22,12 @@ namespace msg{
         /// Starts at -1, not 0, matching the DefaultValue on the property, so an untouched instance
         /// is treated as holding the default and the field is left off the wire.
         /// </summary>
-        private int _open_h1z1_laddermatch = (int)-1;
+        private int _open_h1z1_laddermatch = -1;
         /// <summary>
         /// Same -1 default as open_h1z1_laddermatch; if the initializer and the DefaultValue
         /// attribute ever differ, a fresh message would serialize a value nobody set.
         /// </summary>
-        private int _be_complained_num = (int)-1;
+        private int _be_complained_num = -1;
         private bool _not_response;
         private pb::IExtension extensionObject;
 
@@ -103,7 +103,7 @@ namespace msg{
         /// gets no field keeps -1.
         /// </summary>
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"open_h1z1_laddermatch", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int open_h1z1_laddermatch
         {
             get { return _open_h1z1_laddermatch; }
@@ -111,7 +111,7 @@ namespace msg{
         }
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"be_complained_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int be_complained_num
         {
             get { return _be_complained_num; }
@@ -147,7 +147,7 @@ namespace msg{
         /// <summary>
         /// Unlike the request, this side defaults to 0; a missing field here reads as 0, not -1.
         /// </summary>
-        private int _open_h1z1_laddermatch = (int)0;
+        private int _open_h1z1_laddermatch = 0;
         private pb::IExtension extensionObject;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -34,7 +34,7 @@ namespace msg{
     public class CSPlayerInfoXinYueRes : pb::IExtensible
     {
         private int _result;
-        private int _status = (int)0;
+        private int _status = 0;
         private ulong _report_time;
         private pb::IExtension extensionObject;
 

@@ -31,8 +31,8 @@ namespace msg{
     public class CSPraiseRoomSettingRes : pb::IExtensible
     {
         private int _result;
-        private int _room_praise_count = (int)0;
-        private int _owner_praise_count = (int)0;
+        private int _room_praise_count = 0;
+        private int _owner_praise_count = 0;
         private pb::IExtension extensionObject;
 
         /// <summary>

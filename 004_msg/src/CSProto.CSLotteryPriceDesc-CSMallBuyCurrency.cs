@@ -599,9 +599,9 @@ namespace msg
     /// therefore never written, and a reader that gets no tag 3 sees 1. Changing either the
     /// initializer or the attribute alone would make sender and reader disagree.
     /// </summary>
-    private int _page_count = (int)1;
+    private int _page_count = 1;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"page_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int page_count
     {
       get { return _page_count; }

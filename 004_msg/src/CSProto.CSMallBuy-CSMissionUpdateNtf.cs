@@ -16,13 +16,13 @@ namespace msg {
     /// the tag keeps 1. If the initializer and the attribute disagreed, an omitted field would
     /// decode differently from what was set.
     /// </summary>
-    private int _type = (int)1;
+    private int _type = 1;
     /// <summary>
     /// TwosComplement writes a plain varint. Small positive values are compact (300 takes two
     /// bytes), but any negative int is sign-extended to ten bytes.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int type
     {
       get { return _type; }
@@ -112,9 +112,9 @@ namespace msg {
     /// Defaults to 1, like the request's type. A reply carrying 1 is therefore omitted and read
     /// back as 1.
     /// </summary>
-    private int _type = (int)1;
+    private int _type = 1;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int type
     {
       get { return _type; }
@@ -467,9 +467,9 @@ namespace msg {
     /// The initializer must stay equal to DefaultValue(5). Otherwise an unsent field would decode
     /// to 5 while a fresh object held something else.
     /// </summary>
-    private int _type = (int)5;
+    private int _type = 5;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)5)]
+    [global::System.ComponentModel.DefaultValue(5)]
     public int type
     {
       get { return _type; }

@@ -202,7 +202,7 @@ namespace msg
     /// initializer. If the two differ, a sender's 10 is omitted but then read back as a different
     /// value.
     /// </summary>
-    private int _number_per_page = (int)10;
+    private int _number_per_page = 10;
     private int _rank_class = default(int);
     private global::ProtoBuf.IExtension extensionObject;
     public CSRankGetTopReq() {}
@@ -246,7 +246,7 @@ namespace msg
     /// Matches the initializer of 10. Changing one without the other silently changes the page size
     /// the receiver sees when tag 4 is omitted.
     /// </summary>
-    [global::System.ComponentModel.DefaultValue((int)10)]
+    [global::System.ComponentModel.DefaultValue(10)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int number_per_page
     {
@@ -278,10 +278,10 @@ namespace msg
     private int _rank_type = default(int);
     private int _page_index = default(int);
     /// <summary>
-    /// Same pairing rule as in the request: this initializer and DefaultValue((int)10) must agree,
+    /// Same pairing rule as in the request: this initializer and DefaultValue(10) must agree,
     /// or an omitted tag 3 decodes to the wrong page size.
     /// </summary>
-    private int _number_per_page = (int)10;
+    private int _number_per_page = 10;
     /// <summary>
     /// Total number of pages. It defaults to zero and is omitted from the wire when zero.
     /// </summary>
@@ -341,7 +341,7 @@ namespace msg
       get { return _page_index; }
       set { _page_index = value; }
     }
-    [global::System.ComponentModel.DefaultValue((int)10)]
+    [global::System.ComponentModel.DefaultValue(10)]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int number_per_page
     {
@@ -424,7 +424,7 @@ namespace msg
     /// missing tag 3 therefore treats the request as true, so the initializer and
     /// DefaultValue(true) must stay equal.
     /// </summary>
-    private bool _del_flg = (bool)true;
+    private bool _del_flg = true;
     private global::ProtoBuf.IExtension extensionObject;
     public CSReadMailsReq() {}
     
@@ -443,7 +443,7 @@ namespace msg
     /// <summary>
     /// Must match the true initializer above. See the rule on the field.
     /// </summary>
-    [global::System.ComponentModel.DefaultValue((bool)true)]
+    [global::System.ComponentModel.DefaultValue(true)]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="del_flg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool del_flg
     {

@@ -232,7 +232,7 @@ namespace msg
         /// <summary>
         /// Tag 3, declared after tag 1 but before tag 2. Keep the number when moving the property.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="invitor_uin", DataFormat=DataFormat.TwosComplement), DefaultValue((ulong)0UL)]
+        [ProtoMember(3, IsRequired=false, Name="invitor_uin", DataFormat=DataFormat.TwosComplement), DefaultValue(0UL)]
         public ulong invitor_uin
         {
             get

@@ -189,7 +189,7 @@ namespace msg{
     public class CSQaccComplaintRes : pb::IExtensible
     {
         private int _result;
-        private int _remain_complaint_times_today = (int)0;
+        private int _remain_complaint_times_today = 0;
         private pb::IExtension extensionObject;
 
         /// <summary>

@@ -186,9 +186,9 @@ namespace msg
 		/// a decoded message with no camp reads 1, not 0. Changing only one of the two makes an
 		/// omitted camp decode wrongly.
 		/// </summary>
-		private int _camp = (int)1;
+		private int _camp = 1;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)1)]
+		[global::System.ComponentModel.DefaultValue(1)]
 		public int camp
 		{
 			get { return _camp; }
@@ -238,9 +238,9 @@ namespace msg
 		/// Same rule as camp: an ai_level of 1 is omitted on the wire and restored by the
 		/// initializer. The initializer and the attribute must change together.
 		/// </summary>
-		private int _ai_level = (int)1;
+		private int _ai_level = 1;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ai_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)1)]
+		[global::System.ComponentModel.DefaultValue(1)]
 		public int ai_level
 		{
 			get { return _ai_level; }
@@ -285,7 +285,7 @@ namespace msg
 		/// The explicit 0 equals default(ulong), so a team_id of 0 is not written. A receiver
 		/// cannot tell "no team" apart from an absent field.
 		/// </summary>
-		private ulong _team_id = (ulong)0;
+		private ulong _team_id = 0;
 		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((ulong)0)]
 		public ulong team_id
@@ -293,7 +293,7 @@ namespace msg
 			get { return _team_id; }
 			set { _team_id = value; }
 		}
-		private uint _team_member_count = (uint)0;
+		private uint _team_member_count = 0;
 		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"team_member_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((uint)0)]
 		public uint team_member_count
@@ -449,17 +449,17 @@ namespace msg
 		/// The explicit 0 matches the DefaultValue, so a content_type of 0 is never sent and
 		/// decodes as 0.
 		/// </summary>
-		private int _content_type = (int)0;
+		private int _content_type = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"content_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int content_type
 		{
 			get { return _content_type; }
 			set { _content_type = value; }
 		}
-		private int _ds_team_id = (int)0;
+		private int _ds_team_id = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ds_team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int ds_team_id
 		{
 			get { return _ds_team_id; }

@@ -9,8 +9,8 @@ namespace msg
 	[Serializable, ProtoContract(Name=@"PlayerSimpleInfo")]
 	public class PlayerSimpleInfo : IExtensible
 	{
-		private int _enable_show_helmet = (int)1;
-		private int _credit_score = (int)100;
+		private int _enable_show_helmet = 1;
+		private int _credit_score = 100;
 		private readonly List<int> _forbid_weapon_list = new List<int>();
 		private string _national_flag_url = "";
 		public PlayerSimpleInfo() {}
@@ -286,7 +286,7 @@ namespace msg
 			get { return _survival_info; }
 			set { _survival_info = value; }
 		}
-		[DefaultValue((int)1)]
+		[DefaultValue(1)]
 		[ProtoMember(61, IsRequired = false, Name=@"enable_show_helmet", DataFormat = DataFormat.TwosComplement)]
 		public int enable_show_helmet
 		{
@@ -421,7 +421,7 @@ namespace msg
 			get { return _zone_id; }
 			set { _zone_id = value; }
 		}
-		[DefaultValue((int)100)]
+		[DefaultValue(100)]
 		[ProtoMember(35, IsRequired = false, Name=@"credit_score", DataFormat = DataFormat.TwosComplement)]
 		public int credit_score
 		{

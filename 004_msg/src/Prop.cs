@@ -15,13 +15,13 @@ namespace msg
         /// value equal to its default, so a receiver relies on this initialiser to recover num = 1
         /// when the field is absent.
         /// </summary>
-        private uint _num = (uint)1;
+        private uint _num = 1;
         private uint _exp;
         /// <summary>
         /// Same pairing as num: default 1 is both initialised here and declared below; changing one
         /// without the other makes an absent field decode to a different value than was sent.
         /// </summary>
-        private int _aging_type = (int)1;
+        private int _aging_type = 1;
         private uint _expire_time;
         private int _durable;
         private int _gain_source;
@@ -102,7 +102,7 @@ namespace msg
         /// Default 1 rather than 0; a sender that means 0 must set it explicitly so it is emitted.
         /// </summary>
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"aging_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int aging_type
         {
             get { return _aging_type; }

@@ -244,7 +244,7 @@ namespace msg
     /// This initializer must match DefaultValue((uint)10). A value of 10 is omitted when sending,
     /// and the reader gets 10 back only from this initializer.
     /// </summary>
-    private uint _worldchat_req_second = (uint)10;
+    private uint _worldchat_req_second = 10;
     private byte[] _lobby_bg_url;
     /// <summary>
     /// Each entry is its own length-delimited record under tag 24, and entry order is kept.

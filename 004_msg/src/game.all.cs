@@ -35,7 +35,7 @@ namespace msg {
         }
 
         [ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"last_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((ulong)ulong.MinValue)]
+        [System.ComponentModel.DefaultValue(ulong.MinValue)]
         public ulong last_time {
             get { return _last_time; }
             set { _last_time = value; }
@@ -66,14 +66,14 @@ namespace msg {
         }
 
         [ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"version", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((ulong)ulong.MinValue)]
+        [System.ComponentModel.DefaultValue(ulong.MinValue)]
         public ulong version {
             get { return _version; }
             set { _version = value; }
         }
 
         [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"last_purchase_time", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((ulong)ulong.MinValue)]
+        [System.ComponentModel.DefaultValue(ulong.MinValue)]
         public ulong last_purchase_time {
             get { return _last_purchase_time; }
             set { _last_purchase_time = value; }
@@ -112,7 +112,7 @@ namespace msg {
         /// This 10 and the DefaultValue(10) on refresh_times_limit must change together. Otherwise
         /// an omitted field would read back as a different limit than the sender held.
         /// </summary>
-        private int _refresh_times_limit = (int)10;
+        private int _refresh_times_limit = 10;
         private long _mall_currency;
         private int _mall_currency_today;
         private int _mall_currency_limit;
@@ -172,7 +172,7 @@ namespace msg {
         /// either may move in source without effect.
         /// </summary>
         [ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"refresh_times_limit", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue((int)10)]
+        [System.ComponentModel.DefaultValue(10)]
         public int refresh_times_limit {
             get { return _refresh_times_limit; }
             set { _refresh_times_limit = value; }

@@ -18,29 +18,29 @@ namespace msg
 		/// Each field initializer matches its DefaultValue attribute. A field that is absent from
 		/// the message keeps this value after deserialization, so the two must stay in sync.
 		/// </summary>
-		private int _player_state = (int)0;
-		private int _role = (int)0;
-		private uint _last_login_time = (uint)0;
-		private uint _join_clan_time = (uint)0;
-		private uint _total_activity = (uint)0;
-		private uint _cur_day_activity = (uint)0;
-		private uint _cur_week_activity = (uint)0;
-        private uint _last_change_activity_time = (uint)0;
-		private int _exp_level = (int)0;
+		private int _player_state = 0;
+		private int _role = 0;
+		private uint _last_login_time = 0;
+		private uint _join_clan_time = 0;
+		private uint _total_activity = 0;
+		private uint _cur_day_activity = 0;
+		private uint _cur_week_activity = 0;
+        private uint _last_change_activity_time = 0;
+		private int _exp_level = 0;
 		private byte[] _portait_url;
-		private int _muzzle_flag = (int)0;
-		private uint _lobby_busid = (uint)0;
-		private uint _total_honor_point = (uint)0;
-		private int _last_clan_level = (int)0;
-		private int _vip_level = (int)0;
-		private int _ladder_score = (int)0;
+		private int _muzzle_flag = 0;
+		private uint _lobby_busid = 0;
+		private uint _total_honor_point = 0;
+		private int _last_clan_level = 0;
+		private int _vip_level = 0;
+		private int _ladder_score = 0;
 		private byte[] _open_id;
-		private uint _last_change_role_time = (uint)0;
-		private int _cur_day_clan_point = (int)0;
-		private uint _reset_clan_point_time = (uint)0;
-		private int _turn_clan_point_flag = (int)0;
-		private ulong _head_frame = (ulong)0;
-        private int _gender = (int)0;
+		private uint _last_change_role_time = 0;
+		private int _cur_day_clan_point = 0;
+		private uint _reset_clan_point_time = 0;
+		private int _turn_clan_point_flag = 0;
+		private ulong _head_frame = 0;
+        private int _gender = 0;
 
 
 
@@ -311,10 +311,10 @@ namespace msg
 	[global::System.Serializable, ProtoBuf.ProtoContract(Name=@"ClanRecordInfo")]
 	public class ClanRecordInfo : ProtoBuf.IExtensible
 	{
-		private int _daily_maintanence_activity_members = (int)0;
-		private int _daily_maintanence_activity_level = (int)0;
-		private uint _last_update_activity_time = (uint)0;
-		private uint _last_daily_maintanence_time = (uint)0;
+		private int _daily_maintanence_activity_members = 0;
+		private int _daily_maintanence_activity_level = 0;
+		private uint _last_update_activity_time = 0;
+		private uint _last_daily_maintanence_time = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"daily_maintanence_activity_members", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
         public int daily_maintanence_activity_members
@@ -428,10 +428,10 @@ namespace msg
 	public class ClientBubbleCfg : ProtoBuf.IExtensible
 	{
 		private int _bubble_id;
-		private int _bubble_type = (int)0;
+		private int _bubble_type = 0;
 		private byte[] _bubble_content;
-		private uint _show_begin_time = (uint)0;
-		private uint _show_end_time = (uint)0;
+		private uint _show_begin_time = 0;
+		private uint _show_end_time = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bubble_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int bubble_id
 		{
@@ -522,7 +522,7 @@ namespace msg
 		/// omitted on the wire, and the receiver restores the same member from this initializer.
 		/// </summary>
 		private EClientClickType _click_type = EClientClickType.kClientClickType_GoldChicken;
-		private int _times_total = (int)0;
+		private int _times_total = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"click_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(EClientClickType.kClientClickType_GoldChicken)]
 		public EClientClickType click_type
@@ -554,27 +554,27 @@ namespace msg
 	{
 		private int _contest_type;
 		private int _award_stage;
-		private int _gold_award = (int)0;
-		private int _exp_award = (int)0;
-		private int _diamond_award = (int)0;
-		private int _weaponpoint_award = (int)0;
+		private int _gold_award = 0;
+		private int _exp_award = 0;
+		private int _diamond_award = 0;
+		private int _weaponpoint_award = 0;
 		/// <summary>
 		/// Each item slot uses four consecutive field numbers: award_id, award_num, aging_type,
 		/// expire_time. Slot 1 is 7 to 10, slot 2 is 11 to 14, and slot 3 is 15 to 18. An award_id
 		/// of 0 matches the default and is not sent.
 		/// </summary>
-		private ulong _award_id1 = (ulong)0;
-		private int _award_num1 = (int)0;
-		private int _aging_type1 = (int)0;
-		private uint _expire_time1 = (uint)0;
-		private ulong _award_id2 = (ulong)0;
-		private int _award_num2 = (int)0;
-		private int _aging_type2 = (int)0;
-		private uint _expire_time2 = (uint)0;
-		private ulong _award_id3 = (ulong)0;
-		private int _award_num3 = (int)0;
-		private int _aging_type3 = (int)0;
-		private uint _expire_time3 = (uint)0;
+		private ulong _award_id1 = 0;
+		private int _award_num1 = 0;
+		private int _aging_type1 = 0;
+		private uint _expire_time1 = 0;
+		private ulong _award_id2 = 0;
+		private int _award_num2 = 0;
+		private int _aging_type2 = 0;
+		private uint _expire_time2 = 0;
+		private ulong _award_id3 = 0;
+		private int _award_num3 = 0;
+		private int _aging_type3 = 0;
+		private uint _expire_time3 = 0;
 	
 		/// <summary>
 		/// Required means this field is written even when it is 0, and a message without it fails
@@ -775,10 +775,10 @@ namespace msg
 	public class ClientContestCfg : ProtoBuf.IExtensible
 	{
 		private int _contest_id;
-		private int _contest_type = (int)0;
-		private int _stage = (int)0;
-		private uint _stage_begin_time = (uint)0;
-		private uint _stage_end_time = (uint)0;
+		private int _contest_type = 0;
+		private int _stage = 0;
+		private uint _stage_begin_time = 0;
+		private uint _stage_end_time = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"contest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int contest_id
 		{
