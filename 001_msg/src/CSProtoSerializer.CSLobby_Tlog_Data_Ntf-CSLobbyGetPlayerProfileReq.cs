@@ -7,133 +7,133 @@ namespace msg
 {
 	public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
-		private static void Write(CSLobby_Tlog_Data_Ntf a, ProtoBuf.ProtoWriter b)
+		private static void Write(CSLobby_Tlog_Data_Ntf obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted, because this writer knows only this type's fields;
 			// a subclass would lose its extra fields, so it throws instead.
-			if((object)a.GetType() != (object)typeof(CSLobby_Tlog_Data_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_Data_Ntf), a.GetType());
+			if((object)obj.GetType() != (object)typeof(CSLobby_Tlog_Data_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_Data_Ntf), obj.GetType());
 			byte[] x;
 			// A null array is skipped, but an empty array is still written as a zero-length field.
-			if((x = a.name) != null)
+			if((x = obj.name) != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteBytes(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteBytes(x, writer);
 			}
-			if((x = a.data) != null)
+			if((x = obj.data) != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteBytes(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteBytes(x, writer);
 			}
 			// Unknown fields kept from an earlier read are written back after the known fields.
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static void Write(CSLobby_Tlog_Multi_Array_Data_Ntf a, ProtoBuf.ProtoWriter b)
+		private static void Write(CSLobby_Tlog_Multi_Array_Data_Ntf obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)a.GetType() != (object)typeof(CSLobby_Tlog_Multi_Array_Data_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_Multi_Array_Data_Ntf), a.GetType());
+			if((object)obj.GetType() != (object)typeof(CSLobby_Tlog_Multi_Array_Data_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_Multi_Array_Data_Ntf), obj.GetType());
 			byte[] x;
-			if((x = a.name) != null)
+			if((x = obj.name) != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteBytes(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteBytes(x, writer);
 			}
 			List<TlogDataItem> xl;
 			// A null list writes nothing. Each item repeats field 3 as its own length-prefixed
 			// sub-message, so StartSubItem and EndSubItem must pair around the nested Write.
-			if((xl = a.tlog_data_list) != null)
+			if((xl = obj.tlog_data_list) != null)
 				foreach(TlogDataItem i in xl)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken t = ProtoBuf.ProtoWriter.StartSubItem(i, b);
-					Write(i, b);
-					ProtoBuf.ProtoWriter.EndSubItem(t, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken t = ProtoBuf.ProtoWriter.StartSubItem(i, writer);
+					Write(i, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(t, writer);
 				}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static void Write(CSLobby_Tlog_NewbieGuide_Ntf a, ProtoBuf.ProtoWriter b)
+		private static void Write(CSLobby_Tlog_NewbieGuide_Ntf obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)a.GetType() != (object)typeof(CSLobby_Tlog_NewbieGuide_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_NewbieGuide_Ntf), a.GetType());
+			if((object)obj.GetType() != (object)typeof(CSLobby_Tlog_NewbieGuide_Ntf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobby_Tlog_NewbieGuide_Ntf), obj.GetType());
 			int x;
 			// Zero is never written, so the receiver cannot tell a zero value from an absent
 			// field.
-			if((x = a.chapter_complete_time) != 0)
+			if((x = obj.chapter_complete_time) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.self_esteem) != 0)
+			if((x = obj.self_esteem) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.ship_training_complete_time) != 0)
+			if((x = obj.ship_training_complete_time) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.ship_training_kill_num) != 0)
+			if((x = obj.ship_training_kill_num) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.first_game_mode) != 0)
+			if((x = obj.first_game_mode) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.first_proficiency) != 0)
+			if((x = obj.first_proficiency) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			if((x = a.score) != 0)
+			if((x = obj.score) != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(x, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(x, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		// CSLobby2Client_PaySvrd_Ntf
-		private static CSLobby2Client_PaySvrd_Ntf Read(CSLobby2Client_PaySvrd_Ntf a, ProtoBuf.ProtoReader b)
+		private static CSLobby2Client_PaySvrd_Ntf Read(CSLobby2Client_PaySvrd_Ntf obj, ProtoBuf.ProtoReader reader)
 		{
 			int f;
-			while((f = b.ReadFieldHeader()) > 0)
+			while((f = reader.ReadFieldHeader()) > 0)
 			{
 				// The object is created on the first field, so an instance passed in by the caller
 				// is filled rather than replaced.
-				if((object)a == null) { a = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+				if((object)obj == null) { obj = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				// Unrecognised field numbers are kept as extension data instead of being dropped.
-				switch(f) { case 1: a.result = b.ReadInt32(); break; default: b.AppendExtensionData(a); break; }
+				switch(f) { case 1: obj.result = reader.ReadInt32(); break; default: reader.AppendExtensionData(obj); break; }
 			}
 			// An empty message still returns a new instance, never null.
-			if((object)a == null) { a = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-			return a;
+			if((object)obj == null) { obj = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			return obj;
 		}
 		// CSLobbyCommonRes
-		private static CSLobbyCommonRes Read(CSLobbyCommonRes a, ProtoBuf.ProtoReader b)
+		private static CSLobbyCommonRes Read(CSLobbyCommonRes obj, ProtoBuf.ProtoReader reader)
 		{
 			int f;
-			while((f = b.ReadFieldHeader()) > 0)
+			while((f = reader.ReadFieldHeader()) > 0)
 			{
-				if((object)a == null) { a = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-				switch(f) { case 1: a.result = b.ReadUInt32(); break; default: b.AppendExtensionData(a); break; }
+				if((object)obj == null) { obj = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+				switch(f) { case 1: obj.result = reader.ReadUInt32(); break; default: reader.AppendExtensionData(obj); break; }
 			}
-			if((object)a == null) { a = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-			return a;
+			if((object)obj == null) { obj = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			return obj;
 		}
 
-		private static void Write(CSLobbyGetPlayerProfileReq a, ProtoBuf.ProtoWriter b)
+		private static void Write(CSLobbyGetPlayerProfileReq obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object)a.GetType() != (object)typeof(CSLobbyGetPlayerProfileReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobbyGetPlayerProfileReq), a.GetType());
+			if((object)obj.GetType() != (object)typeof(CSLobbyGetPlayerProfileReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSLobbyGetPlayerProfileReq), obj.GetType());
 			ulong xx;
-			if((xx = a.player_id) != 0UL)
+			if((xx = obj.player_id) != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(xx, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt64(xx, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 }

@@ -12,13 +12,13 @@ namespace msg {
     /// buff_value and 3 is immediate_effect. Any other field number is kept as extension data. The
     /// caller may pass an existing object to fill in place, or null to get a new one.
     /// </summary>
-    private static PropSkillBuff Read(PropSkillBuff a, ProtoReader b )
+    private static PropSkillBuff Read(PropSkillBuff obj, ProtoReader reader )
     {
       int num;
       // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends the
       // loop. If a scalar field occurs more than once, each read overwrites the last, so the final
       // occurrence wins.
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -28,60 +28,60 @@ namespace msg {
             {
               // Unrecognised field numbers are not dropped. Their raw bytes are stored on the
               // object so that a later write can emit them again unchanged.
-              if (a == null)
+              if (obj == null)
               {
                 // The instance is created lazily inside every branch. A caller-supplied object is
                 // therefore filled in place, and only a null a leads to an allocation.
                 PropSkillBuff local = new PropSkillBuff();
                 // NoteObject registers the new instance with the reader before any of its fields
                 // are read, which protobuf-net relies on for reference tracking.
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              b.AppendExtensionData((IExtensible) a);
+              reader.AppendExtensionData((IExtensible) obj);
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PropSkillBuff local = new PropSkillBuff();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.immediate_effect = b.ReadBoolean();
+              obj.immediate_effect = reader.ReadBoolean();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillBuff local = new PropSkillBuff();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.buff_value = b.ReadInt32();
+            obj.buff_value = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PropSkillBuff local = new PropSkillBuff();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.buff_type = b.ReadInt32();
+          obj.buff_type = reader.ReadInt32();
         }
       }
       // For an empty message the loop never runs, and this step still produces a default instance.
       // The method never returns null.
-      if (a == null)
+      if (obj == null)
       {
         PropSkillBuff local = new PropSkillBuff();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -89,10 +89,10 @@ namespace msg {
     /// refresh_position, 4 refresh_skill_property (repeated), 5 reset_daily_skill_refresh_time and
     /// 6 daily_skill_refresh_times. Other numbers go to extension data.
     /// </summary>
-    private static PropSkillInfo Read(PropSkillInfo a, ProtoReader b )
+    private static PropSkillInfo Read(PropSkillInfo obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -106,244 +106,244 @@ namespace msg {
                 {
                   if (num != 6)
                   {
-                    if (a == null)
+                    if (obj == null)
                     {
                       PropSkillInfo local = new PropSkillInfo();
-                      ProtoReader.NoteObject((object) local, b);
-                      a = local;
+                      ProtoReader.NoteObject((object) local, reader);
+                      obj = local;
                     }
-                    b.AppendExtensionData((IExtensible) a);
+                    reader.AppendExtensionData((IExtensible) obj);
                   }
                   else
                   {
-                    if (a == null)
+                    if (obj == null)
                     {
                       PropSkillInfo local = new PropSkillInfo();
-                      ProtoReader.NoteObject((object) local, b);
-                      a = local;
+                      ProtoReader.NoteObject((object) local, reader);
+                      obj = local;
                     }
-                    a.daily_skill_refresh_times = b.ReadInt32();
+                    obj.daily_skill_refresh_times = reader.ReadInt32();
                   }
                 }
                 else
                 {
-                  if (a == null)
+                  if (obj == null)
                   {
                     PropSkillInfo local = new PropSkillInfo();
-                    ProtoReader.NoteObject((object) local, b);
-                    a = local;
+                    ProtoReader.NoteObject((object) local, reader);
+                    obj = local;
                   }
                   // Field 5 is read as an unsigned varint, like the other time fields in these
                   // messages. The writer must encode it the same way, or values past the signed
                   // range are misread.
-                  a.reset_daily_skill_refresh_time = b.ReadUInt32();
+                  obj.reset_daily_skill_refresh_time = reader.ReadUInt32();
                 }
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PropSkillInfo local = new PropSkillInfo();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                List<PropSkillProperty> refreshSkillProperty = a.refresh_skill_property;
+                List<PropSkillProperty> refreshSkillProperty = obj.refresh_skill_property;
                 if (refreshSkillProperty == null)
                   refreshSkillProperty = new List<PropSkillProperty>();
                 // The field number is captured so that the loop below keeps going only while the
                 // next header repeats it. TryReadFieldHeader leaves any other header in place for
                 // the outer loop.
-                int field = b.FieldNumber;
+                int field = reader.FieldNumber;
                 do
                 {
                   List<PropSkillProperty> local = refreshSkillProperty;
                   // Each element is a length-prefixed sub-message. StartSubItem bounds the nested
                   // Read to that length, and EndSubItem restores the outer position. Both calls
                   // must stay paired, or everything after the element is misparsed.
-                  SubItemToken token = ProtoReader.StartSubItem(b);
+                  SubItemToken token = ProtoReader.StartSubItem(reader);
                   // Passing null makes the nested Read allocate a fresh element for every entry
                   // instead of reusing one.
-                  PropSkillProperty instance = Read((PropSkillProperty) null, b);
-                  ProtoReader.EndSubItem(token, b);
+                  PropSkillProperty instance = Read((PropSkillProperty) null, reader);
+                  ProtoReader.EndSubItem(token, reader);
                   local.Add(instance);
                 }
-                while (b.TryReadFieldHeader(field));
+                while (reader.TryReadFieldHeader(field));
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PropSkillInfo local = new PropSkillInfo();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.refresh_position = b.ReadInt32();
+              obj.refresh_position = reader.ReadInt32();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillInfo local = new PropSkillInfo();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            List<PropSkillProperty> skillProperty = a.skill_property;
+            List<PropSkillProperty> skillProperty = obj.skill_property;
             if (skillProperty == null)
               skillProperty = new List<PropSkillProperty>();
             // Consecutive field-2 entries are read in one pass. A field-2 entry that turns up
             // after some other field re-enters this branch and is read the same way.
-            int field = b.FieldNumber;
+            int field = reader.FieldNumber;
             do
             {
               List<PropSkillProperty> local = skillProperty;
               // Each skill_property element is bounded by its own sub-item token, as for field 4.
-              SubItemToken token = ProtoReader.StartSubItem(b);
-              PropSkillProperty instance = Read((PropSkillProperty) null, b);
-              ProtoReader.EndSubItem(token, b);
+              SubItemToken token = ProtoReader.StartSubItem(reader);
+              PropSkillProperty instance = Read((PropSkillProperty) null, reader);
+              ProtoReader.EndSubItem(token, reader);
               local.Add(instance);
             }
-            while (b.TryReadFieldHeader(field));
+            while (reader.TryReadFieldHeader(field));
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PropSkillInfo local = new PropSkillInfo();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.skill_id = b.ReadInt32();
+          obj.skill_id = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PropSkillInfo local = new PropSkillInfo();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Decodes a PropSkillItem. Field 1 is prop_skill_id and field 2 is the repeated
     /// prop_skill_buffs, each a nested PropSkillBuff. Other numbers go to extension data.
     /// </summary>
-    private static PropSkillItem Read(PropSkillItem a, ProtoReader b )
+    private static PropSkillItem Read(PropSkillItem obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
           if (num != 2)
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillItem local = new PropSkillItem();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillItem local = new PropSkillItem();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            List<PropSkillBuff> propSkillBuffs = a.prop_skill_buffs;
+            List<PropSkillBuff> propSkillBuffs = obj.prop_skill_buffs;
             if (propSkillBuffs == null)
               propSkillBuffs = new List<PropSkillBuff>();
             // Entries are read while the following header still carries this same field number.
-            int field = b.FieldNumber;
+            int field = reader.FieldNumber;
             do
             {
               List<PropSkillBuff> local = propSkillBuffs;
               // The nested PropSkillBuff read stops at the end of its sub-item, because its
               // ReadFieldHeader returns 0 there rather than running into the parent's fields.
-              SubItemToken token = ProtoReader.StartSubItem(b);
-              PropSkillBuff instance = Read((PropSkillBuff) null, b);
-              ProtoReader.EndSubItem(token, b);
+              SubItemToken token = ProtoReader.StartSubItem(reader);
+              PropSkillBuff instance = Read((PropSkillBuff) null, reader);
+              ProtoReader.EndSubItem(token, reader);
               local.Add(instance);
             }
-            while (b.TryReadFieldHeader(field));
+            while (reader.TryReadFieldHeader(field));
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PropSkillItem local = new PropSkillItem();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.prop_skill_id = b.ReadInt32();
+          obj.prop_skill_id = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PropSkillItem local = new PropSkillItem();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Decodes a PropSkillProperty. Field 1 is property_id and field 2 is star, both signed 32-bit
     /// varints. This reader is also used for both property lists in PropSkillInfo.
     /// </summary>
-    private static PropSkillProperty Read(PropSkillProperty a, ProtoReader b )
+    private static PropSkillProperty Read(PropSkillProperty obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
           if (num != 2)
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillProperty local = new PropSkillProperty();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillProperty local = new PropSkillProperty();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.star = b.ReadInt32();
+            obj.star = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PropSkillProperty local = new PropSkillProperty();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.property_id = b.ReadInt32();
+          obj.property_id = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PropSkillProperty local = new PropSkillProperty();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -351,93 +351,93 @@ namespace msg {
     /// unsigned 64-bit varints, followed by any extension data. The field numbers and wire types
     /// must match the Read method below.
     /// </summary>
-    private static void Write(PropSkillSwitch a, ProtoWriter b )
+    private static void Write(PropSkillSwitch obj, ProtoWriter writer )
     {
       // This writer knows only the fields of PropSkillSwitch itself. A derived type is rejected
       // with an exception rather than written without its extra members.
-      if (a.GetType() != typeof (PropSkillSwitch))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PropSkillSwitch), a.GetType());
-      ulong num = a.comm_item_id;
+      if (obj.GetType() != typeof (PropSkillSwitch))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PropSkillSwitch), obj.GetType());
+      ulong num = obj.comm_item_id;
       // A zero value is not written at all. The reader leaves an absent field at its default, so 0
       // still round-trips as 0 while costing no bytes.
       if (num != 0UL)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(num, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(num, writer);
       }
       // skill_switch_bit is treated as one 64-bit unsigned value. For example, a value of 5 is
       // sent as the single varint byte 0x05 after the header for field 2.
-      ulong skillSwitchBit = a.skill_switch_bit;
+      ulong skillSwitchBit = obj.skill_switch_bit;
       if (skillSwitchBit != 0UL)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(skillSwitchBit, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(skillSwitchBit, writer);
       }
       // Extension data captured by Read is written after the known fields. Unknown fields
       // therefore survive a read-then-write pass.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Decodes a PropSkillSwitch. Both known fields are read as unsigned 64-bit varints, matching
     /// the writer above.
     /// </summary>
-    private static PropSkillSwitch Read(PropSkillSwitch a, ProtoReader b )
+    private static PropSkillSwitch Read(PropSkillSwitch obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
           if (num != 2)
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillSwitch local = new PropSkillSwitch();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PropSkillSwitch local = new PropSkillSwitch();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.skill_switch_bit = b.ReadUInt64();
+            obj.skill_switch_bit = reader.ReadUInt64();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PropSkillSwitch local = new PropSkillSwitch();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.comm_item_id = b.ReadUInt64();
+          obj.comm_item_id = reader.ReadUInt64();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PropSkillSwitch local = new PropSkillSwitch();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Decodes a PunishItem. The fields are 1 value (signed), 2 until_time (unsigned), 3 reason
     /// (raw bytes) and 4 type (unsigned). Other numbers go to extension data.
     /// </summary>
-    private static PunishItem Read(PunishItem a, ProtoReader b )
+    private static PunishItem Read(PunishItem obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -447,74 +447,74 @@ namespace msg {
             {
               if (num != 4)
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PunishItem local = new PunishItem();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                b.AppendExtensionData((IExtensible) a);
+                reader.AppendExtensionData((IExtensible) obj);
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PunishItem local = new PunishItem();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                a.type = b.ReadUInt32();
+                obj.type = reader.ReadUInt32();
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PunishItem local = new PunishItem();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
               // AppendBytes joins the newly read bytes onto whatever reason already holds. If
               // field 3 occurs more than once, or the object passed in already had a reason, the
               // pieces are concatenated instead of replaced.
-              byte[] bytes = ProtoReader.AppendBytes(a.reason, b);
+              byte[] bytes = ProtoReader.AppendBytes(obj.reason, reader);
               // The assignment is made only when bytes were returned, so a null result leaves the
               // existing reason in place.
               if (bytes != null)
-                a.reason = bytes;
+                obj.reason = bytes;
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PunishItem local = new PunishItem();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
             // until_time is read unsigned. Its encoding must stay an unsigned varint on the
             // sending side.
-            a.until_time = b.ReadUInt32();
+            obj.until_time = reader.ReadUInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PunishItem local = new PunishItem();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.value = b.ReadInt32();
+          obj.value = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PunishItem local = new PunishItem();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -522,10 +522,10 @@ namespace msg {
     /// all_dead_count, 4 single_revival_count, 5 all_revival_count, 6 battle_start_time, 7
     /// battle_end_time and 8 battle_result. Other numbers go to extension data.
     /// </summary>
-    private static PVEBossBattleStat Read(PVEBossBattleStat a, ProtoReader b )
+    private static PVEBossBattleStat Read(PVEBossBattleStat obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -543,121 +543,121 @@ namespace msg {
                     {
                       if (num != 8)
                       {
-                        if (a == null)
+                        if (obj == null)
                         {
                           PVEBossBattleStat local = new PVEBossBattleStat();
-                          ProtoReader.NoteObject((object) local, b);
-                          a = local;
+                          ProtoReader.NoteObject((object) local, reader);
+                          obj = local;
                         }
-                        b.AppendExtensionData((IExtensible) a);
+                        reader.AppendExtensionData((IExtensible) obj);
                       }
                       else
                       {
-                        if (a == null)
+                        if (obj == null)
                         {
                           PVEBossBattleStat local = new PVEBossBattleStat();
-                          ProtoReader.NoteObject((object) local, b);
-                          a = local;
+                          ProtoReader.NoteObject((object) local, reader);
+                          obj = local;
                         }
-                        a.battle_result = b.ReadInt32();
+                        obj.battle_result = reader.ReadInt32();
                       }
                     }
                     else
                     {
-                      if (a == null)
+                      if (obj == null)
                       {
                         PVEBossBattleStat local = new PVEBossBattleStat();
-                        ProtoReader.NoteObject((object) local, b);
-                        a = local;
+                        ProtoReader.NoteObject((object) local, reader);
+                        obj = local;
                       }
                       // Both time fields, 6 and 7, are unsigned 32-bit values, while the counters
                       // and result are signed.
-                      a.battle_end_time = b.ReadUInt32();
+                      obj.battle_end_time = reader.ReadUInt32();
                     }
                   }
                   else
                   {
-                    if (a == null)
+                    if (obj == null)
                     {
                       PVEBossBattleStat local = new PVEBossBattleStat();
-                      ProtoReader.NoteObject((object) local, b);
-                      a = local;
+                      ProtoReader.NoteObject((object) local, reader);
+                      obj = local;
                     }
-                    a.battle_start_time = b.ReadUInt32();
+                    obj.battle_start_time = reader.ReadUInt32();
                   }
                 }
                 else
                 {
-                  if (a == null)
+                  if (obj == null)
                   {
                     PVEBossBattleStat local = new PVEBossBattleStat();
-                    ProtoReader.NoteObject((object) local, b);
-                    a = local;
+                    ProtoReader.NoteObject((object) local, reader);
+                    obj = local;
                   }
-                  a.all_revival_count = b.ReadInt32();
+                  obj.all_revival_count = reader.ReadInt32();
                 }
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PVEBossBattleStat local = new PVEBossBattleStat();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                a.single_revival_count = b.ReadInt32();
+                obj.single_revival_count = reader.ReadInt32();
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PVEBossBattleStat local = new PVEBossBattleStat();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.all_dead_count = b.ReadInt32();
+              obj.all_dead_count = reader.ReadInt32();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PVEBossBattleStat local = new PVEBossBattleStat();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.single_dead_count = b.ReadInt32();
+            obj.single_dead_count = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PVEBossBattleStat local = new PVEBossBattleStat();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.boss_id = b.ReadInt32();
+          obj.boss_id = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PVEBossBattleStat local = new PVEBossBattleStat();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Decodes a PVEHGSceneStat. The fields are 1 scene_map_id (unsigned 64-bit), 2 start_time, 3
     /// end_time (both unsigned 32-bit) and 4 result (signed).
     /// </summary>
-    private static PVEHGSceneStat Read(PVEHGSceneStat a, ProtoReader b )
+    private static PVEHGSceneStat Read(PVEHGSceneStat obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -667,67 +667,67 @@ namespace msg {
             {
               if (num != 4)
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PVEHGSceneStat local = new PVEHGSceneStat();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                b.AppendExtensionData((IExtensible) a);
+                reader.AppendExtensionData((IExtensible) obj);
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PVEHGSceneStat local = new PVEHGSceneStat();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                a.result = b.ReadInt32();
+                obj.result = reader.ReadInt32();
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PVEHGSceneStat local = new PVEHGSceneStat();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.end_time = b.ReadUInt32();
+              obj.end_time = reader.ReadUInt32();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PVEHGSceneStat local = new PVEHGSceneStat();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.start_time = b.ReadUInt32();
+            obj.start_time = reader.ReadUInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PVEHGSceneStat local = new PVEHGSceneStat();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
           // scene_map_id is read as a 64-bit unsigned varint. Changing it to a 32-bit read would
           // fail on ids above the 32-bit range.
-          a.scene_map_id = b.ReadUInt64();
+          obj.scene_map_id = reader.ReadUInt64();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PVEHGSceneStat local = new PVEHGSceneStat();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -736,10 +736,10 @@ namespace msg {
     /// last_buy_card_time, 10 buy_open_chance_able and 11 buy_open_chance_price. The three time
     /// fields are unsigned and the rest signed.
     /// </summary>
-    private static PVPCardInfo Read(PVPCardInfo a, ProtoReader b )
+    private static PVPCardInfo Read(PVPCardInfo obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -763,199 +763,199 @@ namespace msg {
                           {
                             if (num != 11)
                             {
-                              if (a == null)
+                              if (obj == null)
                               {
                                 PVPCardInfo local = new PVPCardInfo();
-                                ProtoReader.NoteObject((object) local, b);
-                                a = local;
+                                ProtoReader.NoteObject((object) local, reader);
+                                obj = local;
                               }
-                              b.AppendExtensionData((IExtensible) a);
+                              reader.AppendExtensionData((IExtensible) obj);
                             }
                             else
                             {
-                              if (a == null)
+                              if (obj == null)
                               {
                                 PVPCardInfo local = new PVPCardInfo();
-                                ProtoReader.NoteObject((object) local, b);
-                                a = local;
+                                ProtoReader.NoteObject((object) local, reader);
+                                obj = local;
                               }
-                              a.buy_open_chance_price = b.ReadInt32();
+                              obj.buy_open_chance_price = reader.ReadInt32();
                             }
                           }
                           else
                           {
-                            if (a == null)
+                            if (obj == null)
                             {
                               PVPCardInfo local = new PVPCardInfo();
-                              ProtoReader.NoteObject((object) local, b);
-                              a = local;
+                              ProtoReader.NoteObject((object) local, reader);
+                              obj = local;
                             }
-                            a.buy_open_chance_able = b.ReadInt32();
+                            obj.buy_open_chance_able = reader.ReadInt32();
                           }
                         }
                         else
                         {
-                          if (a == null)
+                          if (obj == null)
                           {
                             PVPCardInfo local = new PVPCardInfo();
-                            ProtoReader.NoteObject((object) local, b);
-                            a = local;
+                            ProtoReader.NoteObject((object) local, reader);
+                            obj = local;
                           }
-                          a.last_buy_card_time = b.ReadUInt32();
+                          obj.last_buy_card_time = reader.ReadUInt32();
                         }
                       }
                       else
                       {
-                        if (a == null)
+                        if (obj == null)
                         {
                           PVPCardInfo local = new PVPCardInfo();
-                          ProtoReader.NoteObject((object) local, b);
-                          a = local;
+                          ProtoReader.NoteObject((object) local, reader);
+                          obj = local;
                         }
-                        a.already_buy_times = b.ReadInt32();
+                        obj.already_buy_times = reader.ReadInt32();
                       }
                     }
                     else
                     {
-                      if (a == null)
+                      if (obj == null)
                       {
                         PVPCardInfo local = new PVPCardInfo();
-                        ProtoReader.NoteObject((object) local, b);
-                        a = local;
+                        ProtoReader.NoteObject((object) local, reader);
+                        obj = local;
                       }
-                      a.total_able_buy_times = b.ReadInt32();
+                      obj.total_able_buy_times = reader.ReadInt32();
                     }
                   }
                   else
                   {
-                    if (a == null)
+                    if (obj == null)
                     {
                       PVPCardInfo local = new PVPCardInfo();
-                      ProtoReader.NoteObject((object) local, b);
-                      a = local;
+                      ProtoReader.NoteObject((object) local, reader);
+                      obj = local;
                     }
-                    a.next_reset_time = b.ReadUInt32();
+                    obj.next_reset_time = reader.ReadUInt32();
                   }
                 }
                 else
                 {
-                  if (a == null)
+                  if (obj == null)
                   {
                     PVPCardInfo local = new PVPCardInfo();
-                    ProtoReader.NoteObject((object) local, b);
-                    a = local;
+                    ProtoReader.NoteObject((object) local, reader);
+                    obj = local;
                   }
-                  a.last_card_time = b.ReadUInt32();
+                  obj.last_card_time = reader.ReadUInt32();
                 }
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PVPCardInfo local = new PVPCardInfo();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
                 // has_open_card and buy_open_chance_able are read as 32-bit integers, not
                 // booleans. Any integer the sender writes is kept as is.
-                a.has_open_card = b.ReadInt32();
+                obj.has_open_card = reader.ReadInt32();
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PVPCardInfo local = new PVPCardInfo();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.stage = b.ReadInt32();
+              obj.stage = reader.ReadInt32();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PVPCardInfo local = new PVPCardInfo();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.target = b.ReadInt32();
+            obj.target = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PVPCardInfo local = new PVPCardInfo();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.open_card_type = b.ReadInt32();
+          obj.open_card_type = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PVPCardInfo local = new PVPCardInfo();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Decodes a PVPDrop. Its only known field is 1, a repeated list of MultiPVEResourceDrop
     /// sub-messages. Every other number is kept as extension data.
     /// </summary>
-    private static PVPDrop Read(PVPDrop a, ProtoReader b )
+    private static PVPDrop Read(PVPDrop obj, ProtoReader reader )
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
-          if (a == null)
+          if (obj == null)
           {
             PVPDrop local = new PVPDrop();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          b.AppendExtensionData((IExtensible) a);
+          reader.AppendExtensionData((IExtensible) obj);
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PVPDrop local = new PVPDrop();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          List<MultiPVEResourceDrop> resourceDrops = a.resource_drops;
+          List<MultiPVEResourceDrop> resourceDrops = obj.resource_drops;
           if (resourceDrops == null)
             resourceDrops = new List<MultiPVEResourceDrop>();
           // The entries are read while the next header is still field 1. Any other header ends the
           // inner loop and is handled by the outer one.
-          int field = b.FieldNumber;
+          int field = reader.FieldNumber;
           do
           {
             List<MultiPVEResourceDrop> local = resourceDrops;
             // Each drop is length-prefixed. The token pairs StartSubItem with EndSubItem so the
             // reader resumes exactly after the element.
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            MultiPVEResourceDrop instance = Read((MultiPVEResourceDrop) null, b);
-            ProtoReader.EndSubItem(token, b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            MultiPVEResourceDrop instance = Read((MultiPVEResourceDrop) null, reader);
+            ProtoReader.EndSubItem(token, reader);
             local.Add(instance);
           }
-          while (b.TryReadFieldHeader(field));
+          while (reader.TryReadFieldHeader(field));
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         PVPDrop local = new PVPDrop();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
@@ -966,12 +966,12 @@ namespace msg {
     /// use_count, 15 use_time, 16 to 19 times_kill_distance_less50, less100, less150 and less200,
     /// and 20 times_kill_distance_more200. All are signed 32-bit varints.
     /// </summary>
-    private static PVPGunStatis Read(PVPGunStatis a, ProtoReader b )
+    private static PVPGunStatis Read(PVPGunStatis obj, ProtoReader reader )
     {
       int num;
       // The numbers are tested one after another, so field 20 passes 20 comparisons before
       // reaching its branch. Field numbers above 20 fall through to extension data.
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -1015,246 +1015,246 @@ namespace msg {
                                               // and the reader's header loop never yields 0 here.
                                               if (num != 20)
                                               {
-                                                if (a == null)
+                                                if (obj == null)
                                                 {
                                                   PVPGunStatis local = new PVPGunStatis();
-                                                  ProtoReader.NoteObject((object) local, b);
-                                                  a = local;
+                                                  ProtoReader.NoteObject((object) local, reader);
+                                                  obj = local;
                                                 }
-                                                b.AppendExtensionData((IExtensible) a);
+                                                reader.AppendExtensionData((IExtensible) obj);
                                               }
                                               else
                                               {
-                                                if (a == null)
+                                                if (obj == null)
                                                 {
                                                   PVPGunStatis local = new PVPGunStatis();
-                                                  ProtoReader.NoteObject((object) local, b);
-                                                  a = local;
+                                                  ProtoReader.NoteObject((object) local, reader);
+                                                  obj = local;
                                                 }
-                                                a.times_kill_distance_more200 = b.ReadInt32();
+                                                obj.times_kill_distance_more200 = reader.ReadInt32();
                                               }
                                             }
                                             else
                                             {
-                                              if (a == null)
+                                              if (obj == null)
                                               {
                                                 PVPGunStatis local = new PVPGunStatis();
-                                                ProtoReader.NoteObject((object) local, b);
-                                                a = local;
+                                                ProtoReader.NoteObject((object) local, reader);
+                                                obj = local;
                                               }
-                                              a.times_kill_distance_less200 = b.ReadInt32();
+                                              obj.times_kill_distance_less200 = reader.ReadInt32();
                                             }
                                           }
                                           else
                                           {
-                                            if (a == null)
+                                            if (obj == null)
                                             {
                                               PVPGunStatis local = new PVPGunStatis();
-                                              ProtoReader.NoteObject((object) local, b);
-                                              a = local;
+                                              ProtoReader.NoteObject((object) local, reader);
+                                              obj = local;
                                             }
-                                            a.times_kill_distance_less150 = b.ReadInt32();
+                                            obj.times_kill_distance_less150 = reader.ReadInt32();
                                           }
                                         }
                                         else
                                         {
-                                          if (a == null)
+                                          if (obj == null)
                                           {
                                             PVPGunStatis local = new PVPGunStatis();
-                                            ProtoReader.NoteObject((object) local, b);
-                                            a = local;
+                                            ProtoReader.NoteObject((object) local, reader);
+                                            obj = local;
                                           }
-                                          a.times_kill_distance_less100 = b.ReadInt32();
+                                          obj.times_kill_distance_less100 = reader.ReadInt32();
                                         }
                                       }
                                       else
                                       {
-                                        if (a == null)
+                                        if (obj == null)
                                         {
                                           PVPGunStatis local = new PVPGunStatis();
-                                          ProtoReader.NoteObject((object) local, b);
-                                          a = local;
+                                          ProtoReader.NoteObject((object) local, reader);
+                                          obj = local;
                                         }
-                                        a.times_kill_distance_less50 = b.ReadInt32();
+                                        obj.times_kill_distance_less50 = reader.ReadInt32();
                                       }
                                     }
                                     else
                                     {
-                                      if (a == null)
+                                      if (obj == null)
                                       {
                                         PVPGunStatis local = new PVPGunStatis();
-                                        ProtoReader.NoteObject((object) local, b);
-                                        a = local;
+                                        ProtoReader.NoteObject((object) local, reader);
+                                        obj = local;
                                       }
-                                      a.use_time = b.ReadInt32();
+                                      obj.use_time = reader.ReadInt32();
                                     }
                                   }
                                   else
                                   {
-                                    if (a == null)
+                                    if (obj == null)
                                     {
                                       PVPGunStatis local = new PVPGunStatis();
-                                      ProtoReader.NoteObject((object) local, b);
-                                      a = local;
+                                      ProtoReader.NoteObject((object) local, reader);
+                                      obj = local;
                                     }
-                                    a.use_count = b.ReadInt32();
+                                    obj.use_count = reader.ReadInt32();
                                   }
                                 }
                                 else
                                 {
-                                  if (a == null)
+                                  if (obj == null)
                                   {
                                     PVPGunStatis local = new PVPGunStatis();
-                                    ProtoReader.NoteObject((object) local, b);
-                                    a = local;
+                                    ProtoReader.NoteObject((object) local, reader);
+                                    obj = local;
                                   }
-                                  a.times_kill_penetrate_wall = b.ReadInt32();
+                                  obj.times_kill_penetrate_wall = reader.ReadInt32();
                                 }
                               }
                               else
                               {
-                                if (a == null)
+                                if (obj == null)
                                 {
                                   PVPGunStatis local = new PVPGunStatis();
-                                  ProtoReader.NoteObject((object) local, b);
-                                  a = local;
+                                  ProtoReader.NoteObject((object) local, reader);
+                                  obj = local;
                                 }
                                 // Field 12 sits between the under-25 count (11) and the
                                 // wall-penetration count (13). The distance counters are not
                                 // numbered in ascending order of distance, so the field number of
                                 // each must be kept as written.
-                                a.times_kill_distance_more25 = b.ReadInt32();
+                                obj.times_kill_distance_more25 = reader.ReadInt32();
                               }
                             }
                             else
                             {
-                              if (a == null)
+                              if (obj == null)
                               {
                                 PVPGunStatis local = new PVPGunStatis();
-                                ProtoReader.NoteObject((object) local, b);
-                                a = local;
+                                ProtoReader.NoteObject((object) local, reader);
+                                obj = local;
                               }
-                              a.times_kill_distance_less25 = b.ReadInt32();
+                              obj.times_kill_distance_less25 = reader.ReadInt32();
                             }
                           }
                           else
                           {
-                            if (a == null)
+                            if (obj == null)
                             {
                               PVPGunStatis local = new PVPGunStatis();
-                              ProtoReader.NoteObject((object) local, b);
-                              a = local;
+                              ProtoReader.NoteObject((object) local, reader);
+                              obj = local;
                             }
-                            a.times_kill_distance_less10 = b.ReadInt32();
+                            obj.times_kill_distance_less10 = reader.ReadInt32();
                           }
                         }
                         else
                         {
-                          if (a == null)
+                          if (obj == null)
                           {
                             PVPGunStatis local = new PVPGunStatis();
-                            ProtoReader.NoteObject((object) local, b);
-                            a = local;
+                            ProtoReader.NoteObject((object) local, reader);
+                            obj = local;
                           }
-                          a.number_shot_bullet_hit_head = b.ReadInt32();
+                          obj.number_shot_bullet_hit_head = reader.ReadInt32();
                         }
                       }
                       else
                       {
-                        if (a == null)
+                        if (obj == null)
                         {
                           PVPGunStatis local = new PVPGunStatis();
-                          ProtoReader.NoteObject((object) local, b);
-                          a = local;
+                          ProtoReader.NoteObject((object) local, reader);
+                          obj = local;
                         }
-                        a.number_shot_bullet_hit = b.ReadInt32();
+                        obj.number_shot_bullet_hit = reader.ReadInt32();
                       }
                     }
                     else
                     {
-                      if (a == null)
+                      if (obj == null)
                       {
                         PVPGunStatis local = new PVPGunStatis();
-                        ProtoReader.NoteObject((object) local, b);
-                        a = local;
+                        ProtoReader.NoteObject((object) local, reader);
+                        obj = local;
                       }
-                      a.number_shot_bullet = b.ReadInt32();
+                      obj.number_shot_bullet = reader.ReadInt32();
                     }
                   }
                   else
                   {
-                    if (a == null)
+                    if (obj == null)
                     {
                       PVPGunStatis local = new PVPGunStatis();
-                      ProtoReader.NoteObject((object) local, b);
-                      a = local;
+                      ProtoReader.NoteObject((object) local, reader);
+                      obj = local;
                     }
-                    a.damage_value = b.ReadInt32();
+                    obj.damage_value = reader.ReadInt32();
                   }
                 }
                 else
                 {
-                  if (a == null)
+                  if (obj == null)
                   {
                     PVPGunStatis local = new PVPGunStatis();
-                    ProtoReader.NoteObject((object) local, b);
-                    a = local;
+                    ProtoReader.NoteObject((object) local, reader);
+                    obj = local;
                   }
-                  a.times_head_shot = b.ReadInt32();
+                  obj.times_head_shot = reader.ReadInt32();
                 }
               }
               else
               {
-                if (a == null)
+                if (obj == null)
                 {
                   PVPGunStatis local = new PVPGunStatis();
-                  ProtoReader.NoteObject((object) local, b);
-                  a = local;
+                  ProtoReader.NoteObject((object) local, reader);
+                  obj = local;
                 }
-                a.times_be_kill = b.ReadInt32();
+                obj.times_be_kill = reader.ReadInt32();
               }
             }
             else
             {
-              if (a == null)
+              if (obj == null)
               {
                 PVPGunStatis local = new PVPGunStatis();
-                ProtoReader.NoteObject((object) local, b);
-                a = local;
+                ProtoReader.NoteObject((object) local, reader);
+                obj = local;
               }
-              a.times_kill = b.ReadInt32();
+              obj.times_kill = reader.ReadInt32();
             }
           }
           else
           {
-            if (a == null)
+            if (obj == null)
             {
               PVPGunStatis local = new PVPGunStatis();
-              ProtoReader.NoteObject((object) local, b);
-              a = local;
+              ProtoReader.NoteObject((object) local, reader);
+              obj = local;
             }
-            a.weapon_id = b.ReadInt32();
+            obj.weapon_id = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (obj == null)
           {
             PVPGunStatis local = new PVPGunStatis();
-            ProtoReader.NoteObject((object) local, b);
-            a = local;
+            ProtoReader.NoteObject((object) local, reader);
+            obj = local;
           }
-          a.weapon_type = b.ReadInt32();
+          obj.weapon_type = reader.ReadInt32();
         }
       }
       // An empty PVPGunStatis message still produces a new instance with every counter at 0.
-      if (a == null)
+      if (obj == null)
       {
         PVPGunStatis local = new PVPGunStatis();
-        ProtoReader.NoteObject((object) local, b);
-        a = local;
+        ProtoReader.NoteObject((object) local, reader);
+        obj = local;
       }
-      return a;
+      return obj;
     }
   }
 }
