@@ -78,7 +78,7 @@ namespace msg
   intValue = reader.ReadInt32();
   // If the field occurs more than once, each read overwrites the last, so the final occurrence on
   // the wire wins.
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBuyExpertPointRes(), reader); }
@@ -95,13 +95,13 @@ namespace msg
   // with null.
   if (((object)(dataChange)) != null)
   {
-  obj.data_change = (PlayerDataChange)dataChange;
+  obj.data_change = dataChange;
   }
   continue; }
   else if (field == 3) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBuyExpertPointRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.buy_times_today = (int)intValue;
+  obj.buy_times_today = intValue;
   continue; }
   else if (field == 4) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBuyExpertPointRes(), reader); }
@@ -117,13 +117,13 @@ namespace msg
   // use either.
   if (reader.WireType != global::ProtoBuf.WireType.String)
   {
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    // TryReadFieldHeader consumes the next header only if it carries the same field number, so a
    // run of unpacked values is read in one pass. Any other header is left for the outer loop.
    do
    {
    intValue = reader.ReadInt32();
-   critValues.Add((int)intValue);
+   critValues.Add(intValue);
    } while (reader.TryReadFieldHeader(fieldNumber));
   }
   else
@@ -134,7 +134,7 @@ namespace msg
    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
    {
    intValue = reader.ReadInt32();
-   critValues.Add((int)intValue);
+   critValues.Add(intValue);
    }
    global::ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
   }
@@ -149,11 +149,11 @@ namespace msg
   // Same two accepted encodings as field 4.
   if (reader.WireType != global::ProtoBuf.WireType.String)
   {
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    intValue = reader.ReadInt32();
-   expertPointValues.Add((int)intValue);
+   expertPointValues.Add(intValue);
    } while (reader.TryReadFieldHeader(fieldNumber));
   }
   else
@@ -162,7 +162,7 @@ namespace msg
    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
    {
    intValue = reader.ReadInt32();
-   expertPointValues.Add((int)intValue);
+   expertPointValues.Add(intValue);
    }
    global::ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
   }
@@ -203,7 +203,7 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBuyOpenCardChanceRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSBuyOpenCardChanceRes(), reader); }
@@ -214,7 +214,7 @@ namespace msg
   cardInfos = new System.Collections.Generic.List<PVPCardInfo>();
   }
   
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    System.Collections.Generic.List<PVPCardInfo> target = cardInfos;
@@ -223,7 +223,7 @@ namespace msg
    // are never merged with each other or with earlier ones.
    PVPCardInfo item = Read((PVPCardInfo) null, reader);
    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-   target.Add((PVPCardInfo)item);
+   target.Add(item);
    } while (reader.TryReadFieldHeader(fieldNumber));
   continue; }
   else if (field == 3) {
@@ -236,7 +236,7 @@ namespace msg
   PlayerDataChange dataChange = readValue;
   if (((object)(dataChange)) != null)
   {
-  obj.data_change = (PlayerDataChange)dataChange;
+  obj.data_change = dataChange;
   }
   continue; }
 
@@ -276,7 +276,7 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCancelContestEnrollRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
 
   {
@@ -295,7 +295,7 @@ namespace msg
   // apart.
   if (obj.keys != null)
   {
-  foreach (uint key in ((System.Collections.Generic.List<uint>)obj.keys))
+  foreach (uint key in obj.keys)
   {
   // Each key gets its own header (unpacked). Zero keys are written too, because the default-value
   // skip applies only to single fields. For example, keys 0 and 5 cost four bytes: two one-byte
@@ -316,7 +316,7 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCancelRoomSettingSaveRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCancelRoomSettingSaveRes(), reader); }
@@ -328,14 +328,14 @@ namespace msg
   
    // Same run-reading as elsewhere: consecutive field-2 headers are consumed here, one
    // RoomSettingData each.
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    System.Collections.Generic.List<RoomSettingData> target = settingDataList;
    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
    RoomSettingData item = Read((RoomSettingData) null, reader);
    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-   target.Add((RoomSettingData)item);
+   target.Add(item);
    } while (reader.TryReadFieldHeader(fieldNumber));
   continue; }
 
@@ -382,7 +382,7 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
@@ -393,14 +393,14 @@ namespace msg
   cards = new System.Collections.Generic.List<LotteryCard>();
   }
   
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    System.Collections.Generic.List<LotteryCard> target = cards;
    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
    LotteryCard item = Read((LotteryCard) null, reader);
    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-   target.Add((LotteryCard)item);
+   target.Add(item);
    } while (reader.TryReadFieldHeader(fieldNumber));
   continue; }
   else if (field == 3) {
@@ -408,22 +408,22 @@ namespace msg
   // Fields 3 to 5 are uint32 varints. The map_id and boss_id numbers here differ from the ones in
   // CSCardGetCardsReq, where the same names are fields 2 and 3.
   uintValue = reader.ReadUInt32();
-  obj.rank = (uint)uintValue;
+  obj.rank = uintValue;
   continue; }
   else if (field == 4) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
   uintValue = reader.ReadUInt32();
-  obj.map_id = (uint)uintValue;
+  obj.map_id = uintValue;
   continue; }
   else if (field == 5) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
   uintValue = reader.ReadUInt32();
-  obj.boss_id = (uint)uintValue;
+  obj.boss_id = uintValue;
   continue; }
   else if (field == 6) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
   bool isLucky = reader.ReadBoolean();
-  obj.is_lucky = (bool)isLucky;
+  obj.is_lucky = isLucky;
   continue; }
   else if (field == 7) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardGetCardsRes(), reader); }
@@ -435,7 +435,7 @@ namespace msg
   PlayerDataChange dataChange = readValue;
   if (((object)(dataChange)) != null)
   {
-  obj.data_change = (PlayerDataChange)dataChange;
+  obj.data_change = dataChange;
   }
   continue; }
   else if (field == 8) {
@@ -447,14 +447,14 @@ namespace msg
   cardPrices = new System.Collections.Generic.List<CardPrice>();
   }
   
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    System.Collections.Generic.List<CardPrice> target = cardPrices;
    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
    CardPrice item = Read((CardPrice) null, reader);
    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-   target.Add((CardPrice)item);
+   target.Add(item);
    } while (reader.TryReadFieldHeader(fieldNumber));
   continue; }
 
@@ -544,7 +544,7 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardLotteryRes(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSCardLotteryRes(), reader); }
@@ -555,14 +555,14 @@ namespace msg
   cardProps = new System.Collections.Generic.List<CardProp>();
   }
   
-   int fieldNumber = (int) (reader.FieldNumber);
+   int fieldNumber = reader.FieldNumber;
    do
    {
    System.Collections.Generic.List<CardProp> target = cardProps;
    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
    CardProp item = Read((CardProp) null, reader);
    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-   target.Add((CardProp)item);
+   target.Add(item);
    } while (reader.TryReadFieldHeader(fieldNumber));
   continue; }
   else if (field == 3) {
@@ -574,7 +574,7 @@ namespace msg
   PlayerDataChange dataChange = readValue;
   if (((object)(dataChange)) != null)
   {
-  obj.data_change = (PlayerDataChange)dataChange;
+  obj.data_change = dataChange;
   }
   continue; }
 
@@ -601,32 +601,32 @@ namespace msg
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
   // A repeated occurrence of any field overwrites the earlier one, so the last value wins.
-  obj.round_id = (int)intValue;
+  obj.round_id = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
-  obj.score_multiple = (int)intValue;
+  obj.score_multiple = intValue;
   continue; }
   else if (field == 3) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
-  obj.score_value = (int)intValue;
+  obj.score_value = intValue;
   continue; }
   else if (field == 4) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
-  obj.gold_multiple = (int)intValue;
+  obj.gold_multiple = intValue;
   continue; }
   else if (field == 5) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
-  obj.gold_value = (int)intValue;
+  obj.gold_value = intValue;
   continue; }
   else if (field == 6) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallege_Skip_Result(), reader); }
   intValue = reader.ReadInt32();
-  obj.section_id = (int)intValue;
+  obj.section_id = intValue;
   continue; }
 
   {
@@ -660,12 +660,12 @@ namespace msg
   if (field == 1) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallenge_BuyPlayCount_Res(), reader); }
   intValue = reader.ReadInt32();
-  obj.result = (int)intValue;
+  obj.result = intValue;
   continue; }
   else if (field == 2) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallenge_BuyPlayCount_Res(), reader); }
   intValue = reader.ReadInt32();
-  obj.buy_times = (int)intValue;
+  obj.buy_times = intValue;
   continue; }
   else if (field == 3) {
   if (((object)(obj)) == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new CSChallenge_BuyPlayCount_Res(), reader); }
@@ -678,7 +678,7 @@ namespace msg
   PlayerDataChange dataChange = readValue;
   if (((object)(dataChange)) != null)
   {
-  obj.player_data_change = (PlayerDataChange)dataChange;
+  obj.player_data_change = dataChange;
   }
   continue; }
   else if (field == 4) {
@@ -686,7 +686,7 @@ namespace msg
   intValue = reader.ReadInt32();
   // Field 4 arrives after the nested change in number order, but any wire order is accepted
   // because each field is matched by its number.
-  obj.next_diamand = (int)intValue;
+  obj.next_diamand = intValue;
   continue; }
 
   {

@@ -180,7 +180,7 @@ namespace msg
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.CSChapterFetchRecordReq), instance.GetType());
 			}
 			{
-				var value = (int)instance.level;
+				var value = instance.level;
 				// Zero is not written, and an absent field reads back as the receiver's default.
 				// For example, level 5 is sent as 0x08 0x05, and level 0 as no bytes at all.
 				if (value != default(int))
@@ -192,7 +192,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.difficult;
+				var value = instance.difficult;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -200,7 +200,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (bool)instance.is_only_simple;
+				var value = instance.is_only_simple;
 				// Only true is sent, as header 0x18 followed by 0x01. False is left out.
 				if (value != default(bool))
 				{
@@ -488,7 +488,7 @@ namespace msg
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.CSChapterStartGameReq), instance.GetType());
 			}
 			{
-				var value = (int)instance.chapter_id;
+				var value = instance.chapter_id;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -629,7 +629,7 @@ namespace msg
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.CSChapterUpdateOneChapterReq), instance.GetType());
 			}
 			{
-				var value = (int)instance.chapter_id;
+				var value = instance.chapter_id;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -637,7 +637,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.score_star;
+				var value = instance.score_star;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -645,7 +645,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.exp;
+				var value = instance.exp;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -653,7 +653,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.match_result;
+				var value = instance.match_result;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -661,7 +661,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.star_content;
+				var value = instance.star_content;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -781,7 +781,7 @@ namespace msg
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.CSChat_ContestSendMessage_Req), instance.GetType());
 			}
 			{
-				var value = (int)instance.contest_id;
+				var value = instance.contest_id;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -789,7 +789,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.contest_type;
+				var value = instance.contest_type;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -797,7 +797,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.message_type;
+				var value = instance.message_type;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -816,7 +816,7 @@ namespace msg
 			}
 			{
 				// Written as an unsigned varint, so the full uint range is kept.
-				var value = (uint)instance.message_seq;
+				var value = instance.message_seq;
 				if (value != default(uint))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -833,7 +833,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.link_type;
+				var value = instance.link_type;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
@@ -841,7 +841,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (bool)instance.own_color_font;
+				var value = instance.own_color_font;
 				// As with the other bools, only true is sent.
 				if (value != default(bool))
 				{
@@ -850,7 +850,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (int)instance.font_color;
+				var value = instance.font_color;
 				if (value != default(int))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
@@ -858,7 +858,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (bool)instance.is_system;
+				var value = instance.is_system;
 				if (value != default(bool))
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -866,7 +866,7 @@ namespace msg
 				}
 			}
 			{
-				var value = (bool)instance.strip_bbcode;
+				var value = instance.strip_bbcode;
 				// This field's default is true, not false. Only false is written, as 0x58 0x00,
 				// and true is left out. A reader must therefore default it to true, or an omitted
 				// value comes back as false.

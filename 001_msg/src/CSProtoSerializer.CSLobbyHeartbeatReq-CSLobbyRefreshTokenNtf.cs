@@ -445,7 +445,7 @@ namespace msg
               System.Collections.Generic.List<byte[]> bytesList2 = bytesList1;
               // Each element starts from null, so every occurrence gets its own array instead of
               // being joined onto the previous one.
-              byte[] numArray6 = ProtoBuf.ProtoReader.AppendBytes((byte[]) null, source);
+              byte[] numArray6 = ProtoBuf.ProtoReader.AppendBytes(null, source);
               bytesList2.Add(numArray6);
             }
             while (source.TryReadFieldHeader(fieldNumber2));

@@ -84,7 +84,7 @@ namespace msg {
       var tmpRuntimeVarName1 = obj.del_flg;
       // del_flg defaults to true, so only false is written, as field 3 varint 0 (bytes 0x18 0x00).
       // A reader that finds no field 3 must treat it as true, not false.
-      if (tmpRuntimeVarName1 != (bool)true) { // optimized away for default values
+      if (tmpRuntimeVarName1 != true) { // optimized away for default values
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(tmpRuntimeVarName1, writer); }
       // Extension data goes after the known fields. Readers match by field number, so this order

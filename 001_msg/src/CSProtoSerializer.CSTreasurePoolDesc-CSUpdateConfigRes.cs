@@ -156,7 +156,7 @@ namespace msg
             // Only the exact type is accepted. A subclass would carry members this method never
             // writes, so it throws instead of dropping them without notice.
             if (instance.GetType() != typeof(CSUnlockChestBuyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockChestBuyReq), instance.GetType());
-            ulong __unlock_chest_id = (ulong)instance.unlock_chest_id;
+            ulong __unlock_chest_id = instance.unlock_chest_id;
             // Zero is the default and is not written. A reader that finds no field 1 leaves
             // unlock_chest_id at zero, so the round trip still matches. When written, the header
             // for field 1 as a varint is the single byte 8 (1 << 3 | 0).
@@ -165,7 +165,7 @@ namespace msg
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_chest_id, dest);
             }
-            uint __cost_diamond = (uint)instance.cost_diamond;
+            uint __cost_diamond = instance.cost_diamond;
             if (__cost_diamond != default(uint))
             {
                 // Example: cost_diamond = 150 encodes as header 0x10 (2 << 3 | 0) followed by the
@@ -286,7 +286,7 @@ namespace msg
         private static void Write(CSUnlockChestQueryReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockChestQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockChestQueryReq), instance.GetType());
-            PlayerTreasureChestInfo __unlock_chest_info = (PlayerTreasureChestInfo)instance.unlock_chest_info;
+            PlayerTreasureChestInfo __unlock_chest_info = instance.unlock_chest_info;
             if (__unlock_chest_info != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -395,7 +395,7 @@ namespace msg
         private static void Write(CSUnlockChestReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockChestReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockChestReq), instance.GetType());
-            ulong __unlock_chest_id = (ulong)instance.unlock_chest_id;
+            ulong __unlock_chest_id = instance.unlock_chest_id;
             if (__unlock_chest_id != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -516,13 +516,13 @@ namespace msg
                                 private static void Write(CSUnlockTowerBuyReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockTowerBuyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockTowerBuyReq), instance.GetType());
-            ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
+            ulong __unlock_tower_id = instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(__unlock_tower_id, dest);
             }
-            uint __cost_diamond = (uint)instance.cost_diamond;
+            uint __cost_diamond = instance.cost_diamond;
             if (__cost_diamond != default(uint))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -623,7 +623,7 @@ namespace msg
         private static void Write(CSUnlockTowerCancelReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockTowerCancelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockTowerCancelReq), instance.GetType());
-            ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
+            ulong __unlock_tower_id = instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -724,7 +724,7 @@ namespace msg
                         private static void Write(CSUnlockTowerQueryReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockTowerQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockTowerQueryReq), instance.GetType());
-            TowerInfo __unlock_tower_info = (TowerInfo)instance.unlock_tower_info;
+            TowerInfo __unlock_tower_info = instance.unlock_tower_info;
             if (__unlock_tower_info != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -833,7 +833,7 @@ namespace msg
         private static void Write(CSUnlockTowerReq instance, ProtoWriter dest)
         {
             if (instance.GetType() != typeof(CSUnlockTowerReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUnlockTowerReq), instance.GetType());
-            ulong __unlock_tower_id = (ulong)instance.unlock_tower_id;
+            ulong __unlock_tower_id = instance.unlock_tower_id;
             if (__unlock_tower_id != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -842,7 +842,7 @@ namespace msg
             // A null cost_material leaves out field 2. A non-null one is always written as a
             // length-delimited sub-message with header 18 (2 << 3 | 2). If all of its own fields
             // are default, that sub-message is just the header and a zero length.
-            Prop __cost_material = (Prop)instance.cost_material;
+            Prop __cost_material = instance.cost_material;
             if (__cost_material != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -853,13 +853,13 @@ namespace msg
             // cost_tech_point and cost_gold are signed int32 written as plain varints. A negative
             // value takes ten bytes on the wire: -1 becomes nine 0xFF bytes and a final 0x01. Zero
             // is skipped like the other defaults.
-            int __cost_tech_point = (int)instance.cost_tech_point;
+            int __cost_tech_point = instance.cost_tech_point;
             if (__cost_tech_point != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__cost_tech_point, dest);
             }
-            int __cost_gold = (int)instance.cost_gold;
+            int __cost_gold = instance.cost_gold;
             if (__cost_gold != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -1138,7 +1138,7 @@ namespace msg
             if (instance.GetType() != typeof(CSUpdateConfigReq)) TypeModel.ThrowUnexpectedSubtype(typeof(CSUpdateConfigReq), instance.GetType());
             // A version of 0 is not sent. The receiver gets no field 1 and still reads version as
             // 0, so both cases look the same to it.
-            int __version = (int)instance.version;
+            int __version = instance.version;
             if (__version != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -210,9 +210,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
             // only the three fields shown and anything a subtype adds would be lost.
             if(instance.GetType() != typeof (global::msg.Dsa2HomeSyncFortHomeReq))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::msg.Dsa2HomeSyncFortHomeReq), instance.GetType());
-            { ulong home_id = (ulong)instance.home_id; if (home_id != 0UL) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteUInt64((ulong)home_id, dest); } }
-            { uint map_id = (uint)instance.map_id; if (map_id != 0U) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32((uint)map_id, dest); } }
-            { uint room_id = (uint)instance.room_id; if (room_id != 0U) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteUInt32((uint)room_id, dest); } }
+            { ulong home_id = instance.home_id; if (home_id != 0UL) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteUInt64(home_id, dest); } }
+            { uint map_id = instance.map_id; if (map_id != 0U) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32(map_id, dest); } }
+            { uint room_id = instance.room_id; if (room_id != 0U) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteUInt32(room_id, dest); } }
             // Unknown fields collected on read are written after the known ones, so a message
             // passed through unchanged keeps them.
             ProtoWriter.AppendExtensionData(instance, dest);

@@ -32,7 +32,7 @@ namespace msg {
                         }
                         // Field 1 is a signed int32 varint. A negative value arrives as a 10-byte
                         // sign-extended varint.
-                        var vehicle_type = (int)source.ReadInt32();
+                        var vehicle_type = source.ReadInt32();
                         instance.vehicle_type = vehicle_type;
                         continue;
                     case 2:
@@ -41,7 +41,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var use_cnt = (uint)source.ReadUInt32();
+                        var use_cnt = source.ReadUInt32();
                         instance.use_cnt = use_cnt;
                         continue;
                     case 3:
@@ -50,7 +50,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var use_duration = (uint)source.ReadUInt32();
+                        var use_duration = source.ReadUInt32();
                         instance.use_duration = use_duration;
                         continue;
                     case 4:
@@ -59,7 +59,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var damaged_cnt = (uint)source.ReadUInt32();
+                        var damaged_cnt = source.ReadUInt32();
                         instance.damaged_cnt = damaged_cnt;
                         continue;
                     case 5:
@@ -68,7 +68,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var hit_kill_player_cnt = (uint)source.ReadUInt32();
+                        var hit_kill_player_cnt = source.ReadUInt32();
                         instance.hit_kill_player_cnt = hit_kill_player_cnt;
                         continue;
                     case 6:
@@ -77,7 +77,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var die_in_vehicle = (uint)source.ReadUInt32();
+                        var die_in_vehicle = source.ReadUInt32();
                         instance.die_in_vehicle = die_in_vehicle;
                         continue;
                     case 7:
@@ -86,7 +86,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var fill_fuel_cnt = (uint)source.ReadUInt32();
+                        var fill_fuel_cnt = source.ReadUInt32();
                         instance.fill_fuel_cnt = fill_fuel_cnt;
                         continue;
                     case 8:
@@ -95,7 +95,7 @@ namespace msg {
                             instance = new global::msg.SurvivalVehicleInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var driven_distance = (uint)source.ReadUInt32();
+                        var driven_distance = source.ReadUInt32();
                         instance.driven_distance = driven_distance;
                         continue;
                     // Unknown field numbers are kept as extension data, so a newer sender's fields
@@ -137,7 +137,7 @@ namespace msg {
                             instance = new global::msg.TaskInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var task_id = (uint)source.ReadUInt32();
+                        var task_id = source.ReadUInt32();
                         instance.task_id = task_id;
                         continue;
                     case 2:
@@ -146,7 +146,7 @@ namespace msg {
                             instance = new global::msg.TaskInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var task_state = (uint)source.ReadUInt32();
+                        var task_state = source.ReadUInt32();
                         instance.task_state = task_state;
                         continue;
                     case 3:
@@ -155,7 +155,7 @@ namespace msg {
                             instance = new global::msg.TaskInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var task_start_time = (uint)source.ReadUInt32();
+                        var task_start_time = source.ReadUInt32();
                         instance.task_start_time = task_start_time;
                         continue;
                     case 4:
@@ -164,7 +164,7 @@ namespace msg {
                             instance = new global::msg.TaskInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var task_client_succ_rate = (uint)source.ReadUInt32();
+                        var task_client_succ_rate = source.ReadUInt32();
                         instance.task_client_succ_rate = task_client_succ_rate;
                         continue;
                     case 5:
@@ -216,7 +216,7 @@ namespace msg {
             {
                 ThrowUnexpectedSubtype(typeof(global::msg.TaskPartnerInfo), actualType);
             }
-            var partner_id = (ulong)instance.partner_id;
+            var partner_id = instance.partner_id;
             if(partner_id != default(ulong))
             {
                 // The header byte is (field << 3) | wire type. For example, field 1 as a varint is
@@ -224,13 +224,13 @@ namespace msg {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(partner_id, dest);
             }
-            var partner_gid = (ulong)instance.partner_gid;
+            var partner_gid = instance.partner_gid;
             if(partner_gid != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(partner_gid, dest);
             }
-            var aging_type = (uint)instance.aging_type;
+            var aging_type = instance.aging_type;
             if(aging_type != default(uint))
             {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -274,7 +274,7 @@ namespace msg {
                         }
                         // partner_id and partner_gid are unsigned 64-bit varints of up to 10
                         // bytes. The writer emits them with the same field numbers 1 and 2.
-                        var partner_id = (ulong)source.ReadUInt64();
+                        var partner_id = source.ReadUInt64();
                         instance.partner_id = partner_id;
                         continue;
                     case 2:
@@ -283,7 +283,7 @@ namespace msg {
                             instance = new global::msg.TaskPartnerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var partner_gid = (ulong)source.ReadUInt64();
+                        var partner_gid = source.ReadUInt64();
                         instance.partner_gid = partner_gid;
                         continue;
                     case 3:
@@ -292,7 +292,7 @@ namespace msg {
                             instance = new global::msg.TaskPartnerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var aging_type = (uint)source.ReadUInt32();
+                        var aging_type = source.ReadUInt32();
                         instance.aging_type = aging_type;
                         continue;
                     case 4:
@@ -341,7 +341,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var team_id = (uint)source.ReadUInt32();
+                        var team_id = source.ReadUInt32();
                         instance.team_id = team_id;
                         continue;
                     case 2:
@@ -350,7 +350,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var map_id = (uint)source.ReadUInt32();
+                        var map_id = source.ReadUInt32();
                         instance.map_id = map_id;
                         continue;
                     case 3:
@@ -359,7 +359,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var teamsvr_id = (int)source.ReadInt32();
+                        var teamsvr_id = source.ReadInt32();
                         instance.teamsvr_id = teamsvr_id;
                         continue;
                     case 4:
@@ -380,7 +380,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var team_capacity = (uint)source.ReadUInt32();
+                        var team_capacity = source.ReadUInt32();
                         instance.team_capacity = team_capacity;
                         continue;
                     case 6:
@@ -459,7 +459,7 @@ namespace msg {
                         }
                         // Fields 10 to 12 are signed int32 varints, so negative values cost 10
                         // bytes on the wire.
-                        var recommmend_ladder_level = (int)source.ReadInt32();
+                        var recommmend_ladder_level = source.ReadInt32();
                         instance.recommmend_ladder_level = recommmend_ladder_level;
                         continue;
                     case 11:
@@ -468,7 +468,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var match_service_module = (int)source.ReadInt32();
+                        var match_service_module = source.ReadInt32();
                         instance.match_service_module = match_service_module;
                         continue;
                     case 12:
@@ -477,7 +477,7 @@ namespace msg {
                             instance = new global::msg.TeamInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var clan_id = (int)source.ReadInt32();
+                        var clan_id = source.ReadInt32();
                         instance.clan_id = clan_id;
                         continue;
                     default:
@@ -623,7 +623,7 @@ namespace msg {
                             instance = new global::msg.TlogButtonItem();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var button_id = (int)source.ReadInt32();
+                        var button_id = source.ReadInt32();
                         instance.button_id = button_id;
                         continue;
                     case 2:
@@ -632,7 +632,7 @@ namespace msg {
                             instance = new global::msg.TlogButtonItem();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var map_id = (long)source.ReadInt64();
+                        var map_id = source.ReadInt64();
                         instance.map_id = map_id;
                         continue;
                     case 3:
@@ -641,7 +641,7 @@ namespace msg {
                             instance = new global::msg.TlogButtonItem();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var times = (int)source.ReadInt32();
+                        var times = source.ReadInt32();
                         instance.times = times;
                         continue;
                     default:
@@ -671,7 +671,7 @@ namespace msg {
             {
                 ThrowUnexpectedSubtype(typeof(global::msg.TlogDataItem), actualType);
             }
-            var int_data = (long)instance.int_data;
+            var int_data = instance.int_data;
             if(int_data != default(long))
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -703,7 +703,7 @@ namespace msg {
                             instance = new global::msg.TlogDataItem();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var int_data = (long)source.ReadInt64();
+                        var int_data = source.ReadInt64();
                         instance.int_data = int_data;
                         continue;
                     case 2:
@@ -743,19 +743,19 @@ namespace msg {
             {
                 ThrowUnexpectedSubtype(typeof(global::msg.TowerInfo), actualType);
             }
-            var tower_id = (ulong)instance.tower_id;
+            var tower_id = instance.tower_id;
             if(tower_id != default(ulong))
             {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(tower_id, dest);
             }
-            var obtain_time = (uint)instance.obtain_time;
+            var obtain_time = instance.obtain_time;
             if(obtain_time != default(uint))
             {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(obtain_time, dest);
             }
-            var unlock_time = (uint)instance.unlock_time;
+            var unlock_time = instance.unlock_time;
             if(unlock_time != default(uint))
             {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -786,7 +786,7 @@ namespace msg {
                             instance = new global::msg.TowerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var tower_id = (ulong)source.ReadUInt64();
+                        var tower_id = source.ReadUInt64();
                         instance.tower_id = tower_id;
                         continue;
                     case 2:
@@ -795,7 +795,7 @@ namespace msg {
                             instance = new global::msg.TowerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var obtain_time = (uint)source.ReadUInt32();
+                        var obtain_time = source.ReadUInt32();
                         instance.obtain_time = obtain_time;
                         continue;
                     case 3:
@@ -804,7 +804,7 @@ namespace msg {
                             instance = new global::msg.TowerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var unlock_time = (uint)source.ReadUInt32();
+                        var unlock_time = source.ReadUInt32();
                         instance.unlock_time = unlock_time;
                         continue;
                     case 4:
@@ -813,7 +813,7 @@ namespace msg {
                             instance = new global::msg.TowerInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var unlock_left_time = (int)source.ReadInt32();
+                        var unlock_left_time = source.ReadInt32();
                         instance.unlock_left_time = unlock_left_time;
                         continue;
                     default:
@@ -850,7 +850,7 @@ namespace msg {
                             instance = new global::msg.TowerNumer();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        var tower_id = (ulong)source.ReadUInt64();
+                        var tower_id = source.ReadUInt64();
                         instance.tower_id = tower_id;
                         continue;
                     default:
@@ -900,7 +900,7 @@ namespace msg {
                 ProtoWriter.WriteInt32(score, dest);
             }
             // play_time is unsigned, while the other numeric fields here are signed int32.
-            var play_time = (uint)instance.play_time;
+            var play_time = instance.play_time;
             if(play_time != default(uint))
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);

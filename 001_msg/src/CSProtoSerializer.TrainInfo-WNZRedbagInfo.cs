@@ -439,17 +439,17 @@ namespace msg {
       // the value round-trips. For example, x=0, y=5 writes only field 2, as header 0x10
       // ((2<<3)|0) followed by 0x05. A negative value such as -1 is sign-extended to 64 bits and
       // takes 10 bytes.
-      if(num != (int)0) {
+      if(num != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.y;
-      if(num != (int)0) {
+      if(num != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.z;
-      if(num != (int)0) {
+      if(num != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
@@ -532,12 +532,12 @@ namespace msg {
       // Zero ids are not written, so an id of 0 cannot be told apart from an absent one after a
       // round trip. For example, weapon_id 300 goes out as 0x08 0xAC 0x02: the low seven bits 0x2C
       // with the continuation bit set, then 300>>7 = 2.
-      if(num != (ulong)0) {
+      if(num != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
       }
       num = instance.weapon_gid;
-      if(num != (ulong)0) {
+      if(num != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
       }
