@@ -148,10 +148,10 @@ namespace msg
 		/// </summary>
 		private static ActivityInfo Read(ActivityInfo obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -161,7 +161,7 @@ namespace msg
 					}
 					obj.group = reader.ReadInt32();
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (obj == null)
 					{
@@ -171,7 +171,7 @@ namespace msg
 					}
 					obj.id = reader.ReadInt32();
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (obj == null)
 					{
@@ -181,7 +181,7 @@ namespace msg
 					}
 					obj.data = reader.ReadInt32();
 				}
-				else if (num == 4)
+				else if (fieldNumber == 4)
 				{
 					if (obj == null)
 					{
@@ -191,7 +191,7 @@ namespace msg
 					}
 					obj.state = reader.ReadInt32();
 				}
-				else if (num == 5)
+				else if (fieldNumber == 5)
 				{
 					if (obj == null)
 					{
@@ -201,7 +201,7 @@ namespace msg
 					}
 					obj.update_time = reader.ReadInt64();
 				}
-				else if (num == 6)
+				else if (fieldNumber == 6)
 				{
 					if (obj == null)
 					{
@@ -236,10 +236,10 @@ namespace msg
 		/// </summary>
 		private static AidInfo Read(AidInfo obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -249,7 +249,7 @@ namespace msg
 					}
 					obj.id = reader.ReadUInt64();
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (obj == null)
 					{
@@ -259,7 +259,7 @@ namespace msg
 					}
 					obj.aid_time = reader.ReadUInt32();
 				}
-				else if (num == 4)
+				else if (fieldNumber == 4)
 				{
 					if (obj == null)
 					{
@@ -294,10 +294,10 @@ namespace msg
 		/// </summary>
 		private static Announcement Read(Announcement obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -307,7 +307,7 @@ namespace msg
 					}
 					obj.type = reader.ReadInt32();
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (obj == null)
 					{
@@ -317,7 +317,7 @@ namespace msg
 					}
 					obj.seq_id = reader.ReadInt32();
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (obj == null)
 					{
@@ -334,7 +334,7 @@ namespace msg
 						obj.title = array;
 					}
 				}
-				else if (num == 4)
+				else if (fieldNumber == 4)
 				{
 					if (obj == null)
 					{
@@ -348,7 +348,7 @@ namespace msg
 						obj.content = array2;
 					}
 				}
-				else if (num == 5)
+				else if (fieldNumber == 5)
 				{
 					if (obj == null)
 					{
@@ -358,7 +358,7 @@ namespace msg
 					}
 					obj.state = reader.ReadInt32();
 				}
-				else if (num == 6)
+				else if (fieldNumber == 6)
 				{
 					if (obj == null)
 					{
@@ -368,7 +368,7 @@ namespace msg
 					}
 					obj.priority = reader.ReadInt32();
 				}
-				else if (num == 7)
+				else if (fieldNumber == 7)
 				{
 					if (obj == null)
 					{
@@ -378,7 +378,7 @@ namespace msg
 					}
 					obj.interval_time = reader.ReadInt32();
 				}
-				else if (num == 8)
+				else if (fieldNumber == 8)
 				{
 					if (obj == null)
 					{
@@ -388,7 +388,7 @@ namespace msg
 					}
 					obj.repeat_num = reader.ReadInt32();
 				}
-				else if (num == 9)
+				else if (fieldNumber == 9)
 				{
 					if (obj == null)
 					{
@@ -398,7 +398,7 @@ namespace msg
 					}
 					obj.from_date_time = reader.ReadUInt32();
 				}
-				else if (num == 10)
+				else if (fieldNumber == 10)
 				{
 					if (obj == null)
 					{
@@ -408,7 +408,7 @@ namespace msg
 					}
 					obj.thru_date_time = reader.ReadUInt32();
 				}
-				else if (num == 11)
+				else if (fieldNumber == 11)
 				{
 					if (obj == null)
 					{
@@ -418,7 +418,7 @@ namespace msg
 					}
 					obj.special_note_start_date_time = reader.ReadUInt32();
 				}
-				else if (num == 12)
+				else if (fieldNumber == 12)
 				{
 					if (obj == null)
 					{
@@ -428,7 +428,7 @@ namespace msg
 					}
 					obj.special_note_end_date_time = reader.ReadUInt32();
 				}
-				else if (num == 13)
+				else if (fieldNumber == 13)
 				{
 					if (obj == null)
 					{
@@ -444,7 +444,7 @@ namespace msg
 						obj.title_pic_id = text;
 					}
 				}
-				else if (num == 14)
+				else if (fieldNumber == 14)
 				{
 					if (obj == null)
 					{
@@ -458,7 +458,7 @@ namespace msg
 						obj.content_title = text2;
 					}
 				}
-				else if (num == 15)
+				else if (fieldNumber == 15)
 				{
 					if (obj == null)
 					{
@@ -472,7 +472,7 @@ namespace msg
 						obj.content_pic_id = text3;
 					}
 				}
-				else if (num == 16)
+				else if (fieldNumber == 16)
 				{
 					if (obj == null)
 					{
@@ -482,7 +482,7 @@ namespace msg
 					}
 					obj.go_pos = reader.ReadUInt64();
 				}
-				else if (num == 17)
+				else if (fieldNumber == 17)
 				{
 					if (obj == null)
 					{
@@ -496,7 +496,7 @@ namespace msg
 						obj.special_note = text4;
 					}
 				}
-				else if (num == 18)
+				else if (fieldNumber == 18)
 				{
 					if (obj == null)
 					{
@@ -510,7 +510,7 @@ namespace msg
 						obj.go_url = text5;
 					}
 				}
-				else if (num == 19)
+				else if (fieldNumber == 19)
 				{
 					if (obj == null)
 					{
@@ -524,7 +524,7 @@ namespace msg
 						obj.go_pos_text = text6;
 					}
 				}
-				else if (num == 21)
+				else if (fieldNumber == 21)
 				{
 					if (obj == null)
 					{
@@ -538,7 +538,7 @@ namespace msg
 						obj.go_url_text = text7;
 					}
 				}
-				else if (num == 20)
+				else if (fieldNumber == 20)
 				{
 					if (obj == null)
 					{
@@ -548,7 +548,7 @@ namespace msg
 					}
 					obj.go_item_id = reader.ReadInt32();
 				}
-				else if (num == 22)
+				else if (fieldNumber == 22)
 				{
 					if (obj == null)
 					{
@@ -708,10 +708,10 @@ namespace msg
 		/// </summary>
 		private static Any2Lobby_IDIP_Disable_BusinessId_Ntf Read(Any2Lobby_IDIP_Disable_BusinessId_Ntf obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -721,7 +721,7 @@ namespace msg
 					}
 					obj.add_disable_business_id = reader.ReadInt32();
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (obj == null)
 					{
@@ -756,10 +756,10 @@ namespace msg
 		/// </summary>
 		private static Any2Lobby_IDIP_KickOffPlayer Read(Any2Lobby_IDIP_KickOffPlayer obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -912,10 +912,10 @@ namespace msg
 		/// </summary>
 		private static Apollo2Any_VOIP_DestroyRoom_Res Read(Apollo2Any_VOIP_DestroyRoom_Res obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -925,7 +925,7 @@ namespace msg
 					}
 					obj.result = reader.ReadInt32();
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (obj == null)
 					{
@@ -960,10 +960,10 @@ namespace msg
 		/// </summary>
 		private static Apollo2Any_VOIP_ExitRoom_Res Read(Apollo2Any_VOIP_ExitRoom_Res obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
 					if (obj == null)
 					{
@@ -973,7 +973,7 @@ namespace msg
 					}
 					obj.result = reader.ReadInt32();
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (obj == null)
 					{
@@ -983,7 +983,7 @@ namespace msg
 					}
 					obj.room_id = reader.ReadUInt64();
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (obj == null)
 					{
@@ -993,7 +993,7 @@ namespace msg
 					}
 					obj.member_id = reader.ReadUInt32();
 				}
-				else if (num == 4)
+				else if (fieldNumber == 4)
 				{
 					if (obj == null)
 					{
@@ -1009,7 +1009,7 @@ namespace msg
 						obj.open_id = array;
 					}
 				}
-				else if (num == 5)
+				else if (fieldNumber == 5)
 				{
 					if (obj == null)
 					{

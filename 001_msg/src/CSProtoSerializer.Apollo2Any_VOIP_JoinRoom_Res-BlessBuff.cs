@@ -78,9 +78,9 @@ namespace msg
     /// </summary>
     private static global::msg.Apollo2Clinet_VOIP_ExitRoom_Ntf Read(global::msg.Apollo2Clinet_VOIP_ExitRoom_Ntf instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 2:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.Apollo2Clinet_VOIP_ExitRoom_Ntf(), source);
@@ -212,9 +212,9 @@ namespace msg
     /// </summary>
     private static global::msg.ApolloVoipIPInfo Read(global::msg.ApolloVoipIPInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.ApolloVoipIPInfo(), source);
@@ -238,9 +238,9 @@ namespace msg
     /// </summary>
     private static global::msg.ApolloVoipPlayerInfo Read(global::msg.ApolloVoipPlayerInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.ApolloVoipPlayerInfo(), source);
@@ -428,9 +428,9 @@ namespace msg
     /// </summary>
     private static global::msg.BagWeaponStatis Read(global::msg.BagWeaponStatis instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.BagWeaponStatis(), source);
@@ -455,9 +455,9 @@ namespace msg
     /// </summary>
     private static global::msg.BioBaseGameStat Read(global::msg.BioBaseGameStat instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.BioBaseGameStat(), source);
@@ -494,9 +494,9 @@ namespace msg
     /// </summary>
     private static global::msg.BIOZombieInfo Read(global::msg.BIOZombieInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.BIOZombieInfo(), source);
@@ -537,9 +537,9 @@ namespace msg
     /// </summary>
     private static global::msg.BlessBuff Read(global::msg.BlessBuff instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::msg.BlessBuff(), source);

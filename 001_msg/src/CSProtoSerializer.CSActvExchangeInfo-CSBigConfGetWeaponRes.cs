@@ -626,9 +626,9 @@ namespace msg {
     /// friend_profile.
     /// </summary>
     private static global::msg.CSAddFriendMessage Read(global::msg.CSAddFriendMessage instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             {
               if (instance == null) {
@@ -725,9 +725,9 @@ namespace msg {
     /// into any existing one.
     /// </summary>
     private static global::msg.CSBeInvitedNtf Read(global::msg.CSBeInvitedNtf instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             {
               if (instance == null) {
@@ -833,8 +833,8 @@ namespace msg {
     /// extension data, and an empty body still yields a new instance.
     /// </summary>
     private static global::msg.CSBeKickedOffNtf Read(global::msg.CSBeKickedOffNtf instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         if (instance == null) {
           global::msg.CSBeKickedOffNtf newInstance = new global::msg.CSBeKickedOffNtf();
           global::ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -959,9 +959,9 @@ namespace msg {
     /// kept as extension data rather than parsed.
     /// </summary>
     private static global::msg.CSBigConfGetWeaponRes Read(global::msg.CSBigConfGetWeaponRes instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             {
               if (instance == null) {

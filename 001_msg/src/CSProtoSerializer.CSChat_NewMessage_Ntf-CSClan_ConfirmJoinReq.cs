@@ -9,11 +9,11 @@ namespace msg {
         /// null, and an empty payload gives a new object with every field at its default.
         /// </summary>
         private static msg.CSChat_NewMessage_Ntf Read(msg.CSChat_NewMessage_Ntf obj, ProtoBuf.ProtoReader reader) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop. Any positive value is the field number of the next field.
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_NewMessage_Ntf csnewmessage_Ntf = new msg.CSChat_NewMessage_Ntf();
                         // The new instance is registered with the reader through NoteObject before
@@ -64,9 +64,9 @@ namespace msg {
         /// here.
         /// </summary>
         private static msg.CSChat_RoomNewMessage_Ntf Read(msg.CSChat_RoomNewMessage_Ntf obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_RoomNewMessage_Ntf csroomNewMessage_Ntf = new msg.CSChat_RoomNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csroomNewMessage_Ntf, reader);
@@ -78,7 +78,7 @@ namespace msg {
                     obj.team_id = teamId;
                     continue;
                 }
-                if (num == 2) {
+                if (fieldNumber == 2) {
                     if (obj == null) {
                         msg.CSChat_RoomNewMessage_Ntf csroomNewMessage_Ntf2 = new msg.CSChat_RoomNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csroomNewMessage_Ntf2, reader);
@@ -88,7 +88,7 @@ namespace msg {
                     obj.create_id = createId;
                     continue;
                 }
-                if (num == 3) {
+                if (fieldNumber == 3) {
                     if (obj == null) {
                         msg.CSChat_RoomNewMessage_Ntf csroomNewMessage_Ntf3 = new msg.CSChat_RoomNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csroomNewMessage_Ntf3, reader);
@@ -205,9 +205,9 @@ namespace msg {
         /// held, or the default for a new one.
         /// </summary>
         private static msg.CSChat_RoomSendMessage_Res Read(msg.CSChat_RoomSendMessage_Res obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_RoomSendMessage_Res csroomSendMessage_Res = new msg.CSChat_RoomSendMessage_Res();
                         ProtoBuf.ProtoReader.NoteObject(csroomSendMessage_Res, reader);
@@ -305,9 +305,9 @@ namespace msg {
         /// as extension data.
         /// </summary>
         private static msg.CSChat_SendMessage_Res Read(msg.CSChat_SendMessage_Res obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_SendMessage_Res cssendMessage_Res = new msg.CSChat_SendMessage_Res();
                         ProtoBuf.ProtoReader.NoteObject(cssendMessage_Res, reader);
@@ -338,9 +338,9 @@ namespace msg {
         /// numbering.
         /// </summary>
         private static msg.CSChat_TeamNewMessage_Ntf Read(msg.CSChat_TeamNewMessage_Ntf obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_TeamNewMessage_Ntf csteamNewMessage_Ntf = new msg.CSChat_TeamNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csteamNewMessage_Ntf, reader);
@@ -350,7 +350,7 @@ namespace msg {
                     obj.leader_player_id = leaderPlayerId;
                     continue;
                 }
-                if (num == 2) {
+                if (fieldNumber == 2) {
                     if (obj == null) {
                         msg.CSChat_TeamNewMessage_Ntf csteamNewMessage_Ntf2 = new msg.CSChat_TeamNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csteamNewMessage_Ntf2, reader);
@@ -366,7 +366,7 @@ namespace msg {
                     }
                     continue;
                 }
-                if (num == 3) {
+                if (fieldNumber == 3) {
                     if (obj == null) {
                         msg.CSChat_TeamNewMessage_Ntf csteamNewMessage_Ntf3 = new msg.CSChat_TeamNewMessage_Ntf();
                         ProtoBuf.ProtoReader.NoteObject(csteamNewMessage_Ntf3, reader);
@@ -465,9 +465,9 @@ namespace msg {
         /// value.
         /// </summary>
         private static msg.CSChat_TeamSendMessage_Res Read(msg.CSChat_TeamSendMessage_Res obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSChat_TeamSendMessage_Res csteamSendMessage_Res = new msg.CSChat_TeamSendMessage_Res();
                         ProtoBuf.ProtoReader.NoteObject(csteamSendMessage_Res, reader);
@@ -524,9 +524,9 @@ namespace msg {
         /// result is field 1, clan_id field 2 and clan_name field 3.
         /// </summary>
         private static msg.CSClan_ApplyJoinRes Read(msg.CSClan_ApplyJoinRes obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSClan_ApplyJoinRes csclan_ApplyJoinRes = new msg.CSClan_ApplyJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApplyJoinRes, reader);
@@ -536,7 +536,7 @@ namespace msg {
                     obj.result = result;
                     continue;
                 }
-                if (num == 2) {
+                if (fieldNumber == 2) {
                     if (obj == null) {
                         msg.CSClan_ApplyJoinRes csclan_ApplyJoinRes2 = new msg.CSClan_ApplyJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApplyJoinRes2, reader);
@@ -546,7 +546,7 @@ namespace msg {
                     obj.clan_id = clanId;
                     continue;
                 }
-                if (num == 3) {
+                if (fieldNumber == 3) {
                     if (obj == null) {
                         msg.CSClan_ApplyJoinRes csclan_ApplyJoinRes3 = new msg.CSClan_ApplyJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApplyJoinRes3, reader);
@@ -613,9 +613,9 @@ namespace msg {
         /// after result, req_player_id and req_msg_id.
         /// </summary>
         private static msg.CSClan_ApproveJoinRes Read(msg.CSClan_ApproveJoinRes obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSClan_ApproveJoinRes csclan_ApproveJoinRes = new msg.CSClan_ApproveJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApproveJoinRes, reader);
@@ -625,7 +625,7 @@ namespace msg {
                     obj.result = result;
                     continue;
                 }
-                if (num == 2) {
+                if (fieldNumber == 2) {
                     if (obj == null) {
                         msg.CSClan_ApproveJoinRes csclan_ApproveJoinRes2 = new msg.CSClan_ApproveJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApproveJoinRes2, reader);
@@ -635,7 +635,7 @@ namespace msg {
                     obj.req_player_id = reqPlayerId;
                     continue;
                 }
-                if (num == 3) {
+                if (fieldNumber == 3) {
                     if (obj == null) {
                         msg.CSClan_ApproveJoinRes csclan_ApproveJoinRes3 = new msg.CSClan_ApproveJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApproveJoinRes3, reader);
@@ -645,7 +645,7 @@ namespace msg {
                     obj.req_msg_id = reqMsgId;
                     continue;
                 }
-                if (num == 4) {
+                if (fieldNumber == 4) {
                     if (obj == null) {
                         msg.CSClan_ApproveJoinRes csclan_ApproveJoinRes4 = new msg.CSClan_ApproveJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_ApproveJoinRes4, reader);
@@ -699,9 +699,9 @@ namespace msg {
         /// clan_id and buy_clan_activity.
         /// </summary>
         private static msg.CSClan_BuyClanActivityRes Read(msg.CSClan_BuyClanActivityRes obj, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         msg.CSClan_BuyClanActivityRes csclan_BuyClanActivityRes = new msg.CSClan_BuyClanActivityRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_BuyClanActivityRes, reader);
@@ -711,7 +711,7 @@ namespace msg {
                     obj.result = result;
                     continue;
                 }
-                if (num == 2) {
+                if (fieldNumber == 2) {
                     if (obj == null) {
                         msg.CSClan_BuyClanActivityRes csclan_BuyClanActivityRes2 = new msg.CSClan_BuyClanActivityRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_BuyClanActivityRes2, reader);
@@ -721,7 +721,7 @@ namespace msg {
                     obj.clan_id = clanId;
                     continue;
                 }
-                if (num == 3) {
+                if (fieldNumber == 3) {
                     if (obj == null) {
                         msg.CSClan_BuyClanActivityRes csclan_BuyClanActivityRes3 = new msg.CSClan_BuyClanActivityRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_BuyClanActivityRes3, reader);
@@ -731,7 +731,7 @@ namespace msg {
                     obj.buy_clan_activity = buyClanActivity;
                     continue;
                 }
-                if (num == 4) {
+                if (fieldNumber == 4) {
                     if (obj == null) {
                         msg.CSClan_BuyClanActivityRes csclan_BuyClanActivityRes4 = new msg.CSClan_BuyClanActivityRes();
                         ProtoBuf.ProtoReader.NoteObject(csclan_BuyClanActivityRes4, reader);

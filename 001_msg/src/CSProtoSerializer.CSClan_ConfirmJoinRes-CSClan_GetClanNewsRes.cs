@@ -6,12 +6,12 @@ namespace msg {
         /// merged into it.
         /// </summary>
         private static CSClan_ConfirmJoinRes Read(CSClan_ConfirmJoinRes obj, ProtoBuf.ProtoReader source) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop. Field numbers are always positive, so 0 never collides with a
             // real field.
-            while ((num = source.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     // The object is created lazily, on the first field, and registered with the
                     // reader through NoteObject before any value is stored. The same pattern
                     // repeats in every branch.
@@ -25,7 +25,7 @@ namespace msg {
                     int num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_ConfirmJoinRes cSClan_ConfirmJoinRe1 = new CSClan_ConfirmJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ConfirmJoinRe1, source);
@@ -34,7 +34,7 @@ namespace msg {
                     ulong num2 = source.ReadUInt64();
                     obj.clan_id = num2;
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_ConfirmJoinRes cSClan_ConfirmJoinRe2 = new CSClan_ConfirmJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ConfirmJoinRe2, source);
@@ -48,7 +48,7 @@ namespace msg {
                         obj.clan_name = numArray;
                     }
                 }
-                else if (num == 4) {
+                else if (fieldNumber == 4) {
                     if (obj == null) {
                         CSClan_ConfirmJoinRes cSClan_ConfirmJoinRe3 = new CSClan_ConfirmJoinRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ConfirmJoinRe3, source);
@@ -132,9 +132,9 @@ namespace msg {
         /// player_data_change. Unknown fields go to extension data.
         /// </summary>
         private static CSClan_CreateClanRes Read(CSClan_CreateClanRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_CreateClanRes cSClan_CreateClanRe = new CSClan_CreateClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_CreateClanRe, source);
@@ -143,7 +143,7 @@ namespace msg {
                     int num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_CreateClanRes cSClan_CreateClanRe1 = new CSClan_CreateClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_CreateClanRe1, source);
@@ -152,7 +152,7 @@ namespace msg {
                     ulong num2 = source.ReadUInt64();
                     obj.clan_id = num2;
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_CreateClanRes cSClan_CreateClanRe2 = new CSClan_CreateClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_CreateClanRe2, source);
@@ -165,7 +165,7 @@ namespace msg {
                         obj.clan_name = numArray;
                     }
                 }
-                else if (num == 4) {
+                else if (fieldNumber == 4) {
                     if (obj == null) {
                         CSClan_CreateClanRes cSClan_CreateClanRe3 = new CSClan_CreateClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_CreateClanRe3, source);
@@ -232,9 +232,9 @@ namespace msg {
         /// extension data.
         /// </summary>
         private static CSClan_DismissClanRes Read(CSClan_DismissClanRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                if (num == 1) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_DismissClanRes cSClan_DismissClanRe = new CSClan_DismissClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_DismissClanRe, source);
@@ -243,7 +243,7 @@ namespace msg {
                     int num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_DismissClanRes cSClan_DismissClanRe1 = new CSClan_DismissClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_DismissClanRe1, source);
@@ -294,10 +294,10 @@ namespace msg {
         /// player_data_change.
         /// </summary>
         private static CSClan_ExpandClanRes Read(CSClan_ExpandClanRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_ExpandClanRes cSClan_ExpandClanRe = new CSClan_ExpandClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ExpandClanRe, source);
@@ -306,7 +306,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_ExpandClanRes cSClan_ExpandClanRe1 = new CSClan_ExpandClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ExpandClanRe1, source);
@@ -315,7 +315,7 @@ namespace msg {
                     ulong num2 = source.ReadUInt64();
                     obj.clan_id = num2;
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_ExpandClanRes cSClan_ExpandClanRe2 = new CSClan_ExpandClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ExpandClanRe2, source);
@@ -324,7 +324,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.total_player_count = num1;
                 }
-                else if (num == 4) {
+                else if (fieldNumber == 4) {
                     if (obj == null) {
                         CSClan_ExpandClanRes cSClan_ExpandClanRe3 = new CSClan_ExpandClanRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_ExpandClanRe3, source);
@@ -392,10 +392,10 @@ namespace msg {
         /// unpacked form, and other fields are kept as extension data.
         /// </summary>
         private static CSClan_FirePlayerRes Read(CSClan_FirePlayerRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_FirePlayerRes cSClan_FirePlayerRe3 = new CSClan_FirePlayerRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_FirePlayerRe3, source);
@@ -404,7 +404,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_FirePlayerRes cSClan_FirePlayerRe = new CSClan_FirePlayerRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_FirePlayerRe, source);
@@ -439,7 +439,7 @@ namespace msg {
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                     }
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_FirePlayerRes cSClan_FirePlayerRe1 = new CSClan_FirePlayerRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_FirePlayerRe1, source);
@@ -501,10 +501,10 @@ namespace msg {
         /// field 2.
         /// </summary>
         private static CSClan_GetApplyJoinListRes Read(CSClan_GetApplyJoinListRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_GetApplyJoinListRes cSClan_GetApplyJoinListRe = new CSClan_GetApplyJoinListRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetApplyJoinListRe, source);
@@ -513,7 +513,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_GetApplyJoinListRes cSClan_GetApplyJoinListRe1 = new CSClan_GetApplyJoinListRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetApplyJoinListRe1, source);
@@ -579,10 +579,10 @@ namespace msg {
         /// field 5 is the caller's own member record, and field 6 echoes client_flag.
         /// </summary>
         private static CSClan_GetClanDetailRes Read(CSClan_GetClanDetailRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe, source);
@@ -591,7 +591,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe1 = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe1, source);
@@ -608,7 +608,7 @@ namespace msg {
                         obj.clan_detail_info = clanDetailInfo1;
                     }
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe3 = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe3, source);
@@ -617,7 +617,7 @@ namespace msg {
                     bool flag3 = source.ReadBoolean();
                     obj.enable_qq_group = flag3;
                 }
-                else if (num == 4) {
+                else if (fieldNumber == 4) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe4 = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe4, source);
@@ -626,7 +626,7 @@ namespace msg {
                     bool flag5 = source.ReadBoolean();
                     obj.enable_wx_group = flag5;
                 }
-                else if (num == 5) {
+                else if (fieldNumber == 5) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe5 = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe5, source);
@@ -643,7 +643,7 @@ namespace msg {
                         obj.self_player_info = clanPlayerInfo1;
                     }
                 }
-                else if (num == 6) {
+                else if (fieldNumber == 6) {
                     if (obj == null) {
                         CSClan_GetClanDetailRes cSClan_GetClanDetailRe7 = new CSClan_GetClanDetailRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanDetailRe7, source);
@@ -705,10 +705,10 @@ namespace msg {
         /// holds repeated member records. Unknown fields are kept.
         /// </summary>
         private static CSClan_GetClanMembersRes Read(CSClan_GetClanMembersRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe, source);
@@ -717,7 +717,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe1 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe1, source);
@@ -726,7 +726,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.page_index = num1;
                 }
-                else if (num == 3) {
+                else if (fieldNumber == 3) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe2 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe2, source);
@@ -735,7 +735,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.number_per_page = num1;
                 }
-                else if (num == 4) {
+                else if (fieldNumber == 4) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe3 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe3, source);
@@ -744,7 +744,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.total_page_count = num1;
                 }
-                else if (num == 5) {
+                else if (fieldNumber == 5) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe4 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe4, source);
@@ -753,7 +753,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.total_member_count = num1;
                 }
-                else if (num == 6) {
+                else if (fieldNumber == 6) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe5 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe5, source);
@@ -762,7 +762,7 @@ namespace msg {
                     ulong num2 = source.ReadUInt64();
                     obj.clan_id = num2;
                 }
-                else if (num == 7) {
+                else if (fieldNumber == 7) {
                     if (obj == null) {
                         CSClan_GetClanMembersRes cSClan_GetClanMembersRe6 = new CSClan_GetClanMembersRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanMembersRe6, source);
@@ -819,10 +819,10 @@ namespace msg {
         /// Reads a clan news response: result plus repeated ClanNewsInfo entries in field 2.
         /// </summary>
         private static CSClan_GetClanNewsRes Read(CSClan_GetClanNewsRes obj, ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
                 int num1;
-                if (num == 1) {
+                if (fieldNumber == 1) {
                     if (obj == null) {
                         CSClan_GetClanNewsRes cSClan_GetClanNewsRe = new CSClan_GetClanNewsRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanNewsRe, source);
@@ -831,7 +831,7 @@ namespace msg {
                     num1 = source.ReadInt32();
                     obj.result = num1;
                 }
-                else if (num == 2) {
+                else if (fieldNumber == 2) {
                     if (obj == null) {
                         CSClan_GetClanNewsRes cSClan_GetClanNewsRe1 = new CSClan_GetClanNewsRes();
                         ProtoBuf.ProtoReader.NoteObject(cSClan_GetClanNewsRe1, source);

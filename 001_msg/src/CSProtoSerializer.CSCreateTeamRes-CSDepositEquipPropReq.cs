@@ -13,44 +13,44 @@ namespace msg
         /// </summary>
         private static global::msg.CSCreateTeamRes Read(global::msg.CSCreateTeamRes obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
             // ends the loop. Each branch must consume exactly one field's payload, or the next
             // header is read from the wrong place.
-            while((num = reader.ReadFieldHeader()) > 0)
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 int intValue;
                 // The nested tests are a dispatch on field number. The final else branch catches
                 // every number outside 1 to 15.
-                if(num != 1)
+                if(fieldNumber != 1)
                 {
-                    if(num != 2)
+                    if(fieldNumber != 2)
                     {
-                        if(num != 3)
+                        if(fieldNumber != 3)
                         {
-                            if(num != 4)
+                            if(fieldNumber != 4)
                             {
-                                if(num != 5)
+                                if(fieldNumber != 5)
                                 {
-                                    if(num != 6)
+                                    if(fieldNumber != 6)
                                     {
-                                        if(num != 7)
+                                        if(fieldNumber != 7)
                                         {
-                                            if(num != 8)
+                                            if(fieldNumber != 8)
                                             {
-                                                if(num != 9)
+                                                if(fieldNumber != 9)
                                                 {
-                                                    if(num != 10)
+                                                    if(fieldNumber != 10)
                                                     {
-                                                        if(num != 11)
+                                                        if(fieldNumber != 11)
                                                         {
-                                                            if(num != 12)
+                                                            if(fieldNumber != 12)
                                                             {
-                                                                if(num != 13)
+                                                                if(fieldNumber != 13)
                                                                 {
-                                                                    if(num != 14)
+                                                                    if(fieldNumber != 14)
                                                                     {
-                                                                        if(num != 15)
+                                                                        if(fieldNumber != 15)
                                                                         {
                                                                             // The target is created lazily in every branch. That
                                                                             // way a caller-supplied obj is reused, and a new one
@@ -326,10 +326,10 @@ namespace msg
         /// </summary>
         private static global::msg.CSDelCFMCharacterRes Read(global::msg.CSDelCFMCharacterRes obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if(num != 1)
+                if(fieldNumber != 1)
                 {
                     if(obj == null)
                     {
@@ -740,10 +740,10 @@ namespace msg
         /// </summary>
         private static global::msg.CSDepositChangeNtf Read(global::msg.CSDepositChangeNtf obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if(num != 1)
+                if(fieldNumber != 1)
                 {
                     if(obj == null)
                     {
@@ -838,18 +838,18 @@ namespace msg
         /// </summary>
         private static global::msg.CSDepositEquipParam Read(global::msg.CSDepositEquipParam obj, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if(num != 1)
+                if(fieldNumber != 1)
                 {
-                    if(num != 2)
+                    if(fieldNumber != 2)
                     {
-                        if(num != 3)
+                        if(fieldNumber != 3)
                         {
-                            if(num != 4)
+                            if(fieldNumber != 4)
                             {
-                                if(num != 5)
+                                if(fieldNumber != 5)
                                 {
                                     if(obj == null)
                                     {

@@ -292,9 +292,9 @@ private static CSDepositEquipWeaponRes Read(CSDepositEquipWeaponRes obj, ProtoBu
 /// Reads CSDepositFullNtf, whose only known field is field 1, a raw byte payload.
 /// </summary>
 private static CSDepositFullNtf Read(CSDepositFullNtf obj, ProtoBuf.ProtoReader reader) {
-  int num;
-  while ((num = reader.ReadFieldHeader()) > 0) {
-  if (num != 1) {} else {
+  int fieldNumber;
+  while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+  if (fieldNumber != 1) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositFullNtf csDepositFullNtf = new CSDepositFullNtf();
     ProtoBuf.ProtoReader.NoteObject((object) csDepositFullNtf, reader);
@@ -664,9 +664,9 @@ private static void Write(CSDepositMaintainPropReq obj, ProtoBuf.ProtoWriter wri
 /// unknown number.
 /// </summary>
 private static CSDepositMaintainPropRes Read(CSDepositMaintainPropRes obj, ProtoBuf.ProtoReader reader) {
-  int num;
-  while ((num = reader.ReadFieldHeader()) > 0) {
-  if (num != 1) {} else {
+  int fieldNumber;
+  while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+  if (fieldNumber != 1) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositMaintainPropRes maintainPropRes = new CSDepositMaintainPropRes();
     ProtoBuf.ProtoReader.NoteObject((object) maintainPropRes, reader);
@@ -676,7 +676,7 @@ private static CSDepositMaintainPropRes Read(CSDepositMaintainPropRes obj, Proto
     obj.result = i;
     continue;
   }
-  if (num != 3) {} else {
+  if (fieldNumber != 3) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositMaintainPropRes maintainPropRes = new CSDepositMaintainPropRes();
     ProtoBuf.ProtoReader.NoteObject((object) maintainPropRes, reader);
@@ -760,9 +760,9 @@ private static void Write(CSDepositSellPropsReq obj, ProtoBuf.ProtoWriter writer
 /// extension data.
 /// </summary>
 private static CSDepositSellPropsRes Read(CSDepositSellPropsRes obj, ProtoBuf.ProtoReader reader) {
-  int num;
-  while ((num = reader.ReadFieldHeader()) > 0) {
-  if (num != 1) {} else {
+  int fieldNumber;
+  while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+  if (fieldNumber != 1) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositSellPropsRes csDepositSellPropsRes = new CSDepositSellPropsRes();
     ProtoBuf.ProtoReader.NoteObject((object) csDepositSellPropsRes, reader);
@@ -772,7 +772,7 @@ private static CSDepositSellPropsRes Read(CSDepositSellPropsRes obj, ProtoBuf.Pr
     obj.result = i;
     continue;
   }
-  if (num != 2) {} else {
+  if (fieldNumber != 2) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositSellPropsRes csDepositSellPropsRes = new CSDepositSellPropsRes();
     ProtoBuf.ProtoReader.NoteObject((object) csDepositSellPropsRes, reader);
@@ -832,9 +832,9 @@ private static void Write(CSDepositSetSkillSwitchReq obj, ProtoBuf.ProtoWriter w
 /// extension data.
 /// </summary>
 private static CSDepositSetSkillSwitchRes Read(CSDepositSetSkillSwitchRes obj, ProtoBuf.ProtoReader reader) {
-  int num;
-  while ((num = reader.ReadFieldHeader()) > 0) {
-  if (num != 1) {} else {
+  int fieldNumber;
+  while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+  if (fieldNumber != 1) {} else {
     if (object.ReferenceEquals((object) obj, (object) null)) {
     CSDepositSetSkillSwitchRes skillSwitchRes = new CSDepositSetSkillSwitchRes();
     ProtoBuf.ProtoReader.NoteObject((object) skillSwitchRes, reader);

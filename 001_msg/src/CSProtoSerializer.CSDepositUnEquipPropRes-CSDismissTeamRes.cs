@@ -11,13 +11,13 @@ namespace msg {
     /// </summary>
     private static CSDepositUnEquipPropRes Read(CSDepositUnEquipPropRes instance, global::ProtoBuf.ProtoReader source) {
       global::ProtoBuf.SubItemToken token;
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-message, which
       // ends the loop. Fields may arrive in any order, and a repeated scalar field overwrites the
       // earlier value.
-      while ((num = source.ReadFieldHeader()) > 0) {
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         int read;
-        switch (num) {
+        switch (fieldNumber) {
           case 1:
             // The object is built on the first field so that an instance passed in by the caller
             // is filled in place. NoteObject registers the new object with the reader before any
@@ -187,9 +187,9 @@ namespace msg {
     /// the other Read methods.
     /// </summary>
     private static CSDiamondCardGiftReportRes Read(CSDiamondCardGiftReportRes instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDiamondCardGiftReportRes newObj = new CSDiamondCardGiftReportRes();
@@ -282,9 +282,9 @@ namespace msg {
     /// data.
     /// </summary>
     private static CSDiamondChangeNtf Read(CSDiamondChangeNtf instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDiamondChangeNtf newObj = new CSDiamondChangeNtf();
@@ -329,10 +329,10 @@ namespace msg {
     /// </summary>
     private static CSDiamondGetBalanceRes Read(CSDiamondGetBalanceRes instance, global::ProtoBuf.ProtoReader source) {
       global::ProtoBuf.SubItemToken token;
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         int read;
-        switch (num) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDiamondGetBalanceRes newObj = new CSDiamondGetBalanceRes();
@@ -490,9 +490,9 @@ namespace msg {
     /// extension data.
     /// </summary>
     private static CSDiamondPayNtf Read(CSDiamondPayNtf instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDiamondPayNtf newObj = new CSDiamondPayNtf();
@@ -559,10 +559,10 @@ namespace msg {
     /// </summary>
     private static CSDiamondRechargeReportRes Read(CSDiamondRechargeReportRes instance, global::ProtoBuf.ProtoReader source) {
       global::ProtoBuf.SubItemToken token;
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         int read;
-        switch (num) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDiamondRechargeReportRes newObj = new CSDiamondRechargeReportRes();
@@ -710,9 +710,9 @@ namespace msg {
     /// CSDismissTeamRes carries only result in field 1. Other fields are kept as extension data.
     /// </summary>
     private static CSDismissTeamRes Read(CSDismissTeamRes instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               CSDismissTeamRes newObj = new CSDismissTeamRes();

@@ -12,14 +12,14 @@ namespace msg
     /// </summary>
     private static global::msg.CSGameFriend Read(global::msg.CSGameFriend instance, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Each case must consume exactly its own field's payload, or the next header is read from
         // the wrong offset.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             global::msg.PlayerSimpleInfo tmp;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -198,10 +198,10 @@ namespace msg
 
     private static global::msg.CSGameFriendSetRes Read(global::msg.CSGameFriendSetRes instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -260,11 +260,11 @@ namespace msg
     
     private static global::msg.CSGetAchievementLightRes Read(global::msg.CSGetAchievementLightRes instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             global::msg.PlayerDataChange tmp;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)
@@ -445,11 +445,11 @@ namespace msg
 
     private static global::msg.CSGetAchievementSectionAwardRes Read(global::msg.CSGetAchievementSectionAwardRes instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             global::msg.PlayerDataChange tmp;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if(instance == null)

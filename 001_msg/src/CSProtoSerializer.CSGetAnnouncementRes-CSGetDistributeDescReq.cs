@@ -19,12 +19,12 @@ public sealed partial class CSProtoSerializer : pbc {
 		/// non-null one is updated in place, field by field.
 		/// </summary>
 		private static CSGetAnnouncementRes Read(CSGetAnnouncementRes value, pb::ProtoReader reader) {
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
 			// which ends the loop; fields may arrive in any order.
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					// Each case creates the message on its first field and registers it with
 					// NoteObject before filling it, so the reader's object tracking refers to the
@@ -128,12 +128,12 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetClanChallengeConfigRes Read(CSGetClanChallengeConfigRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
 				uint num3;
 				ClanChallengeTimeCfgList clanchallenge_time_cfg_list;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetClanChallengeConfigRes val6 = new CSGetClanChallengeConfigRes();
@@ -212,10 +212,10 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetClanChallengeStatInfoRes Read(CSGetClanChallengeStatInfoRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetClanChallengeStatInfoRes val3 = new CSGetClanChallengeStatInfoRes();
@@ -278,9 +278,9 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetClientSwitchConfigRes Read(CSGetClientSwitchConfigRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
-				switch (num) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetClientSwitchConfigRes val3 = new CSGetClientSwitchConfigRes();
@@ -355,10 +355,10 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetContestCampInfoRes Read(CSGetContestCampInfoRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetContestCampInfoRes val9 = new CSGetContestCampInfoRes();
@@ -472,10 +472,10 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetContestConfigRes Read(CSGetContestConfigRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetContestConfigRes val5 = new CSGetContestConfigRes();
@@ -596,10 +596,10 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetContestResultRes Read(CSGetContestResultRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetContestResultRes val5 = new CSGetContestResultRes();
@@ -680,10 +680,10 @@ public sealed partial class CSProtoSerializer : pbc {
 		}
 
 		private static CSGetDailyScoreRewardRes Read(CSGetDailyScoreRewardRes value, pb::ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 				int num2;
-				switch (num) {
+				switch (fieldNumber) {
 				default:
 					if ((object)value == null) {
 						CSGetDailyScoreRewardRes val6 = new CSGetDailyScoreRewardRes();

@@ -639,10 +639,10 @@ namespace msg
         /// </summary>
         private static msg.CSGetRedbagRes Read(msg.CSGetRedbagRes obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {

@@ -38,12 +38,12 @@ namespace msg
 		/// </summary>
 		private static CSGspIgnoreGameStatRes Read(CSGspIgnoreGameStatRes obj, ProtoReader reader)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
 			// which ends the loop.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
 					if (obj == null)
 					{
@@ -98,12 +98,12 @@ namespace msg
 
 		private static CSHalfJoinRoomMatchRes Read(CSHalfJoinRoomMatchRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 						{
@@ -181,12 +181,12 @@ namespace msg
 
 		private static CSInvitePlayerRes Read(CSInvitePlayerRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 						{
@@ -283,12 +283,12 @@ namespace msg
 
 		private static CSInviteResultS2CNtf Read(CSInviteResultS2CNtf obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 						{
@@ -360,10 +360,10 @@ namespace msg
 
 		private static CSJoinMatchRes Read(CSJoinMatchRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
 					if (obj == null)
 					{
@@ -468,46 +468,46 @@ namespace msg
 		/// </summary>
 		private static CSJoinTeamRes Read(CSJoinTeamRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
-						if (num != 3)
+						if (fieldNumber != 3)
 						{
-							if (num != 4)
+							if (fieldNumber != 4)
 							{
-								if (num != 5)
+								if (fieldNumber != 5)
 								{
-									if (num != 6)
+									if (fieldNumber != 6)
 									{
-										if (num != 7)
+										if (fieldNumber != 7)
 										{
-											if (num != 8)
+											if (fieldNumber != 8)
 											{
-												if (num != 9)
+												if (fieldNumber != 9)
 												{
-													if (num != 10)
+													if (fieldNumber != 10)
 													{
-														if (num != 11)
+														if (fieldNumber != 11)
 														{
-															if (num != 12)
+															if (fieldNumber != 12)
 															{
-																if (num != 13)
+																if (fieldNumber != 13)
 																{
-																	if (num != 14)
+																	if (fieldNumber != 14)
 																	{
-																		if (num != 15)
+																		if (fieldNumber != 15)
 																		{
-																			if (num != 16)
+																			if (fieldNumber != 16)
 																			{
-																				if (num != 17)
+																				if (fieldNumber != 17)
 																				{
-																					if (num != 18)
+																					if (fieldNumber != 18)
 																					{
-																						if (num != 19)
+																						if (fieldNumber != 19)
 																						{
 																							if (obj == null)
 																							{
@@ -812,12 +812,12 @@ namespace msg
 
 		private static CSKickOffPlayerRes Read(CSKickOffPlayerRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 						{

@@ -8,12 +8,12 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     private static msg.CSLadderMatchReconnectMatchRes Read(msg.CSLadderMatchReconnectMatchRes instance, ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
         // Fields may arrive in any order; each case handles only its own field number.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -193,11 +193,11 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static msg.CSLadderMatchRule Read(msg.CSLadderMatchRule instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             // Fields 1 and 3 are read; field 2 and any others fall through to extension data.
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -233,10 +233,10 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static msg.CSLadderMatchTopDescRes Read(msg.CSLadderMatchTopDescRes instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -375,10 +375,10 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static msg.CSLadderMatchTopGetOpeningHoursRes Read(msg.CSLadderMatchTopGetOpeningHoursRes instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -469,12 +469,12 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static msg.CSLadderTeamGapDesc Read(msg.CSLadderTeamGapDesc instance, ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // Both fields are signed 32-bit varints. A negative value takes ten bytes on the wire, but
         // it reads back exactly.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -527,11 +527,11 @@ public sealed partial class CSProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static msg.CSLobby_Offline_Ntf Read(msg.CSLobby_Offline_Ntf instance, ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // reason and type are raw integers. Their meaning is not checked here.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {

@@ -13,12 +13,12 @@ namespace msg
         /// </summary>
         private static CSLotteryPriceDesc Read(CSLotteryPriceDesc value, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the input or the end of the enclosing
             // sub-item, so the same loop serves a top-level message and a nested one.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -505,10 +505,10 @@ namespace msg
         /// </summary>
         private static CSLotteryShootRes Read(CSLotteryShootRes value, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -720,10 +720,10 @@ namespace msg
         /// </summary>
         private static CSLotteryTreasureRes Read(CSLotteryTreasureRes value, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -847,10 +847,10 @@ namespace msg
         /// </summary>
         private static CSMailList Read(CSMailList value, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -934,10 +934,10 @@ namespace msg
         /// </summary>
         private static CSMailPushNewMailNtf Read(CSMailPushNewMailNtf value, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {

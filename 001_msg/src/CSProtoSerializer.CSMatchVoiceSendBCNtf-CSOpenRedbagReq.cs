@@ -13,10 +13,10 @@ namespace msg {
 		{
 			// Headers are read until ReadFieldHeader returns 0 at the end of the message or
 			// sub-item.
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 					// The instance is created only when the first field arrives. NoteObject
@@ -310,10 +310,10 @@ namespace msg {
 
 		private static global::msg.CSModifyRoomNameRes Read(global::msg.CSModifyRoomNameRes instance, ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 				{
@@ -469,11 +469,11 @@ namespace msg {
 
 		private static global::msg.CSNtfOpenPVPCardAble Read(global::msg.CSNtfOpenPVPCardAble instance, ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				// Only field 1 is known here. Every other field number goes to extension data.
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
 					if (instance == null)
 					{
@@ -799,10 +799,10 @@ namespace msg {
 
 		private static global::msg.CSObserverChangeSeatRes Read(global::msg.CSObserverChangeSeatRes instance, ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 				{

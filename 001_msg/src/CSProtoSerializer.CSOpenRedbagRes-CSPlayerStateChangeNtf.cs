@@ -13,11 +13,11 @@ namespace msg {
     /// this never returns null.
     /// </summary>
     private static CSOpenRedbagRes Read(CSOpenRedbagRes instance, ProtoBuf.ProtoReader source) {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or the current sub-item, and that ends
       // the loop.
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSOpenRedbagRes()), source);
@@ -93,9 +93,9 @@ namespace msg {
     }
 
     private static CSPkg Read(CSPkg instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           // The existing head is merged into, so if field 1 appears twice, later values overwrite
           // matching fields of the first.
           case 1:
@@ -220,9 +220,9 @@ namespace msg {
     /// which fields arrived.
     /// </summary>
     private static CSPlayerAQChangeNtf Read(CSPlayerAQChangeNtf instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerAQChangeNtf()), source);
@@ -261,9 +261,9 @@ namespace msg {
     }
 
     private static CSPlayerEquipTitleRes Read(CSPlayerEquipTitleRes instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerEquipTitleRes()), source);
@@ -296,9 +296,9 @@ namespace msg {
     }
 
     private static CSPlayerGetTitleInfoRes Read(CSPlayerGetTitleInfoRes instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerGetTitleInfoRes()), source);
@@ -478,9 +478,9 @@ namespace msg {
     }
 
     private static CSPlayerInfoPraiseListRes Read(CSPlayerInfoPraiseListRes instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerInfoPraiseListRes()), source);
@@ -536,9 +536,9 @@ namespace msg {
     }
 
     private static CSPlayerInfoPraiseRes Read(CSPlayerInfoPraiseRes instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerInfoPraiseRes()), source);
@@ -570,9 +570,9 @@ namespace msg {
     /// Absent fields stay 0. A repeated field keeps its last value.
     /// </summary>
     private static CSPlayerInfoXinYueRes Read(CSPlayerInfoXinYueRes instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerInfoXinYueRes()), source);
@@ -600,9 +600,9 @@ namespace msg {
     }
 
     private static CSPlayerStateChangeNtf Read(CSPlayerStateChangeNtf instance, ProtoBuf.ProtoReader source) {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber) {
           case 1:
             if ((object) instance == null)
               ProtoBuf.ProtoReader.NoteObject((object) (instance = new CSPlayerStateChangeNtf()), source);

@@ -12,11 +12,11 @@ namespace msg {
     /// seen twice overwrites scalars and adds more members.
     /// </summary>
     static msg.CSTeamEnrollBCNtf Read(msg.CSTeamEnrollBCNtf instance, ProtoReader source) {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends
       // the loop.
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamEnrollBCNtf();
@@ -164,9 +164,9 @@ namespace msg {
     /// zeros, so a missing result is indistinguishable from a result of 0.
     /// </summary>
     static msg.CSTeamEnrollRes Read(msg.CSTeamEnrollRes instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamEnrollRes();
@@ -217,9 +217,9 @@ namespace msg {
     /// numbers go to extension data.
     /// </summary>
     static msg.CSTeamExitRes Read(msg.CSTeamExitRes instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamExitRes();
@@ -291,9 +291,9 @@ namespace msg {
     /// and team_name is appended.
     /// </summary>
     static msg.CSTeamInvitedToJoinNtf Read(msg.CSTeamInvitedToJoinNtf instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamInvitedToJoinNtf();
@@ -496,9 +496,9 @@ namespace msg {
     /// field 3 in either encoding; each adds to the same list.
     /// </summary>
     static msg.CSTeamInviteJoinRes Read(msg.CSTeamInviteJoinRes instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamInviteJoinRes();
@@ -618,9 +618,9 @@ namespace msg {
     /// Reads a kick broadcast notification; an absent kick_uin leaves the constructed value.
     /// </summary>
     static msg.CSTeamKickMemberBCNtf Read(msg.CSTeamKickMemberBCNtf instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamKickMemberBCNtf();
@@ -680,9 +680,9 @@ namespace msg {
       ProtoWriter.AppendExtensionData(instance, dest);
     }
     static msg.CSTeamKickMemberRes Read(msg.CSTeamKickMemberRes instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamKickMemberRes();
@@ -744,9 +744,9 @@ namespace msg {
     /// never derived from each other.
     /// </summary>
     static msg.CSTeamMemberExitBCNtf Read(msg.CSTeamMemberExitBCNtf instance, ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if (instance == null) {
               instance = new msg.CSTeamMemberExitBCNtf();

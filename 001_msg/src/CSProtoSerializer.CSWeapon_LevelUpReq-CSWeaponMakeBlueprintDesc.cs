@@ -48,10 +48,10 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (!flag)
 					{
 						// The instance is created only when the first field arrives, so a caller
@@ -137,10 +137,10 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (!flag)
 					{
 						bool flag2 = obj == null;
@@ -214,10 +214,10 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (!flag)
 					{
 						bool flag2 = obj == null;
@@ -298,19 +298,19 @@ namespace msg
 		/// </summary>
 		private static global::msg.CSWeapon_SkillRefreshSelectRes Read(global::msg.CSWeapon_SkillRefreshSelectRes obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				bool flag = num != 1;
+				bool flag = fieldNumber != 1;
 				if (flag)
 				{
-					bool flag2 = num != 2;
+					bool flag2 = fieldNumber != 2;
 					if (flag2)
 					{
-						bool flag3 = num != 3;
+						bool flag3 = fieldNumber != 3;
 						if (flag3)
 						{
-							bool flag4 = num != 4;
+							bool flag4 = fieldNumber != 4;
 							if (flag4)
 							{
 								bool flag11 = obj == null;
@@ -468,28 +468,28 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (flag)
 					{
-						bool flag2 = num != 2;
+						bool flag2 = fieldNumber != 2;
 						if (flag2)
 						{
-							bool flag3 = num != 3;
+							bool flag3 = fieldNumber != 3;
 							if (flag3)
 							{
-								bool flag4 = num != 4;
+								bool flag4 = fieldNumber != 4;
 								if (flag4)
 								{
-									bool flag5 = num != 5;
+									bool flag5 = fieldNumber != 5;
 									if (flag5)
 									{
-										bool flag6 = num != 6;
+										bool flag6 = fieldNumber != 6;
 										if (flag6)
 										{
-											bool flag7 = num != 11;
+											bool flag7 = fieldNumber != 11;
 											if (flag7)
 											{
 												bool flag8 = obj == null;
@@ -655,13 +655,13 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (flag)
 					{
-						bool flag2 = num != 2;
+						bool flag2 = fieldNumber != 2;
 						if (flag2)
 						{
 							bool flag3 = obj == null;
@@ -760,16 +760,16 @@ namespace msg
 		/// </summary>
 		private static global::msg.CSWeaponCostMeterial Read(global::msg.CSWeaponCostMeterial obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				bool flag = num != 1;
+				bool flag = fieldNumber != 1;
 				if (flag)
 				{
-					bool flag2 = num != 2;
+					bool flag2 = fieldNumber != 2;
 					if (flag2)
 					{
-						bool flag3 = num != 3;
+						bool flag3 = fieldNumber != 3;
 						if (flag3)
 						{
 							bool flag6 = obj == null;
@@ -865,13 +865,13 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (flag)
 					{
-						bool flag2 = num != 2;
+						bool flag2 = fieldNumber != 2;
 						if (flag2)
 						{
 							bool flag3 = obj == null;
@@ -927,27 +927,27 @@ namespace msg
 		/// </summary>
 		private static global::msg.CSWeaponExtendDesc Read(global::msg.CSWeaponExtendDesc obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				bool flag = num != 1;
+				bool flag = fieldNumber != 1;
 				if (flag)
 				{
 					// Field 2 has no branch here, so it falls through to extension data with the
 					// other unknown numbers.
-					bool flag2 = num != 3;
+					bool flag2 = fieldNumber != 3;
 					if (flag2)
 					{
-						bool flag3 = num != 4;
+						bool flag3 = fieldNumber != 4;
 						if (flag3)
 						{
-							bool flag4 = num != 5;
+							bool flag4 = fieldNumber != 5;
 							if (flag4)
 							{
-								bool flag5 = num != 6;
+								bool flag5 = fieldNumber != 6;
 								if (flag5)
 								{
-									bool flag6 = num != 7;
+									bool flag6 = fieldNumber != 7;
 									if (flag6)
 									{
 										bool flag14 = obj == null;
@@ -1059,34 +1059,34 @@ namespace msg
 		{
 			for (;;)
 			{
-				int num;
-				while ((num = reader.ReadFieldHeader()) > 0)
+				int fieldNumber;
+				while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 				{
-					bool flag = num != 1;
+					bool flag = fieldNumber != 1;
 					if (flag)
 					{
-						bool flag2 = num != 2;
+						bool flag2 = fieldNumber != 2;
 						if (flag2)
 						{
-							bool flag3 = num != 3;
+							bool flag3 = fieldNumber != 3;
 							if (flag3)
 							{
-								bool flag4 = num != 4;
+								bool flag4 = fieldNumber != 4;
 								if (flag4)
 								{
-									bool flag5 = num != 5;
+									bool flag5 = fieldNumber != 5;
 									if (flag5)
 									{
-										bool flag6 = num != 6;
+										bool flag6 = fieldNumber != 6;
 										if (flag6)
 										{
-											bool flag7 = num != 7;
+											bool flag7 = fieldNumber != 7;
 											if (flag7)
 											{
-												bool flag8 = num != 8;
+												bool flag8 = fieldNumber != 8;
 												if (flag8)
 												{
-													bool flag9 = num != 9;
+													bool flag9 = fieldNumber != 9;
 													if (flag9)
 													{
 														bool flag18 = obj == null;

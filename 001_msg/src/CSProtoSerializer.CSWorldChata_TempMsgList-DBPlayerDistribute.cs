@@ -108,14 +108,14 @@ namespace msg
         /// </summary>
         private static CSXingeInfoNtf Read(CSXingeInfoNtf instance, ProtoReader protoReader)
         {
-            int num;
-            while ((num = protoReader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
             {
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
                             if (instance == null)
                             {
@@ -187,10 +187,10 @@ namespace msg
         /// </summary>
         private static CWProfessionData Read(CWProfessionData instance, ProtoReader protoReader)
         {
-            int num;
-            while ((num = protoReader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (instance == null)
@@ -290,10 +290,10 @@ namespace msg
         /// </summary>
         private static DBActvExchangeInfo Read(DBActvExchangeInfo instance, ProtoReader protoReader)
         {
-            int num;
-            while ((num = protoReader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (instance == null)
@@ -363,10 +363,10 @@ namespace msg
         /// </summary>
         private static DBAwardLimit Read(DBAwardLimit instance, ProtoReader protoReader)
         {
-            int num;
-            while ((num = protoReader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (instance == null)
@@ -438,10 +438,10 @@ namespace msg
         /// </summary>
         private static DBGameModePlayerStat Read(DBGameModePlayerStat instance, ProtoReader protoReader)
         {
-            int num;
-            while ((num = protoReader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (instance == null)

@@ -123,13 +123,13 @@ namespace msg
         /// </summary>
         private static ChatMessageInfo Read(ChatMessageInfo obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
             // Inside a nested call, that end is the length recorded by StartSubItem, not the end
             // of the whole stream.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -262,10 +262,10 @@ namespace msg
         /// </summary>
         private static ClanApplyInfo Read(ClanApplyInfo obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -335,10 +335,10 @@ namespace msg
         /// </summary>
         private static ClanBaseInfo Read(ClanBaseInfo obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -563,10 +563,10 @@ namespace msg
 
         private static ClanChallengeMatchInfo Read(ClanChallengeMatchInfo obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -623,10 +623,10 @@ namespace msg
         /// </summary>
         private static ClanChallengeTimeCfg Read(ClanChallengeTimeCfg obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -669,10 +669,10 @@ namespace msg
 
         private static ClanChallengeTimeCfgList Read(ClanChallengeTimeCfgList obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     // Repeated entries arrive as separate length-delimited field-1 items, and each
                     // one becomes one ClanChallengeTimeCfg.

@@ -12,13 +12,13 @@ public sealed partial class CSProtoSerializer : TypeModel
 /// </summary>
 private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item.
             // Valid field numbers are positive, so 0 ends the loop.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 SubItemToken token;
-                if (num == 1)
+                if (fieldNumber == 1)
                 {
                     // The object is created only when the first field arrives. A caller-supplied
                     // instance is filled in place, and only a null instance is replaced by a new
@@ -52,7 +52,7 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
                 }
                 else
                 {
-                    if (num == 2)
+                    if (fieldNumber == 2)
                     {
                         if (instance == null)
                         {
@@ -105,17 +105,17 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClanInviteInfo Read(ClanInviteInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 ulong num2;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
-                            if (num != 4)
+                            if (fieldNumber != 4)
                             {
                                 if (instance == null)
                                 {
@@ -198,13 +198,13 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClanMailInfo Read(ClanMailInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 ulong num2;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
                         if (instance == null)
                         {
@@ -256,23 +256,23 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClanNewsInfo Read(ClanNewsInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int news_type;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
                         ulong operate_player_id;
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
                             byte[] array;
-                            if (num != 4)
+                            if (fieldNumber != 4)
                             {
-                                if (num != 5)
+                                if (fieldNumber != 5)
                                 {
-                                    if (num != 6)
+                                    if (fieldNumber != 6)
                                     {
                                         if (instance == null)
                                         {
@@ -396,10 +396,10 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClanPlayerInfo Read(ClanPlayerInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                 case 1:
                     if (instance == null)
@@ -679,18 +679,18 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClanRecordInfo Read(ClanRecordInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int daily_maintanence_activity_members;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
                         uint last_update_activity_time;
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
-                            if (num != 4)
+                            if (fieldNumber != 4)
                             {
                                 if (instance == null)
                                 {
@@ -772,20 +772,20 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClientAutoShelveConfig Read(ClientAutoShelveConfig instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int id;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
                             byte[] array;
-                            if (num != 4)
+                            if (fieldNumber != 4)
                             {
-                                if (num != 5)
+                                if (fieldNumber != 5)
                                 {
                                     if (instance == null)
                                     {
@@ -889,21 +889,21 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClientBubbleCfg Read(ClientBubbleCfg instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int bubble_type;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
                         byte[] array;
-                        if (num != 3)
+                        if (fieldNumber != 3)
                         {
                             uint show_begin_time;
-                            if (num != 4)
+                            if (fieldNumber != 4)
                             {
-                                if (num != 5)
+                                if (fieldNumber != 5)
                                 {
                                     if (instance == null)
                                     {
@@ -1070,13 +1070,13 @@ private static ClanDetailInfo Read(ClanDetailInfo instance, ProtoReader source)
         /// </summary>
         private static ClientClickData Read(ClientClickData instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int num2;
-                if (num != 1)
+                if (fieldNumber != 1)
                 {
-                    if (num != 2)
+                    if (fieldNumber != 2)
                     {
                         if (instance == null)
                         {

@@ -819,10 +819,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.CommodityChange Read(global::msg.CommodityChange value, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 				case 1:
 				{

@@ -11,9 +11,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
     /// delta as a 32-bit value, so a delta holds only -2,147,483,648 to 2,147,483,647.
     /// </summary>
     private static global::msg.DepositChangeData Read(global::msg.DepositChangeData instance, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     // The instance is created on the first field seen and handed to NoteObject at
                     // once, before any value is stored, so the reader can track it. Every case
@@ -117,9 +117,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
     /// absent keeps its default.
     /// </summary>
     private static global::msg.Develop Read(global::msg.Develop instance, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::msg.Develop(), source);
                     instance.develop_type = source.ReadUInt32();
@@ -147,9 +147,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// Reads a DiamondCard message, a product id string and a signed remaining-days count.
         /// </summary>
         private static global::msg.DiamondCard Read(global::msg.DiamondCard instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.DiamondCard(), source);
                         string product_id = source.ReadString();
@@ -177,9 +177,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// keeps its default.
         /// </summary>
         private static global::msg.DiamondRechargeStat Read(global::msg.DiamondRechargeStat instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.DiamondRechargeStat(), source);
                         instance.recharge_count = source.ReadInt32();
@@ -223,9 +223,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// are stored with no conversion.
         /// </summary>
         private static global::msg.DsHostInfo Read(global::msg.DsHostInfo instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.DsHostInfo(), source);
                         instance.ds_ip = source.ReadUInt32();
@@ -304,9 +304,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// Reads an EggDropInfo message whose only known field is a repeated EggAwardInfo.
         /// </summary>
         private static global::msg.EggDropInfo Read(global::msg.EggDropInfo instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.EggDropInfo(), source);
                         List<global::msg.EggAwardInfo> award_list = instance.award_list;
@@ -343,9 +343,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// are not decoded into text here.
         /// </summary>
         private static global::msg.EggInfo Read(global::msg.EggInfo instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.EggInfo(), source);
                         instance.egg_type = source.ReadInt32();
@@ -435,9 +435,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// keeps its default.
         /// </summary>
         private static global::msg.EndMatchShowCard Read(global::msg.EndMatchShowCard instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.EndMatchShowCard(), source);
                         instance.card_type = source.ReadInt32();
@@ -474,9 +474,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// string fields are text, and nick_name is raw bytes.
         /// </summary>
         private static global::msg.DisplayPlayerInfo Read(global::msg.DisplayPlayerInfo instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.DisplayPlayerInfo(), source);
                         instance.player_id = source.ReadUInt64();
@@ -563,9 +563,9 @@ public sealed partial class CSProtoSerializer : TypeModel {
         /// is kept as extension data.
         /// </summary>
         private static global::msg.DisplayWeapon Read(global::msg.DisplayWeapon instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) ProtoReader.NoteObject(instance = new global::msg.DisplayWeapon(), source);
                         instance.prop_id = source.ReadUInt64();

@@ -118,10 +118,10 @@ namespace msg
     /// </summary>
     static ExpertInfo Read(ExpertInfo instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -167,10 +167,10 @@ namespace msg
     /// </summary>
     static ExpertNumer Read(ExpertNumer instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -282,10 +282,10 @@ namespace msg
     /// </summary>
     static ExtendData Read(ExtendData instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -336,10 +336,10 @@ namespace msg
     /// </summary>
     static FinishedAch Read(FinishedAch instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -439,10 +439,10 @@ namespace msg
     /// </summary>
     static FriendInfo Read(FriendInfo instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -966,10 +966,10 @@ namespace msg
     /// </summary>
     static GameFriendAddAnswerRes Read(GameFriendAddAnswerRes instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -1005,10 +1005,10 @@ namespace msg
     /// </summary>
     static GameFriendAddMessageNotify Read(GameFriendAddMessageNotify instance, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)

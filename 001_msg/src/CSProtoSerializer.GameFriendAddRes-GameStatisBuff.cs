@@ -8,11 +8,11 @@ namespace msg
     /// </summary>
     private static msg.GameFriendAddRes Read(msg.GameFriendAddRes instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
-      while ((num = reader.ReadFieldHeader()) > 0)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -72,10 +72,10 @@ namespace msg
 
     private static msg.GameFriendDelRes Read(msg.GameFriendDelRes instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -264,10 +264,10 @@ namespace msg
 
     private static msg.GameFriendGetNewMessageNumRes Read(msg.GameFriendGetNewMessageNumRes instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -395,10 +395,10 @@ namespace msg
     /// </summary>
     private static msg.GameStatisBuff Read(msg.GameStatisBuff instance, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)

@@ -26,10 +26,10 @@ namespace msg
         /// </summary>
         private static ZCGameStat Read(ZCGameStat instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if (num == 1)
+                if (fieldNumber == 1)
                 {
                     // The instance is created and noted on the first field read, so reference
                     // tracking sees it before any value is stored.
@@ -40,7 +40,7 @@ namespace msg
                     }
                     instance.winning_camp = source.ReadInt32();
                 }
-                else if (num == 2)
+                else if (fieldNumber == 2)
                 {
                     if (instance == null)
                     {
@@ -49,7 +49,7 @@ namespace msg
                     }
                     instance.human_count = source.ReadInt32();
                 }
-                else if (num == 3)
+                else if (fieldNumber == 3)
                 {
                     if (instance == null)
                     {
@@ -58,7 +58,7 @@ namespace msg
                     }
                     instance.commander_count = source.ReadInt32();
                 }
-                else if (num == 4)
+                else if (fieldNumber == 4)
                 {
                     if (instance == null)
                     {
@@ -67,7 +67,7 @@ namespace msg
                     }
                     instance.human_vote_count = source.ReadInt32();
                 }
-                else if (num == 5)
+                else if (fieldNumber == 5)
                 {
                     if (instance == null)
                     {
@@ -76,7 +76,7 @@ namespace msg
                     }
                     instance.commander_vote_count = source.ReadInt32();
                 }
-                else if (num == 6)
+                else if (fieldNumber == 6)
                 {
                     if (instance == null)
                     {
@@ -85,7 +85,7 @@ namespace msg
                     }
                     instance.human_kill = source.ReadInt32();
                 }
-                else if (num == 7)
+                else if (fieldNumber == 7)
                 {
                     if (instance == null)
                     {
@@ -94,7 +94,7 @@ namespace msg
                     }
                     instance.human_bekilled = source.ReadInt32();
                 }
-                else if (num == 8)
+                else if (fieldNumber == 8)
                 {
                     if (instance == null)
                     {
@@ -104,7 +104,7 @@ namespace msg
                     // Field 8 is read unsigned, unlike the other counters.
                     instance.human_get_damage = source.ReadUInt32();
                 }
-                else if (num == 9)
+                else if (fieldNumber == 9)
                 {
                     if (instance == null)
                     {
@@ -113,7 +113,7 @@ namespace msg
                     }
                     instance.titan_becalled_times = source.ReadInt32();
                 }
-                else if (num == 10)
+                else if (fieldNumber == 10)
                 {
                     if (instance == null)
                     {
@@ -122,7 +122,7 @@ namespace msg
                     }
                     instance.titan_attack_times = source.ReadInt32();
                 }
-                else if (num == 11)
+                else if (fieldNumber == 11)
                 {
                     if (instance == null)
                     {
@@ -131,7 +131,7 @@ namespace msg
                     }
                     instance.titan_hit_times = source.ReadInt32();
                 }
-                else if (num == 12)
+                else if (fieldNumber == 12)
                 {
                     if (instance == null)
                     {
@@ -140,7 +140,7 @@ namespace msg
                     }
                     instance.titan_kill = source.ReadInt32();
                 }
-                else if (num == 13)
+                else if (fieldNumber == 13)
                 {
                     if (instance == null)
                     {

@@ -14,12 +14,12 @@ namespace msg
         /// </summary>
         private static global::msg.HalfwayDropPlayer Read(global::msg.HalfwayDropPlayer instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the stream or of the current sub-message,
             // which ends the loop. A header for field 1 with varint type arrives as the byte (1 <<
             // 3) | 0 = 0x08.
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The instance is created lazily on the first field and registered with
@@ -78,9 +78,9 @@ namespace msg
         /// </summary>
         private static global::msg.Home2DsaSyncFortHomeRes Read(global::msg.Home2DsaSyncFortHomeRes instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -216,9 +216,9 @@ namespace msg
         /// </summary>
         private static global::msg.HomeBuilding Read(global::msg.HomeBuilding instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -327,9 +327,9 @@ namespace msg
         /// </summary>
         private static global::msg.HomeData Read(global::msg.HomeData instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -405,9 +405,9 @@ namespace msg
         /// </summary>
         private static global::msg.IsFriendRes Read(global::msg.IsFriendRes instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -447,9 +447,9 @@ namespace msg
 
         private static global::msg.LadderMatchRecordInfo Read(global::msg.LadderMatchRecordInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -493,9 +493,9 @@ namespace msg
         /// </summary>
         private static global::msg.LadderMatchStageRecord Read(global::msg.LadderMatchStageRecord instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -568,9 +568,9 @@ namespace msg
         /// </summary>
         private static global::msg.LadderMatchStageStat Read(global::msg.LadderMatchStageStat instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -640,9 +640,9 @@ namespace msg
         /// </summary>
         private static global::msg.LadderMatchStat Read(global::msg.LadderMatchStat instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -803,9 +803,9 @@ namespace msg
         /// </summary>
         private static global::msg.LadderScoreInfo Read(global::msg.LadderScoreInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -997,9 +997,9 @@ namespace msg
         /// </summary>
         private static global::msg.Lobby2Any_IDIP_Live_Assistance_Res Read(global::msg.Lobby2Any_IDIP_Live_Assistance_Res instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)

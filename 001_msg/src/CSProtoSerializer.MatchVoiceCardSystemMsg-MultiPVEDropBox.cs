@@ -9,12 +9,12 @@ namespace msg
         /// </summary>
         private static global::msg.MatchVoiceCardSystemMsg Read(global::msg.MatchVoiceCardSystemMsg obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns zero at the end of the stream or of the enclosing sub-item,
             // which ends the loop. Real field numbers are always positive.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -137,10 +137,10 @@ namespace msg
         /// </summary>
         private static global::msg.MatchVoiceMsg Read(global::msg.MatchVoiceMsg obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -212,10 +212,10 @@ namespace msg
         /// </summary>
         private static global::msg.MissionAttr Read(global::msg.MissionAttr obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -278,10 +278,10 @@ namespace msg
         /// </summary>
         private static global::msg.MissionCfgInfo Read(global::msg.MissionCfgInfo obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -589,10 +589,10 @@ namespace msg
         /// </summary>
         private static global::msg.MultiPVEDrop Read(global::msg.MultiPVEDrop obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -628,10 +628,10 @@ namespace msg
         /// </summary>
         private static global::msg.MultiPVEDropBox Read(global::msg.MultiPVEDropBox obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {

@@ -13,11 +13,11 @@ namespace msg {
     /// Write can emit it again.
     /// </summary>
     private static PlayerAccountInfo Read(PlayerAccountInfo object_, ProtoReader reader) {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A
       // field number seen twice is applied twice, so for scalars and strings the last value wins.
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        if (num == 1) {
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        if (fieldNumber == 1) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             // NoteObject registers the new instance with the reader before any field is stored, as
@@ -27,35 +27,35 @@ namespace msg {
             object_ = accountinfo;
           }
           object_.user_id = reader.ReadUInt64();
-        } else if (num == 2) {
+        } else if (fieldNumber == 2) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.zone_id = reader.ReadInt32();
-        } else if (num == 3) {
+        } else if (fieldNumber == 3) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.zone_busid = reader.ReadUInt32();
-        } else if (num == 4) {
+        } else if (fieldNumber == 4) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.account_type = reader.ReadInt32();
-        } else if (num == 5) {
+        } else if (fieldNumber == 5) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.plat_id = reader.ReadInt32();
-        } else if (num == 6) {
+        } else if (fieldNumber == 6) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -66,7 +66,7 @@ namespace msg {
           if (obj != null) {
             object_.access_token = obj;
           }
-        } else if (num == 7) {
+        } else if (fieldNumber == 7) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -76,7 +76,7 @@ namespace msg {
           if (obj != null) {
             object_.pay_token = obj;
           }
-        } else if (num == 8) {
+        } else if (fieldNumber == 8) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -86,7 +86,7 @@ namespace msg {
           if (obj != null) {
             object_.open_id = obj;
           }
-        } else if (num == 9) {
+        } else if (fieldNumber == 9) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -96,7 +96,7 @@ namespace msg {
           if (obj != null) {
             object_.pf = obj;
           }
-        } else if (num == 10) {
+        } else if (fieldNumber == 10) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -106,7 +106,7 @@ namespace msg {
           if (obj != null) {
             object_.session_id = obj;
           }
-        } else if (num == 11) {
+        } else if (fieldNumber == 11) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -116,21 +116,21 @@ namespace msg {
           if (obj != null) {
             object_.session_type = obj;
           }
-        } else if (num == 12) {
+        } else if (fieldNumber == 12) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.is_team = reader.ReadBoolean();
-        } else if (num == 13) {
+        } else if (fieldNumber == 13) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.clan_id = reader.ReadUInt64();
-        } else if (num == 14) {
+        } else if (fieldNumber == 14) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -143,21 +143,21 @@ namespace msg {
           if (bytes != null) {
             object_.clan_name = bytes;
           }
-        } else if (num == 15) {
+        } else if (fieldNumber == 15) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.half_way_join = reader.ReadBoolean();
-        } else if (num == 16) {
+        } else if (fieldNumber == 16) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
           object_.clan_level = reader.ReadInt32();
-        } else if (num == 17) {
+        } else if (fieldNumber == 17) {
           if (object_ == null) {
             PlayerAccountInfo accountinfo = new PlayerAccountInfo();
             ProtoReader.NoteObject(accountinfo, reader);
@@ -234,9 +234,9 @@ namespace msg {
     /// nested reader stops at the sub-message length and cannot run into the parent's fields.
     /// </summary>
     private static PlayerAndClanInfo Read(PlayerAndClanInfo object_, ProtoReader reader) {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        if (num == 1) {
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        if (fieldNumber == 1) {
           if (object_ == null) {
             PlayerAndClanInfo clanInfo = new PlayerAndClanInfo();
             ProtoReader.NoteObject(clanInfo, reader);
@@ -250,7 +250,7 @@ namespace msg {
           if (clanPlayerInfo != null) {
             object_.player_info = clanPlayerInfo;
           }
-        } else if (num == 2) {
+        } else if (fieldNumber == 2) {
           if (object_ == null) {
             PlayerAndClanInfo clanInfo = new PlayerAndClanInfo();
             ProtoReader.NoteObject(clanInfo, reader);
@@ -283,16 +283,16 @@ namespace msg {
     /// cannot be told apart after reading.
     /// </summary>
     private static PlayerAndClanMapInfo Read(PlayerAndClanMapInfo object_, ProtoReader reader) {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        if (num == 1) {
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        if (fieldNumber == 1) {
           if (object_ == null) {
             PlayerAndClanMapInfo clanMapInfo = new PlayerAndClanMapInfo();
             ProtoReader.NoteObject(clanMapInfo, reader);
             object_ = clanMapInfo;
           }
           object_.player_id = reader.ReadUInt64();
-        } else if (num == 2) {
+        } else if (fieldNumber == 2) {
           if (object_ == null) {
             PlayerAndClanMapInfo clanMapInfo = new PlayerAndClanMapInfo();
             ProtoReader.NoteObject(clanMapInfo, reader);
@@ -487,9 +487,9 @@ namespace msg {
     /// a string.
     /// </summary>
     private static PlayerButtonPosition Read(PlayerButtonPosition object_, ProtoReader reader) {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        if (num == 1) {
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        if (fieldNumber == 1) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
@@ -500,70 +500,70 @@ namespace msg {
           if (bytes != null) {
             object_.name = bytes;
           }
-        } else if (num == 2) {
+        } else if (fieldNumber == 2) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.xpos = reader.ReadInt32();
-        } else if (num == 3) {
+        } else if (fieldNumber == 3) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.ypos = reader.ReadInt32();
-        } else if (num == 4) {
+        } else if (fieldNumber == 4) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.scale = reader.ReadInt32();
-        } else if (num == 5) {
+        } else if (fieldNumber == 5) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.alpha = reader.ReadInt32();
-        } else if (num == 6) {
+        } else if (fieldNumber == 6) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.MaxScale = reader.ReadInt32();
-        } else if (num == 7) {
+        } else if (fieldNumber == 7) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.MinScale = reader.ReadInt32();
-        } else if (num == 8) {
+        } else if (fieldNumber == 8) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.LeftSide = reader.ReadBoolean();
-        } else if (num == 9) {
+        } else if (fieldNumber == 9) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.UpSide = reader.ReadBoolean();
-        } else if (num == 10) {
+        } else if (fieldNumber == 10) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);
             object_ = buttonPosition;
           }
           object_.HorizontalLimit = reader.ReadBoolean();
-        } else if (num == 11) {
+        } else if (fieldNumber == 11) {
           if (object_ == null) {
             PlayerButtonPosition buttonPosition = new PlayerButtonPosition();
             ProtoReader.NoteObject(buttonPosition, reader);

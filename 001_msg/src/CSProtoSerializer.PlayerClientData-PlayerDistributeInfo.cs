@@ -10,11 +10,11 @@ namespace msg
     /// </summary>
     static msg.PlayerClientData Read(msg.PlayerClientData obj, ProtoBuf.ProtoReader source)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
       // loop.
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num)
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber)
         {
           case 1:
             // The instance is created only when first needed and is passed to NoteObject before
@@ -275,9 +275,9 @@ namespace msg
 
     static msg.PlayerClientSetting Read(msg.PlayerClientSetting obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber)
         {
           case 1:
             if (obj == null)
@@ -358,9 +358,9 @@ namespace msg
     /// </summary>
     static msg.PlayerDataChange Read(msg.PlayerDataChange obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber)
         {
           case 1:
             if (obj == null)
@@ -429,9 +429,9 @@ namespace msg
     /// </summary>
     static msg.PlayerDistributeInfo Read(msg.PlayerDistributeInfo obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        switch (fieldNumber)
         {
           case 1:
             if (obj == null)

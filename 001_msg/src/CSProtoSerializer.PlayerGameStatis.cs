@@ -11,14 +11,14 @@ namespace msg
 		/// </summary>
 		private static global::msg.PlayerGameStatis Read(global::msg.PlayerGameStatis instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
+			int fieldNumber;
 			byte[] bytes;
 			global::ProtoBuf.SubItemToken token;
 			// Field numbers are the wire tags, not positions, so gaps such as 9, 10, 54, 55 and
 			// 141 are simply absent cases. Their data still lands in the default branch as
 			// extension data and is not dropped. Fields may arrive in any order, and a repeated
 			// scalar tag overwrites the earlier value (last one wins).
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 			
 				case 1:

@@ -8,9 +8,9 @@ namespace msg
 		/// </summary>
 		private static global::msg.PlayerLotteryInfo Read(global::msg.PlayerLotteryInfo instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
+			int fieldNumber;
 			int num2;
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null)
@@ -123,9 +123,9 @@ namespace msg
 		/// </summary>
 		private static global::msg.PlayerMall Read(global::msg.PlayerMall instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
+			int fieldNumber;
 			int num2;
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null)
@@ -279,8 +279,8 @@ namespace msg
 
 		private static global::msg.PlayerMapData Read(global::msg.PlayerMapData instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			int fieldNumber;
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null)
@@ -336,9 +336,9 @@ namespace msg
 
 		private static global::msg.PlayerPunishInfo Read(global::msg.PlayerPunishInfo instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
+			int fieldNumber;
 			int num2;
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null)
@@ -376,9 +376,9 @@ namespace msg
 
 		private static global::msg.PlayerRankInfo Read(global::msg.PlayerRankInfo instance, global::ProtoBuf.ProtoReader __pb__reader)
 		{
-			int num;
+			int fieldNumber;
 			global::ProtoBuf.SubItemToken token;
-			while ((num = __pb__reader.ReadFieldHeader()) > 0) switch (num)
+			while ((fieldNumber = __pb__reader.ReadFieldHeader()) > 0) switch (fieldNumber)
 			{
 				case 1:
 					if (instance == null)

@@ -10,13 +10,13 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerSimpleInfo Read(msg.PlayerSimpleInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns zero or less at the end of the current message or sub-item,
 			// which ends the loop. Field numbers are not expected in order, so each case must
 			// handle a field arriving at any time.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{
@@ -836,10 +836,10 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerSimpleInfoList Read(msg.PlayerSimpleInfoList obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{
@@ -901,10 +901,10 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerTitleInfo Read(msg.PlayerTitleInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{
@@ -998,10 +998,10 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerTreasureChestInfo Read(msg.PlayerTreasureChestInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{
@@ -1067,10 +1067,10 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerTreasureInfo Read(msg.PlayerTreasureInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{
@@ -1165,10 +1165,10 @@ namespace msg
 		/// </summary>
 		private static msg.PlayerXinYueData Read(msg.PlayerXinYueData obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch(num)
+				switch(fieldNumber)
 				{
 				case 1:
 				{

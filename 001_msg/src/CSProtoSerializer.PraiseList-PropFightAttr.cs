@@ -12,12 +12,12 @@ namespace msg
     /// </summary>
     private static PraiseList Read(PraiseList obj, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
             if (obj == null)
             {
@@ -1014,14 +1014,14 @@ namespace msg
     /// </summary>
     private static PropChangeDelta Read(PropChangeDelta obj, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
               if (obj == null)
               {
@@ -1084,27 +1084,27 @@ namespace msg
     /// </summary>
     private static PropFightAttr Read(PropFightAttr obj, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
         // This one local carries every field's value in turn, whatever its name. The property
         // it is assigned to decides the meaning.
         int origin_backup_ammo_amount;
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
-                if (num != 5)
+                if (fieldNumber != 5)
                 {
-                  if (num != 6)
+                  if (fieldNumber != 6)
                   {
-                    if (num != 7)
+                    if (fieldNumber != 7)
                     {
-                      if (num != 8)
+                      if (fieldNumber != 8)
                       {
                         if (obj == null)
                         {

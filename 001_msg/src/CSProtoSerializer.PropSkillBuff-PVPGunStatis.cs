@@ -14,17 +14,17 @@ namespace msg {
     /// </summary>
     private static PropSkillBuff Read(PropSkillBuff obj, ProtoReader reader )
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends the
       // loop. If a scalar field occurs more than once, each read overwrites the last, so the final
       // occurrence wins.
-      while ((num = reader.ReadFieldHeader()) > 0)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
               // Unrecognised field numbers are not dropped. Their raw bytes are stored on the
               // object so that a later write can emit them again unchanged.
@@ -91,20 +91,20 @@ namespace msg {
     /// </summary>
     private static PropSkillInfo Read(PropSkillInfo obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
-                if (num != 5)
+                if (fieldNumber != 5)
                 {
-                  if (num != 6)
+                  if (fieldNumber != 6)
                   {
                     if (obj == null)
                     {
@@ -233,12 +233,12 @@ namespace msg {
     /// </summary>
     private static PropSkillItem Read(PropSkillItem obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
             if (obj == null)
             {
@@ -300,12 +300,12 @@ namespace msg {
     /// </summary>
     private static PropSkillProperty Read(PropSkillProperty obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
             if (obj == null)
             {
@@ -384,12 +384,12 @@ namespace msg {
     /// </summary>
     private static PropSkillSwitch Read(PropSkillSwitch obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
             if (obj == null)
             {
@@ -436,16 +436,16 @@ namespace msg {
     /// </summary>
     private static PunishItem Read(PunishItem obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
                 if (obj == null)
                 {
@@ -524,24 +524,24 @@ namespace msg {
     /// </summary>
     private static PVEBossBattleStat Read(PVEBossBattleStat obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
-                if (num != 5)
+                if (fieldNumber != 5)
                 {
-                  if (num != 6)
+                  if (fieldNumber != 6)
                   {
-                    if (num != 7)
+                    if (fieldNumber != 7)
                     {
-                      if (num != 8)
+                      if (fieldNumber != 8)
                       {
                         if (obj == null)
                         {
@@ -656,16 +656,16 @@ namespace msg {
     /// </summary>
     private static PVEHGSceneStat Read(PVEHGSceneStat obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
                 if (obj == null)
                 {
@@ -738,30 +738,30 @@ namespace msg {
     /// </summary>
     private static PVPCardInfo Read(PVPCardInfo obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
-                if (num != 5)
+                if (fieldNumber != 5)
                 {
-                  if (num != 6)
+                  if (fieldNumber != 6)
                   {
-                    if (num != 7)
+                    if (fieldNumber != 7)
                     {
-                      if (num != 8)
+                      if (fieldNumber != 8)
                       {
-                        if (num != 9)
+                        if (fieldNumber != 9)
                         {
-                          if (num != 10)
+                          if (fieldNumber != 10)
                           {
-                            if (num != 11)
+                            if (fieldNumber != 11)
                             {
                               if (obj == null)
                               {
@@ -909,10 +909,10 @@ namespace msg {
     /// </summary>
     private static PVPDrop Read(PVPDrop obj, ProtoReader reader )
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
           if (obj == null)
           {
@@ -968,52 +968,52 @@ namespace msg {
     /// </summary>
     private static PVPGunStatis Read(PVPGunStatis obj, ProtoReader reader )
     {
-      int num;
+      int fieldNumber;
       // The numbers are tested one after another, so field 20 passes 20 comparisons before
       // reaching its branch. Field numbers above 20 fall through to extension data.
-      while ((num = reader.ReadFieldHeader()) > 0)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        if (num != 1)
+        if (fieldNumber != 1)
         {
-          if (num != 2)
+          if (fieldNumber != 2)
           {
-            if (num != 3)
+            if (fieldNumber != 3)
             {
-              if (num != 4)
+              if (fieldNumber != 4)
               {
-                if (num != 5)
+                if (fieldNumber != 5)
                 {
-                  if (num != 6)
+                  if (fieldNumber != 6)
                   {
-                    if (num != 7)
+                    if (fieldNumber != 7)
                     {
-                      if (num != 8)
+                      if (fieldNumber != 8)
                       {
-                        if (num != 9)
+                        if (fieldNumber != 9)
                         {
-                          if (num != 10)
+                          if (fieldNumber != 10)
                           {
-                            if (num != 11)
+                            if (fieldNumber != 11)
                             {
-                              if (num != 12)
+                              if (fieldNumber != 12)
                               {
-                                if (num != 13)
+                                if (fieldNumber != 13)
                                 {
-                                  if (num != 14)
+                                  if (fieldNumber != 14)
                                   {
-                                    if (num != 15)
+                                    if (fieldNumber != 15)
                                     {
-                                      if (num != 16)
+                                      if (fieldNumber != 16)
                                       {
-                                        if (num != 17)
+                                        if (fieldNumber != 17)
                                         {
-                                          if (num != 18)
+                                          if (fieldNumber != 18)
                                           {
-                                            if (num != 19)
+                                            if (fieldNumber != 19)
                                             {
                                               // Only numbers outside 1 to 20 reach this branch,
                                               // and the reader's header loop never yields 0 here.
-                                              if (num != 20)
+                                              if (fieldNumber != 20)
                                               {
                                                 if (obj == null)
                                                 {

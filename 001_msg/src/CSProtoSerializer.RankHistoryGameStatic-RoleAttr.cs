@@ -11,12 +11,12 @@ namespace msg {
         /// non-null, it is filled in place and returned.
         /// </summary>
         private static RankHistoryGameStatic Read(RankHistoryGameStatic instance, ProtoBuf.ProtoReader reader) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the stream or at the end of the current
             // sub-item, which ends the loop. Any positive value is a field number to dispatch on.
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 uint item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     // The instance is created only when the first field arrives, and only when the
                     // caller passed null. A non-null instance passed in is filled in place, so its
                     // existing values survive unless the input overwrites them.
@@ -31,7 +31,7 @@ namespace msg {
                     item = reader.ReadUInt32();
                     instance.map_id = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RankHistoryGameStatic obj = new RankHistoryGameStatic();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -40,7 +40,7 @@ namespace msg {
                     item = reader.ReadUInt32();
                     instance.time = item;
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         RankHistoryGameStatic obj = new RankHistoryGameStatic();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -49,7 +49,7 @@ namespace msg {
                     item = reader.ReadUInt32();
                     instance.rank = item;
                 }
-                else if ((num == 4)) {
+                else if ((fieldNumber == 4)) {
                     if ((instance == null)) {
                         RankHistoryGameStatic obj = new RankHistoryGameStatic();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -58,7 +58,7 @@ namespace msg {
                     item = reader.ReadUInt32();
                     instance.kill_num = item;
                 }
-                else if ((num == 5)) {
+                else if ((fieldNumber == 5)) {
                     if ((instance == null)) {
                         RankHistoryGameStatic obj = new RankHistoryGameStatic();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -95,10 +95,10 @@ namespace msg {
         /// a 64-bit award_time in field 6. Unknown fields go to extension data.
         /// </summary>
         private static RankPlayerAwardInfo Read(RankPlayerAwardInfo instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -107,7 +107,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.rank_key = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -116,7 +116,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.award_type = item;
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -140,7 +140,7 @@ namespace msg {
                         instance.award = result;
                     }
                 }
-                else if ((num == 4)) {
+                else if ((fieldNumber == 4)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -149,7 +149,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.rank = item;
                 }
-                else if ((num == 5)) {
+                else if ((fieldNumber == 5)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -158,7 +158,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.rank_value = item;
                 }
-                else if ((num == 6)) {
+                else if ((fieldNumber == 6)) {
                     if ((instance == null)) {
                         RankPlayerAwardInfo obj = new RankPlayerAwardInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -490,10 +490,10 @@ namespace msg {
         /// extension data.
         /// </summary>
         private static RechargeCfg Read(RechargeCfg instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         RechargeCfg obj = new RechargeCfg();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -502,7 +502,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.recharge_count = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RechargeCfg obj = new RechargeCfg();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -533,10 +533,10 @@ namespace msg {
         /// are signed 32-bit. Fields 2 and 7 are byte strings appended to any current value.
         /// </summary>
         private static RedbagAttr Read(RedbagAttr instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -545,7 +545,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.redbag_type = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -558,7 +558,7 @@ namespace msg {
                         instance.redbag_desc = item0;
                     }
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -567,7 +567,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.diamond_sum = item;
                 }
-                else if ((num == 4)) {
+                else if ((fieldNumber == 4)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -576,7 +576,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.redbag_count = item;
                 }
-                else if ((num == 5)) {
+                else if ((fieldNumber == 5)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -585,7 +585,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.max_diamond_count = item;
                 }
-                else if ((num == 6)) {
+                else if ((fieldNumber == 6)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -594,7 +594,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.gold_count = item;
                 }
-                else if ((num == 7)) {
+                else if ((fieldNumber == 7)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -605,7 +605,7 @@ namespace msg {
                         instance.default_msg = item0;
                     }
                 }
-                else if ((num == 8)) {
+                else if ((fieldNumber == 8)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -614,7 +614,7 @@ namespace msg {
                     uint item1 = reader.ReadUInt32();
                     instance.open_time = item1;
                 }
-                else if ((num == 9)) {
+                else if ((fieldNumber == 9)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -623,7 +623,7 @@ namespace msg {
                     uint item1 = reader.ReadUInt32();
                     instance.close_time = item1;
                 }
-                else if ((num == 10)) {
+                else if ((fieldNumber == 10)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -632,7 +632,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.get_frequency = item;
                 }
-                else if ((num == 11)) {
+                else if ((fieldNumber == 11)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -641,7 +641,7 @@ namespace msg {
                     uint item1 = reader.ReadUInt32();
                     instance.open_time_in_clan = item1;
                 }
-                else if ((num == 12)) {
+                else if ((fieldNumber == 12)) {
                     if ((instance == null)) {
                         RedbagAttr obj = new RedbagAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -721,10 +721,10 @@ namespace msg {
         /// a nested sender in field 5.
         /// </summary>
         private static RedbagInfo Read(RedbagInfo instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -733,7 +733,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.redbag_type = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -742,7 +742,7 @@ namespace msg {
                     ulong item0 = reader.ReadUInt64();
                     instance.redbag_id = item0;
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -751,7 +751,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.redbag_svrbus = item;
                 }
-                else if ((num == 4)) {
+                else if ((fieldNumber == 4)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -762,7 +762,7 @@ namespace msg {
                         instance.redbag_msg = item1;
                     }
                 }
-                else if ((num == 5)) {
+                else if ((fieldNumber == 5)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -780,7 +780,7 @@ namespace msg {
                         instance.sender_info = result;
                     }
                 }
-                else if ((num == 6)) {
+                else if ((fieldNumber == 6)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -789,7 +789,7 @@ namespace msg {
                     uint item2 = reader.ReadUInt32();
                     instance.redbag_expire_time = item2;
                 }
-                else if ((num == 7)) {
+                else if ((fieldNumber == 7)) {
                     if ((instance == null)) {
                         RedbagInfo obj = new RedbagInfo();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -820,10 +820,10 @@ namespace msg {
         /// data.
         /// </summary>
         private static Resource Read(Resource instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         Resource obj = new Resource();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -832,7 +832,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.res_type = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         Resource obj = new Resource();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -841,7 +841,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.count = item;
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         Resource obj = new Resource();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -872,10 +872,10 @@ namespace msg {
         /// 64-bit.
         /// </summary>
         private static ResourceChange Read(ResourceChange instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 int item;
-                if ((num == 1)) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -884,7 +884,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.type = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -893,7 +893,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.delta = item;
                 }
-                else if ((num == 3)) {
+                else if ((fieldNumber == 3)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -905,7 +905,7 @@ namespace msg {
                     long item0 = reader.ReadInt64();
                     instance.balance = item0;
                 }
-                else if ((num == 4)) {
+                else if ((fieldNumber == 4)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -916,7 +916,7 @@ namespace msg {
                     uint item1 = reader.ReadUInt32();
                     instance.last_count_time = item1;
                 }
-                else if ((num == 5)) {
+                else if ((fieldNumber == 5)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -925,7 +925,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.level = item;
                 }
-                else if ((num == 6)) {
+                else if ((fieldNumber == 6)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -934,7 +934,7 @@ namespace msg {
                     item = reader.ReadInt32();
                     instance.next_level_value = item;
                 }
-                else if ((num == 7)) {
+                else if ((fieldNumber == 7)) {
                     if ((instance == null)) {
                         ResourceChange obj = new ResourceChange();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -965,9 +965,9 @@ namespace msg {
         /// attr_value. Unknown fields go to extension data.
         /// </summary>
         private static RoleAttr Read(RoleAttr instance, ProtoBuf.ProtoReader reader) {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0) {
-                if ((num == 1)) {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+                if ((fieldNumber == 1)) {
                     if ((instance == null)) {
                         RoleAttr obj = new RoleAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -976,7 +976,7 @@ namespace msg {
                     int item = reader.ReadInt32();
                     instance.attr_type = item;
                 }
-                else if ((num == 2)) {
+                else if ((fieldNumber == 2)) {
                     if ((instance == null)) {
                         RoleAttr obj = new RoleAttr();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);

@@ -8,12 +8,12 @@ namespace msg
 		/// </summary>
 		private static global::msg.RoleWeaponSuitAdd Read(global::msg.RoleWeaponSuitAdd instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
 			// which ends the loop.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -89,10 +89,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.RoomListRoomInfo Read(global::msg.RoomListRoomInfo instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -456,10 +456,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.RoomSettingBase Read(global::msg.RoomSettingBase instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -636,10 +636,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.RoomSettingData Read(global::msg.RoomSettingData instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -827,10 +827,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.RoomSettingWeapon Read(global::msg.RoomSettingWeapon instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -914,10 +914,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.ScoreRecord Read(global::msg.ScoreRecord instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -969,10 +969,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.SectionAttr Read(global::msg.SectionAttr instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -1025,10 +1025,10 @@ namespace msg
 		/// </summary>
 		private static global::msg.SNSNewsInfo Read(global::msg.SNSNewsInfo instance, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						{

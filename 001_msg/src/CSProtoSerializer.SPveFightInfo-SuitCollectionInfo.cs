@@ -211,12 +211,12 @@ namespace msg {
 		/// </summary>
 		private static SPveFightInfo Read(SPveFightInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
 			// loop.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						// The object is created lazily on the first field, so a caller-supplied
@@ -588,10 +588,10 @@ namespace msg {
 		/// </summary>
 		private static SPveFightSkillInfo Read(SPveFightSkillInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (obj == null)
@@ -718,10 +718,10 @@ namespace msg {
 		/// </summary>
 		private static SPveFightWeaponInfo Read(SPveFightWeaponInfo obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (obj == null)

@@ -17,16 +17,16 @@ namespace msg
         /// </summary>
         private static SurvivalPlayerStat Read(SurvivalPlayerStat instance, ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends
             // the loop. Fields may arrive in any order, and a repeated scalar number overwrites
             // the earlier value.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 // Scratch holder for the unsigned reads. It is reset on every field, so no value
                 // carries over between cases.
                 uint num2 = 0U;
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // Every case creates the object on demand in the same way. NoteObject
@@ -605,11 +605,11 @@ namespace msg
         /// </summary>
         private static SurvivalPoisonInfo Read(SurvivalPoisonInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 uint num2 = 0U;
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -885,10 +885,10 @@ namespace msg
         /// </summary>
         private static SurvivalPropStat Read(SurvivalPropStat instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -1051,10 +1051,10 @@ namespace msg
         /// </summary>
         private static SurvivalUsedVehicleInfo Read(SurvivalUsedVehicleInfo instance, ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)

@@ -12,12 +12,12 @@ namespace msg {
         /// </summary>
         private static global::msg.SurvivalVehicleInfo Read(global::msg.SurvivalVehicleInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
             // is what ends this loop. Field numbers are always positive.
-            while((num = source.ReadFieldHeader()) > 0)
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         // Every case repeats this lazy creation because fields may arrive in any
@@ -126,10 +126,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TaskInfo Read(global::msg.TaskInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -261,10 +261,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TaskPartnerInfo Read(global::msg.TaskPartnerInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -330,10 +330,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TeamInfo Read(global::msg.TeamInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -528,10 +528,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TeamPreferenceMap Read(global::msg.TeamPreferenceMap instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -612,10 +612,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TlogButtonItem Read(global::msg.TlogButtonItem instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -692,10 +692,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TlogDataItem Read(global::msg.TlogDataItem instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -775,10 +775,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TowerInfo Read(global::msg.TowerInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -839,10 +839,10 @@ namespace msg {
         /// </summary>
         private static global::msg.TowerNumer Read(global::msg.TowerNumer instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (instance == null)

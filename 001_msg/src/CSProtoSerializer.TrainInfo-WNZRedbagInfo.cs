@@ -7,12 +7,12 @@ namespace msg {
     /// stream keep their current values. Field 6 is a nested message and uses the sub-item framing.
     /// </summary>
     private static TrainInfo Read(TrainInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the stream or at the limit set by StartSubItem,
       // which ends the loop. Case numbers are the wire field numbers and must match the other side
       // exactly.
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             // The instance is created by whichever field comes first, because fields may arrive in
             // any order. Every case repeats this check for that reason.
@@ -132,9 +132,9 @@ namespace msg {
     /// extension data and is kept.
     /// </summary>
     private static Transfer2LobbyKickNtf Read(Transfer2LobbyKickNtf instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.Transfer2LobbyKickNtf __newInstance;
@@ -170,9 +170,9 @@ namespace msg {
     /// miss_times stays at 0u.
     /// </summary>
     private static TreasureRecordInfo Read(TreasureRecordInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.TreasureRecordInfo __newInstance;
@@ -220,9 +220,9 @@ namespace msg {
     /// time is sign-extended and still reads back unchanged.
     /// </summary>
     private static TtemRoleBorder Read(TtemRoleBorder instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.TtemRoleBorder __newInstance;
@@ -282,9 +282,9 @@ namespace msg {
     /// length-delimited CSUpdateConfigDesc.
     /// </summary>
     private static UpdateConfigList Read(UpdateConfigList instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.UpdateConfigList __newInstance;
@@ -335,9 +335,9 @@ namespace msg {
     /// 3 repeats and accumulates entries.
     /// </summary>
     private static UserChaperRecord Read(UserChaperRecord instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.UserChaperRecord __newInstance;
@@ -462,9 +462,9 @@ namespace msg {
     /// zeros.
     /// </summary>
     private static Vector Read(Vector instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.Vector __newInstance;
@@ -548,9 +548,9 @@ namespace msg {
     /// reads back as 0 here.
     /// </summary>
     private static WeaponInfo Read(WeaponInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponInfo __newInstance;
@@ -598,9 +598,9 @@ namespace msg {
     /// than adding to it.
     /// </summary>
     private static WeaponKillsStatis Read(WeaponKillsStatis instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponKillsStatis __newInstance;
@@ -660,9 +660,9 @@ namespace msg {
     /// (3).
     /// </summary>
     private static WeaponRankInfo Read(WeaponRankInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponRankInfo __newInstance;
@@ -738,9 +738,9 @@ namespace msg {
     /// of each wins.
     /// </summary>
     private static WeaponRankTrendInfo Read(WeaponRankTrendInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponRankTrendInfo __newInstance;
@@ -789,9 +789,9 @@ namespace msg {
     /// all other fields take the last value seen.
     /// </summary>
     private static WeaponRankWeaponAttr Read(WeaponRankWeaponAttr instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponRankWeaponAttr __newInstance;
@@ -905,9 +905,9 @@ namespace msg {
     /// WeaponRankWeaponAttr, and order follows the stream.
     /// </summary>
     private static WeaponRankWeaponAttrList Read(WeaponRankWeaponAttrList instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponRankWeaponAttrList __newInstance;
@@ -957,9 +957,9 @@ namespace msg {
     /// read back as sent.
     /// </summary>
     private static WeaponStatics Read(WeaponStatics instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WeaponStatics __newInstance;
@@ -1031,9 +1031,9 @@ namespace msg {
     /// maxima are read independently with no check between them.
     /// </summary>
     private static WNZRedbagInfo Read(WNZRedbagInfo instance, global::ProtoBuf.ProtoReader source) {
-      int num;
-      while((num = source.ReadFieldHeader()) > 0) {
-        switch (num) {
+      int fieldNumber;
+      while((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1: {
             if(instance==null) {
               global::msg.WNZRedbagInfo __newInstance;
