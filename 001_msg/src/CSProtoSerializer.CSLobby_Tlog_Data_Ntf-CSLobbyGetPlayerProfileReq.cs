@@ -98,14 +98,14 @@ namespace msg
 		// CSLobby2Client_PaySvrd_Ntf
 		private static CSLobby2Client_PaySvrd_Ntf Read(CSLobby2Client_PaySvrd_Ntf obj, ProtoBuf.ProtoReader reader)
 		{
-			int f;
-			while((f = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				// The object is created on the first field, so an instance passed in by the caller
 				// is filled rather than replaced.
 				if((object)obj == null) { obj = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				// Unrecognised field numbers are kept as extension data instead of being dropped.
-				switch(f) { case 1: obj.result = reader.ReadInt32(); break; default: reader.AppendExtensionData(obj); break; }
+				switch(fieldNumber) { case 1: obj.result = reader.ReadInt32(); break; default: reader.AppendExtensionData(obj); break; }
 			}
 			// An empty message still returns a new instance, never null.
 			if((object)obj == null) { obj = new CSLobby2Client_PaySvrd_Ntf(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -114,11 +114,11 @@ namespace msg
 		// CSLobbyCommonRes
 		private static CSLobbyCommonRes Read(CSLobbyCommonRes obj, ProtoBuf.ProtoReader reader)
 		{
-			int f;
-			while((f = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				if((object)obj == null) { obj = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				switch(f) { case 1: obj.result = reader.ReadUInt32(); break; default: reader.AppendExtensionData(obj); break; }
+				switch(fieldNumber) { case 1: obj.result = reader.ReadUInt32(); break; default: reader.AppendExtensionData(obj); break; }
 			}
 			if((object)obj == null) { obj = new CSLobbyCommonRes(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;

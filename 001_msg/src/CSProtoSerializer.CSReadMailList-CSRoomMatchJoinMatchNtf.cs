@@ -66,10 +66,10 @@ namespace msg {
       // Only the exact type is written. A subclass is rejected because its extra members have no
       // field numbers in this writer.
       if(((object)((object)(obj)).GetType()) != ((object)(typeof(CSReadMailsReq)))) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSReadMailsReq), ((object)(obj)).GetType());}
-      var tmpRuntimeVarName0 = obj.type;
+      var type = obj.type;
       // type has no default check, so it is written even when zero, as 0x08 0x00.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteInt32(tmpRuntimeVarName0, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(type, writer);
       var tmpListIndexs = obj.indexs;
       if (tmpListIndexs != null)
       {
@@ -81,12 +81,12 @@ namespace msg {
           ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         }
       }
-      var tmpRuntimeVarName1 = obj.del_flg;
+      var delFlg = obj.del_flg;
       // del_flg defaults to true, so only false is written, as field 3 varint 0 (bytes 0x18 0x00).
       // A reader that finds no field 3 must treat it as true, not false.
-      if (tmpRuntimeVarName1 != true) { // optimized away for default values
+      if (delFlg != true) { // optimized away for default values
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteBoolean(tmpRuntimeVarName1, writer); }
+      ProtoBuf.ProtoWriter.WriteBoolean(delFlg, writer); }
       // Extension data goes after the known fields. Readers match by field number, so this order
       // does not change meaning.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -104,13 +104,13 @@ namespace msg {
             // The nested message is bounded by its length prefix. EndSubItem checks that the
             // nested read stopped exactly at that end.
             var tok2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            var tmpRuntimeVarName4 = Read(obj.change, reader);
+            var change = Read(obj.change, reader);
             ProtoBuf.ProtoReader.EndSubItem(tok2, reader);
             // Only a non-null result replaces change, so a null from the nested read leaves the
             // earlier value in place.
-            if(tmpRuntimeVarName4 != null) 
+            if(change != null) 
             {
-              obj.change = tmpRuntimeVarName4;
+              obj.change = change;
             }
             break;
           case 3:
@@ -182,12 +182,12 @@ namespace msg {
     }
     private static void Write(CSRoomMatchAddBotReq obj, ProtoBuf.ProtoWriter writer) {
       if(((object)((object)(obj)).GetType()) != ((object)(typeof(CSRoomMatchAddBotReq)))) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSRoomMatchAddBotReq), ((object)(obj)).GetType());}
-      var tmpRuntimeVarName5 = obj.bot_add;
+      var botAdd = obj.bot_add;
       // Zero is omitted, and a reader gets 0 for the absent field anyway. For example, bot_add 3
       // is written as 0x08 0x03.
-      if(tmpRuntimeVarName5 != 0) { // optimized away for default values
+      if(botAdd != 0) { // optimized away for default values
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteInt32(tmpRuntimeVarName5, writer); }
+      ProtoBuf.ProtoWriter.WriteInt32(botAdd, writer); }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSRoomMatchAddBotRes Read(CSRoomMatchAddBotRes obj, ProtoBuf.ProtoReader reader) {
@@ -283,10 +283,10 @@ namespace msg {
     }
     private static void Write(CSRoomMatchGetOpeningHoursReq obj, ProtoBuf.ProtoWriter writer) {
       if(((object)((object)(obj)).GetType()) != ((object)(typeof(CSRoomMatchGetOpeningHoursReq)))) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSRoomMatchGetOpeningHoursReq), ((object)(obj)).GetType());}
-      var tmpRuntimeVarName6 = obj.match_module;
-      if(tmpRuntimeVarName6 != 0) { // optimized away for default values
+      var matchModule = obj.match_module;
+      if(matchModule != 0) { // optimized away for default values
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteInt32(tmpRuntimeVarName6, writer); }
+      ProtoBuf.ProtoWriter.WriteInt32(matchModule, writer); }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static CSRoomMatchGetOpeningHoursRes Read(CSRoomMatchGetOpeningHoursRes obj, ProtoBuf.ProtoReader reader) {
@@ -443,11 +443,11 @@ namespace msg {
             var tok4 = ProtoBuf.ProtoReader.StartSubItem(reader);
             // The current diy_room_setting is handed to the nested read. Only a non-null result is
             // assigned back.
-            var tmpRuntimeVarName11 = Read(obj.diy_room_setting, reader);
+            var diyRoomSetting = Read(obj.diy_room_setting, reader);
             ProtoBuf.ProtoReader.EndSubItem(tok4, reader);
-            if(tmpRuntimeVarName11 != null) 
+            if(diyRoomSetting != null) 
             {
-              obj.diy_room_setting = tmpRuntimeVarName11;
+              obj.diy_room_setting = diyRoomSetting;
             }
             break;
           case 16:

@@ -62,9 +62,9 @@ namespace msg {
             object_ = accountinfo;
           }
           // A null result keeps the value already on the object instead of clearing it.
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.access_token = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.access_token = text;
           }
         } else if (fieldNumber == 7) {
           if (object_ == null) {
@@ -72,9 +72,9 @@ namespace msg {
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.pay_token = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.pay_token = text;
           }
         } else if (fieldNumber == 8) {
           if (object_ == null) {
@@ -82,9 +82,9 @@ namespace msg {
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.open_id = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.open_id = text;
           }
         } else if (fieldNumber == 9) {
           if (object_ == null) {
@@ -92,9 +92,9 @@ namespace msg {
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.pf = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.pf = text;
           }
         } else if (fieldNumber == 10) {
           if (object_ == null) {
@@ -102,9 +102,9 @@ namespace msg {
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.session_id = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.session_id = text;
           }
         } else if (fieldNumber == 11) {
           if (object_ == null) {
@@ -112,9 +112,9 @@ namespace msg {
             ProtoReader.NoteObject(accountinfo, reader);
             object_ = accountinfo;
           }
-          string obj = reader.ReadString();
-          if (obj != null) {
-            object_.session_type = obj;
+          string text = reader.ReadString();
+          if (text != null) {
+            object_.session_type = text;
           }
         } else if (fieldNumber == 12) {
           if (object_ == null) {
