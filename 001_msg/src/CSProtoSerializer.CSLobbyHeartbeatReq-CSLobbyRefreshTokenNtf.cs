@@ -115,30 +115,30 @@ namespace msg
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
-        string str1 = obj.pay_token;
+        string payToken = obj.pay_token;
         // Null and "" both count as unset and are left off, so a reader cannot tell them apart.
-        if (str1 != null && str1 != "")
+        if (payToken != null && payToken != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str1, dest);
+          ProtoBuf.ProtoWriter.WriteString(payToken, dest);
         }
-        string str2 = obj.pf;
-        if (str2 != null && str2 != "")
+        string pf = obj.pf;
+        if (pf != null && pf != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str2, dest);
+          ProtoBuf.ProtoWriter.WriteString(pf, dest);
         }
-        string str3 = obj.session_id;
-        if (str3 != null && str3 != "")
+        string sessionId = obj.session_id;
+        if (sessionId != null && sessionId != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str3, dest);
+          ProtoBuf.ProtoWriter.WriteString(sessionId, dest);
         }
-        string str4 = obj.session_type;
-        if (str4 != null && str4 != "")
+        string sessionType = obj.session_type;
+        if (sessionType != null && sessionType != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str4, dest);
+          ProtoBuf.ProtoWriter.WriteString(sessionType, dest);
         }
         bool isReconnect = obj.is_reconnect;
         // Only true is sent. False is the default and stays absent.
@@ -180,11 +180,11 @@ namespace msg
           ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(ispStat, dest);
         }
-        string str5 = obj.v_ip;
-        if (str5 != null && str5 != "")
+        string vIp = obj.v_ip;
+        if (vIp != null && vIp != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str5, dest);
+          ProtoBuf.ProtoWriter.WriteString(vIp, dest);
         }
         int ispStatTdr = obj.isp_stat_tdr;
         if (ispStatTdr != 0)
@@ -665,29 +665,29 @@ namespace msg
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
-        string str1 = obj.pay_token;
-        if (str1 != null && str1 != "")
+        string payToken = obj.pay_token;
+        if (payToken != null && payToken != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str1, dest);
+          ProtoBuf.ProtoWriter.WriteString(payToken, dest);
         }
-        string str2 = obj.pf;
-        if (str2 != null && str2 != "")
+        string pf = obj.pf;
+        if (pf != null && pf != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str2, dest);
+          ProtoBuf.ProtoWriter.WriteString(pf, dest);
         }
-        string str3 = obj.session_id;
-        if (str3 != null && str3 != "")
+        string sessionId = obj.session_id;
+        if (sessionId != null && sessionId != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str3, dest);
+          ProtoBuf.ProtoWriter.WriteString(sessionId, dest);
         }
-        string str4 = obj.session_type;
-        if (str4 != null && str4 != "")
+        string sessionType = obj.session_type;
+        if (sessionType != null && sessionType != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str4, dest);
+          ProtoBuf.ProtoWriter.WriteString(sessionType, dest);
         }
         uint clientIp = obj.client_ip;
         // The uint is compared as int only to test for zero, so every non-zero address is written.
@@ -901,17 +901,17 @@ namespace msg
     {
       if (object.ReferenceEquals((object) obj.GetType(), (object) typeof (CSLobbyRefreshTokenNtf)))
       {
-        string str1 = obj.access_token;
-        if (str1 != null && str1 != "")
+        string accessToken = obj.access_token;
+        if (accessToken != null && accessToken != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str1, dest);
+          ProtoBuf.ProtoWriter.WriteString(accessToken, dest);
         }
-        string str2 = obj.pay_token;
-        if (str2 != null && str2 != "")
+        string payToken = obj.pay_token;
+        if (payToken != null && payToken != "")
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          ProtoBuf.ProtoWriter.WriteString(str2, dest);
+          ProtoBuf.ProtoWriter.WriteString(payToken, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
       }
